@@ -1,0 +1,12 @@
+namespace GaldaTor
+{
+	public enum WelfareType
+	{
+		WT_SIGN_IN_REWARD = 0,
+		WT_LOGIN_REWARD = 1,
+		WT_SEVEN_DAY_ACTIVE_REWARD = 2,
+		WT_LEVEL_REWARD = 3,
+		WT_CREATE_ROLE_ONLINE_REWARD = 4,
+		WT_ONLINE_STAMINA = 5,
+	}
+}

@@ -1,0 +1,9 @@
+namespace JaldeLio
+{
+    public enum BundleType
+    {
+        Core = 0,
+        Common = 1,
+        Normal = 2
+    }
+}

@@ -1,0 +1,8 @@
+namespace JaldeLio
+{
+    public enum DataSource
+    {
+        AssetDatabase = 0,
+        AssetBundle = 1
+    }
+}

@@ -1,0 +1,12 @@
+namespace EvdaNo.common
+{
+    public enum CampType
+    {
+        CAMP_RED = 1,
+
+        CAMP_BLUE = 2,
+
+        CAMP_GREEN = 3,
+    }
+
+}

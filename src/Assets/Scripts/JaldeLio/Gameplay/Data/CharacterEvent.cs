@@ -1,0 +1,9 @@
+namespace JaldeLio.Data
+{
+    public enum CharacterEvent
+    {
+        TakeDamage,
+        AvoidDamage,
+        CauseDamage
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvdaNo.common
+{
+    public enum ConfigPropType
+    {
+        CPT_VALUE = 1,
+        CPT_PERCENT = 2,
+    }
+}

@@ -1,0 +1,8 @@
+namespace JaldeLio.Data
+{
+    public enum EParticleType
+    {
+        Default,
+        PlayerSkillIndicator
+    }
+}

@@ -1,0 +1,24 @@
+namespace EvdaNo.common
+{
+    public enum EPartnerSet
+    {
+		EPS_PVE_SINGLE = 1,
+		EPS_PVE_TEAM = 2,
+		EPS_PVP_SINGLE = 3,
+		EPS_PVP_TEAM = 4,
+		EPS_CHALLENGE = 5,
+		EPS_POWERTEST = 6,
+		EPS_WORLD_BOSS = 7,
+		EPS_CHALLENGE_DEF = 8,
+		EPS_RESOURCE = 9,
+		EPS_TRAIL = 10,
+		EPS_ENTRUST = 11,
+		EPS_LEAGUEWAR_1 = 12,
+		EPS_LEAGUEWAR_2 = 13,
+		EPS_LEAGUEWAR_3 = 14,
+		EPS_LEAGUEWAR_4 = 15,
+		EPS_LEAGUEWAR_5 = 16,
+		EPS_LEAGUEBOSS = 17,
+		EPS_INVADE	= 18, // 外敌入侵
+    }
+}

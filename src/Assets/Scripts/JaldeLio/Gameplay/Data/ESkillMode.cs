@@ -1,0 +1,10 @@
+namespace JaldeLio.Data
+{
+    [System.Serializable]
+    public enum ESkillMode
+    {
+        Normal,
+        Movable,
+        Charge
+    }
+}

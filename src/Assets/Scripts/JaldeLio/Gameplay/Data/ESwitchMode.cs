@@ -1,0 +1,8 @@
+namespace JaldeLio.Data
+{
+    public enum ESwitchMode
+    {
+		SingleCharacter,
+        MultiCharacter
+    }
+}

@@ -1,0 +1,8 @@
+namespace EvdaNo.common
+{
+    public enum EValueType
+    {
+        EVT_Number = 1,
+        EVT_Percent = 2,
+    }
+}

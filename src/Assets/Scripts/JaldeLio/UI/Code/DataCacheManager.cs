@@ -1,0 +1,10 @@
+using UnityEngine;
+
+namespace JaldeLio
+{
+    public interface IDataCacheManager
+    {
+        void Load();
+        void Unload();
+    }
+}

@@ -1,0 +1,11 @@
+namespace JaldeLio.Data
+{
+	public enum MOObjectType
+	{
+        SceneTrigger,
+        SceneTriggerSphere,
+        SceneCollider,
+        Pickup,
+        Block
+    }
+}

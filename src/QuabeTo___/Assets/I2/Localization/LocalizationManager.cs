@@ -1,0 +1,7 @@
+using System.Runtime.CompilerServices;
+using I2.Loc;
+using UnityEngine;
+
+namespace I2.Loc
+{
+}
