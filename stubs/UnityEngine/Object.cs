@@ -1,0 +1,422 @@
+// Stand-in for UnityEngine.Object, GameObject, Component, Behaviour, MonoBehaviour and ScriptableObject:
+// identity, destroyed-is-null, the GameObject/component graph, Instantiate (hierarchy copy), lifecycle messages.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        static int s_NextInstanceID;
+        int m_InstanceID = ++s_NextInstanceID;
+        string m_Name;
+        internal bool m_Destroyed;
+
+        public string name { get => GetName(); set => SetName(value); }
+        internal virtual string GetName() => m_Name ?? "";
+        internal virtual void SetName(string value) => m_Name = value;
+
+        public int GetInstanceID() => m_InstanceID;
+        public override int GetHashCode() => m_InstanceID;
+        public override bool Equals(object other) => other is Object o ? this == o : other == null && !this;
+        public override string ToString() => $"{name} ({GetType().FullName})";
+
+        public static implicit operator bool(Object exists) => !ReferenceEquals(exists, null) && !exists.m_Destroyed;
+
+        public static bool operator ==(Object x, Object y)
+        {
+            bool xNull = !x, yNull = !y;
+            if (xNull || yNull) return xNull && yNull;
+            return ReferenceEquals(x, y);
+        }
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        // Destroyed at the end of the frame (after t seconds), as in Unity.
+        public static void Destroy(Object obj, float t = 0f)
+        {
+            if (obj) PlayerLoop.ScheduleDestroy(obj, t);
+        }
+
+        public static void DestroyImmediate(Object obj)
+        {
+            if (obj) obj.DestroyNow();
+        }
+
+        public static void DontDestroyOnLoad(Object target) { }
+
+        internal virtual void DestroyNow() => m_Destroyed = true;
+
+        public static Object Instantiate(Object original) => CloneObject(original, null, true);
+        public static Object Instantiate(Object original, Transform parent) => CloneObject(original, parent, false);
+        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace) => CloneObject(original, parent, instantiateInWorldSpace);
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Instantiate(original, position, rotation, null);
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
+        {
+            Object clone = CloneObject(original, parent, true);
+            Transform t = clone is GameObject go ? go.transform : (clone as Component)?.transform;
+            t?.SetPositionAndRotation(position, rotation);
+            return clone;
+        }
+        public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Instantiate((Object)original, position, rotation);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Instantiate((Object)original, position, rotation, parent);
+
+        static Object CloneObject(Object original, Transform parent, bool worldPositionStays)
+        {
+            if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
+            if (original is GameObject go) return GameObject.CloneHierarchy(go, parent, worldPositionStays, null);
+            if (original is Component component)
+            {
+                var map = new Dictionary<Object, Object>();
+                GameObject.CloneHierarchy(component.gameObject, parent, worldPositionStays, map);
+                return map[component];
+            }
+            Object copy = original.ShallowCopy();
+            copy.name = original.name + "(Clone)";
+            return copy;
+        }
+
+        internal Object ShallowCopy()
+        {
+            var copy = (Object)MemberwiseClone();
+            copy.m_InstanceID = ++s_NextInstanceID;
+            return copy;
+        }
+    }
+
+    public sealed class GameObject : Object
+    {
+        internal Transform m_Transform;
+        internal List<Component> m_Components = new List<Component>();
+        bool m_ActiveSelf = true;
+        internal bool m_ActiveApplied;
+        internal bool m_NotInScene;   // prefab assets and clones under construction
+        bool m_Dying;
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            m_Transform = new Transform { m_GameObject = this };
+            m_Components.Add(m_Transform);
+            m_ActiveApplied = true;
+        }
+
+        public GameObject(string name, params Type[] components) : this(name)
+        {
+            foreach (Type type in components) AddComponent(type);
+        }
+
+        public Transform transform => m_Transform;
+        public GameObject gameObject => this;
+        public int layer { get; set; }
+        public string tag { get; set; } = "Untagged";
+        public bool activeSelf => m_ActiveSelf;
+
+        public bool activeInHierarchy =>
+            m_ActiveSelf && !m_NotInScene && !m_Dying && !m_Destroyed &&
+            (m_Transform.m_Parent == null || m_Transform.m_Parent.m_GameObject.activeInHierarchy);
+
+        public void SetActive(bool value)
+        {
+            if (m_ActiveSelf == value) return;
+            m_ActiveSelf = value;
+            ApplyActive();
+        }
+
+        // Sends Awake/OnEnable/OnDisable to the subtree whose activeInHierarchy changed.
+        internal void ApplyActive()
+        {
+            bool now = activeInHierarchy;
+            if (now != m_ActiveApplied)
+            {
+                m_ActiveApplied = now;
+                foreach (Component component in m_Components.ToArray())
+                    if (component is MonoBehaviour behaviour && !behaviour.m_Destroyed)
+                    {
+                        if (now) behaviour.Activate(); else behaviour.Deactivate();
+                    }
+            }
+            foreach (Transform child in m_Transform.m_Children.ToArray()) child.m_GameObject.ApplyActive();
+        }
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type componentType)
+        {
+            if (componentType == typeof(Transform)) return m_Transform;
+            if (componentType == typeof(RectTransform) || typeof(EventSystems.UIBehaviour).IsAssignableFrom(componentType) || componentType == typeof(Canvas))
+            {
+                if (!(m_Transform is RectTransform)) ReplaceTransform(new RectTransform());
+                if (componentType == typeof(RectTransform)) return m_Transform;
+            }
+            var component = (Component)Activator.CreateInstance(componentType, true);
+            component.m_GameObject = this;
+            m_Components.Add(component);
+            if (component is MonoBehaviour behaviour)
+            {
+                PlayerLoop.Register(behaviour);
+                if (activeInHierarchy) behaviour.Activate();
+            }
+            return component;
+        }
+
+        void ReplaceTransform(Transform replacement)
+        {
+            Transform old = m_Transform;
+            replacement.m_GameObject = this;
+            replacement.m_LocalPosition = old.m_LocalPosition;
+            replacement.m_LocalRotation = old.m_LocalRotation;
+            replacement.m_LocalScale = old.m_LocalScale;
+            replacement.m_Parent = old.m_Parent;
+            if (old.m_Parent != null) old.m_Parent.m_Children[old.m_Parent.m_Children.IndexOf(old)] = replacement;
+            foreach (Transform child in old.m_Children) { child.m_Parent = replacement; replacement.m_Children.Add(child); }
+            m_Components[0] = replacement;
+            m_Transform = replacement;
+            old.m_Destroyed = true;
+        }
+
+        public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
+
+        public Component GetComponent(Type type)
+        {
+            foreach (Component component in m_Components)
+                if (type.IsInstanceOfType(component) && !component.m_Destroyed) return component;
+            return null;
+        }
+
+        public T[] GetComponents<T>()
+        {
+            var result = new List<T>();
+            foreach (Component component in m_Components)
+                if (component is T match && !component.m_Destroyed) result.Add(match);
+            return result.ToArray();
+        }
+
+        public T GetComponentInChildren<T>(bool includeInactive = false)
+        {
+            T[] all = GetComponentsInChildren<T>(includeInactive);
+            return all.Length > 0 ? all[0] : default;
+        }
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+        {
+            var result = new List<T>();
+            CollectInChildren(result, includeInactive);
+            return result.ToArray();
+        }
+
+        void CollectInChildren<T>(List<T> result, bool includeInactive)
+        {
+            if (!includeInactive && !m_ActiveSelf) return;
+            result.AddRange(GetComponents<T>());
+            foreach (Transform child in m_Transform.m_Children) child.m_GameObject.CollectInChildren(result, includeInactive);
+        }
+
+        public T GetComponentInParent<T>()
+        {
+            for (Transform t = m_Transform; t != null; t = t.m_Parent)
+            {
+                T found = t.m_GameObject.GetComponent<T>();
+                if (found != null) return found;
+            }
+            return default;
+        }
+
+        // Calls the named method on every MonoBehaviour of this object (with value if it takes one argument).
+        public void SendMessage(string methodName, object value = null)
+        {
+            foreach (Component component in m_Components.ToArray())
+                if (component is MonoBehaviour behaviour && !behaviour.m_Destroyed)
+                    behaviour.InvokeMessage(methodName, value);
+        }
+
+        internal override void DestroyNow()
+        {
+            if (m_Destroyed) return;
+            m_Dying = true;
+            ApplyActive();
+            DestroySubtree();
+            m_Transform.m_Parent?.m_Children.Remove(m_Transform);
+            m_Transform.m_Parent = null;
+        }
+
+        void DestroySubtree()
+        {
+            foreach (Transform child in m_Transform.m_Children.ToArray()) child.m_GameObject.DestroySubtree();
+            foreach (Component component in m_Components.ToArray())
+                if (component is MonoBehaviour behaviour) behaviour.SendDestroy();
+                else component.m_Destroyed = true;
+            m_Destroyed = true;
+        }
+
+        // Copies the hierarchy and its components (shallow field copy); references into the copied hierarchy are redirected to the copies.
+        internal static GameObject CloneHierarchy(GameObject original, Transform parent, bool worldPositionStays, Dictionary<Object, Object> map)
+        {
+            map = map ?? new Dictionary<Object, Object>();
+            GameObject clone = CopyTree(original, map);
+            clone.m_NotInScene = true;
+            clone.name = original.name + "(Clone)";
+            foreach (Object copy in map.Values)
+                if (copy is Component component && !(copy is Transform)) Redirect(component, map);
+            Transform t = clone.m_Transform, source = original.m_Transform;
+            if (parent != null) t.SetParent(parent, false);
+            if (worldPositionStays && (parent != null || source.m_Parent != null)) t.SetPositionAndRotation(source.position, source.rotation);
+            clone.m_NotInScene = false;
+            clone.m_ActiveApplied = false;
+            clone.ApplyActive();
+            return clone;
+        }
+
+        static GameObject CopyTree(GameObject original, Dictionary<Object, Object> map)
+        {
+            var clone = (GameObject)original.ShallowCopy();
+            map[original] = clone;
+            clone.m_Components = new List<Component>();
+            clone.m_NotInScene = false;
+            clone.m_ActiveApplied = false;
+            foreach (Component component in original.m_Components)
+            {
+                if (component.m_Destroyed) continue;
+                var copy = (Component)component.ShallowCopy();
+                copy.m_GameObject = clone;
+                if (copy is MonoBehaviour behaviour) { behaviour.ResetLifecycle(); PlayerLoop.Register(behaviour); }
+                if (copy is Transform transform) { transform.m_Parent = null; transform.ResetChildren(); clone.m_Transform = transform; }
+                clone.m_Components.Add(copy);
+                map[component] = copy;
+            }
+            foreach (Transform child in original.m_Transform.m_Children)
+            {
+                GameObject childClone = CopyTree(child.m_GameObject, map);
+                childClone.m_Transform.m_Parent = clone.m_Transform;
+                clone.m_Transform.m_Children.Add(childClone.m_Transform);
+            }
+            return clone;
+        }
+
+        static void Redirect(Component component, Dictionary<Object, Object> map)
+        {
+            for (Type type = component.GetType(); type != typeof(Object); type = type.BaseType)
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    object value = field.GetValue(component);
+                    if (value is Object reference && map.TryGetValue(reference, out Object copy))
+                        field.SetValue(component, copy);
+                    else if (value is Object[] array && Array.Exists(array, item => item != null && map.ContainsKey(item)))
+                    {
+                        var redirected = (Object[])array.Clone();
+                        for (int i = 0; i < redirected.Length; i++)
+                            if (redirected[i] != null && map.TryGetValue(redirected[i], out Object itemCopy)) redirected[i] = itemCopy;
+                        field.SetValue(component, redirected);
+                    }
+                }
+        }
+    }
+
+    public class Component : Object
+    {
+        internal GameObject m_GameObject;
+
+        public GameObject gameObject => m_GameObject;
+        public Transform transform => m_GameObject?.m_Transform;
+        internal override string GetName() => m_GameObject != null ? m_GameObject.name : base.GetName();
+        internal override void SetName(string value) { if (m_GameObject != null) m_GameObject.name = value; else base.SetName(value); }
+
+        public T GetComponent<T>() => m_GameObject.GetComponent<T>();
+        public Component GetComponent(Type type) => m_GameObject.GetComponent(type);
+        public T[] GetComponents<T>() => m_GameObject.GetComponents<T>();
+        public T GetComponentInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentInChildren<T>(includeInactive);
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+        public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
+        public void SendMessage(string methodName, object value = null) => m_GameObject.SendMessage(methodName, value);
+
+        internal override void DestroyNow()
+        {
+            if (m_Destroyed || this is Transform) return;
+            m_GameObject.m_Components.Remove(this);
+            m_Destroyed = true;
+        }
+    }
+
+    public class Behaviour : Component
+    {
+        bool m_Enabled = true;
+
+        public bool enabled
+        {
+            get => m_Enabled;
+            set { if (m_Enabled != value) { m_Enabled = value; OnEnabledChanged(); } }
+        }
+
+        public bool isActiveAndEnabled => m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy;
+
+        internal virtual void OnEnabledChanged() { }
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        internal bool m_Awoken;
+        internal bool m_Started;
+
+        public Coroutine StartCoroutine(IEnumerator routine) => PlayerLoop.StartCoroutine(this, routine);
+        public void StopCoroutine(Coroutine routine) => PlayerLoop.StopCoroutine(routine);
+        public void StopCoroutine(IEnumerator routine) => PlayerLoop.StopCoroutine(this, routine);
+        public void StopAllCoroutines() => PlayerLoop.StopAllCoroutines(this);
+
+        internal void ResetLifecycle() { m_Awoken = false; m_Started = false; }
+
+        internal void Activate()
+        {
+            if (!m_Awoken)
+            {
+                m_Awoken = true;
+                InvokeMessage("Awake");
+                if (m_Destroyed || !m_GameObject.activeInHierarchy) return;
+            }
+            if (enabled) InvokeMessage("OnEnable");
+        }
+
+        internal void Deactivate()
+        {
+            if (m_Awoken && enabled) InvokeMessage("OnDisable");
+            PlayerLoop.StopAllCoroutines(this);
+        }
+
+        internal override void OnEnabledChanged()
+        {
+            if (m_Awoken && m_GameObject.activeInHierarchy) InvokeMessage(enabled ? "OnEnable" : "OnDisable");
+        }
+
+        internal void SendDestroy()
+        {
+            if (m_Destroyed) return;
+            PlayerLoop.StopAllCoroutines(this);
+            if (m_Awoken) InvokeMessage("OnDestroy");
+            m_Destroyed = true;
+        }
+
+        internal override void DestroyNow()
+        {
+            if (m_Destroyed) return;
+            if (m_Awoken && enabled && m_GameObject.activeInHierarchy) InvokeMessage("OnDisable");
+            SendDestroy();
+            m_GameObject.m_Components.Remove(this);
+        }
+
+        internal object InvokeMessage(string message, object argument = null) => PlayerLoop.InvokeMessage(this, message, argument);
+    }
+
+    public class ScriptableObject : Object
+    {
+        public static T CreateInstance<T>() where T : ScriptableObject => (T)Activator.CreateInstance(typeof(T), true);
+    }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ExecuteInEditMode : Attribute { }
+}

@@ -1,0 +1,194 @@
+// Stand-in for UnityEngine's rendering, camera, particle, animation and physics types: state is kept, nothing is drawn or simulated.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
+    public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
+    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+
+    public class Camera : Behaviour
+    {
+        public float fieldOfView { get; set; } = 60f;
+        public float orthographicSize { get; set; } = 5f;
+        public RenderTexture targetTexture { get; set; }
+        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
+        public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
+        public int pixelWidth => targetTexture ? targetTexture.width : Screen.width;
+        public int pixelHeight => targetTexture ? targetTexture.height : Screen.height;
+
+        public void SetReplacementShader(Shader shader, string replacementTag) { }
+
+        // Perspective projection through the camera's transform (pixels, z = distance along the view).
+        public Vector3 WorldToScreenPoint(Vector3 position)
+        {
+            Vector3 p = Quaternion.Inverse(transform.rotation) * (position - transform.position);
+            float f = 1f / Mathf.Tan(fieldOfView * 0.5f * Mathf.Deg2Rad);
+            float aspect = (float)pixelWidth / pixelHeight;
+            float z = p.z == 0f ? 1E-06f : p.z;
+            return new Vector3((p.x * f / aspect / z + 1f) * 0.5f * pixelWidth, (p.y * f / z + 1f) * 0.5f * pixelHeight, p.z);
+        }
+    }
+
+    public class Canvas : Behaviour
+    {
+        public Camera worldCamera { get; set; }
+    }
+
+    public class CanvasGroup : Behaviour
+    {
+        public float alpha { get; set; } = 1f;
+    }
+
+    public class Shader : Object { }
+
+    public class Material : Object
+    {
+        readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
+
+        public Material() { }
+        public Material(Shader shader) { this.shader = shader; }
+
+        public Shader shader { get; set; }
+        public bool HasProperty(string name) => m_Properties.ContainsKey(name);
+        public void SetTexture(string name, Texture value) => m_Properties[name] = value;
+        public void SetColor(string name, Color value) => m_Properties[name] = value;
+        public void SetFloat(string name, float value) => m_Properties[name] = value;
+    }
+
+    public class Renderer : Component
+    {
+        Material m_Material;
+        public Material material { get => m_Material ? m_Material : (m_Material = new Material()); set => m_Material = value; }
+    }
+
+    public class MeshRenderer : Renderer { }
+
+    public class Texture : Object
+    {
+        internal int m_Width, m_Height;
+        public int width => m_Width;
+        public int height => m_Height;
+    }
+
+    public class Texture2D : Texture
+    {
+        public Texture2D(int width, int height) { m_Width = width; m_Height = height; }
+    }
+
+    public class RenderTexture : Texture
+    {
+        public RenderTexture(int width, int height, int depth) { m_Width = width; m_Height = height; }
+    }
+
+    public class Sprite : Object
+    {
+        public Texture2D texture { get; private set; }
+        public Rect rect { get; private set; }
+        public Rect textureRect => rect;
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect };
+    }
+
+    // Plays for main.duration seconds of game time (or until stopped when looping).
+    public class ParticleSystem : Component
+    {
+        bool m_Playing, m_Paused;
+        float m_StartTime;
+        float m_Duration = 5f;
+        bool m_Loop = true;
+
+        public struct MainModule
+        {
+            readonly ParticleSystem m_Owner;
+            internal MainModule(ParticleSystem owner) { m_Owner = owner; }
+            public float duration { get => m_Owner.m_Duration; set => m_Owner.m_Duration = value; }
+            public bool loop { get => m_Owner.m_Loop; set => m_Owner.m_Loop = value; }
+        }
+
+        public MainModule main => new MainModule(this);
+        public bool isPlaying => m_Playing && !m_Paused && (m_Loop || Time.time - m_StartTime < m_Duration);
+        public bool isPaused => m_Playing && m_Paused;
+        public bool isStopped => !isPlaying && !isPaused;
+
+        public void Play() { if (!isPaused) m_StartTime = Time.time; m_Playing = true; m_Paused = false; }
+        public void Pause() { if (isPlaying) m_Paused = true; }
+        public void Stop() { m_Playing = false; m_Paused = false; }
+    }
+
+    // No animation clips: the Animator keeps its parameters and the last state it was asked to play.
+    public class Animator : Behaviour
+    {
+        readonly Dictionary<int, float> m_Floats = new Dictionary<int, float>();
+
+        string m_State;
+
+        // Unity's hash: CRC-32 of the name.
+        public static int StringToHash(string name)
+        {
+            uint crc = 0xFFFFFFFF;
+            foreach (byte b in System.Text.Encoding.UTF8.GetBytes(name))
+            {
+                crc ^= b;
+                for (int k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
+            }
+            return (int)~crc;
+        }
+
+        public void SetFloat(string name, float value) => m_Floats[StringToHash(name)] = value;
+        public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
+        public bool HasState(int layerIndex, int stateID) => true;
+        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => m_State = stateName;
+    }
+
+    public class TrackedReference { }
+
+    public sealed class AnimationState : TrackedReference
+    {
+        public string name { get; internal set; }
+        public float speed { get; set; } = 1f;
+        public float time { get; set; }
+    }
+
+    public sealed class Animation : Behaviour
+    {
+        readonly Dictionary<string, AnimationState> m_States = new Dictionary<string, AnimationState>();
+
+        public AnimationState this[string name] =>
+            m_States.TryGetValue(name, out AnimationState state) ? state : m_States[name] = new AnimationState { name = name };
+
+        public bool isPlaying { get; private set; }
+        public bool Play() => isPlaying = true;
+    }
+
+    // No colliders exist: rays hit nothing.
+    public static class Physics
+    {
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo) { hitInfo = default; return false; }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) { hitInfo = default; return false; }
+    }
+
+    public class Collider : Component { }
+
+    public class CapsuleCollider : Collider
+    {
+        public float height { get; set; } = 2f;
+        public float radius { get; set; } = 0.5f;
+        public Vector3 center { get; set; }
+    }
+
+    // Move moves the transform by the motion, with no collisions.
+    public class CharacterController : Collider
+    {
+        public float height { get; set; } = 2f;
+        public float radius { get; set; } = 0.5f;
+        public float skinWidth { get; set; } = 0.08f;
+        public Vector3 center { get; set; }
+
+        public CollisionFlags Move(Vector3 motion)
+        {
+            transform.position += motion;
+            return CollisionFlags.None;
+        }
+    }
+}

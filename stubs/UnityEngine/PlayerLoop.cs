@@ -1,0 +1,238 @@
+// Stand-in for Unity's player loop (host-facing: the host calls PlayerLoop.Tick once per frame), coroutines and UnityEngine.Time.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public static class PlayerLoop
+    {
+        static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
+        static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
+        static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
+        static readonly Dictionary<(Type, string, int), MethodInfo> s_Messages = new Dictionary<(Type, string, int), MethodInfo>();
+
+        // Runs one frame: Time advances, Start, FixedUpdate steps, Update, coroutines, LateUpdate, OnGUI, end of frame (destroys, input edges).
+        public static void Tick(float deltaTime)
+        {
+            Time.BeginFrame(deltaTime);
+            Send("Start", b => !b.m_Started, b => b.m_Started = true);
+            while (Time.fixedTime + Time.fixedDeltaTime <= Time.time)
+            {
+                Time.BeginFixedStep();
+                Send("FixedUpdate", b => b.m_Started);
+                Time.EndFixedStep();
+            }
+            Send("Update", b => b.m_Started);
+            ResumeCoroutines(false);
+            Send("LateUpdate", b => b.m_Started);
+            Send("OnGUI", b => b.m_Started);
+            ResumeCoroutines(true);
+            for (int i = 0; i < s_Destroys.Count; i++)
+                if (s_Destroys[i].Value <= Time.time)
+                {
+                    Object target = s_Destroys[i].Key;
+                    s_Destroys.RemoveAt(i--);
+                    Object.DestroyImmediate(target);
+                }
+            s_Behaviours.RemoveAll(b => b.m_Destroyed);
+            Input.EndFrame();
+        }
+
+        // Sends OnApplicationPause(bool) to every active behaviour.
+        public static void SendApplicationPause(bool paused) => Send("OnApplicationPause", b => b.m_Awoken, null, paused);
+
+        // Sends OnApplicationFocus(bool) to every active behaviour.
+        public static void SendApplicationFocus(bool hasFocus) => Send("OnApplicationFocus", b => b.m_Awoken, null, hasFocus);
+
+        // Forgets every object, coroutine and pending destroy and resets Time, Input, Screen, Random and Resources (for tests).
+        public static void Reset()
+        {
+            s_Behaviours.Clear();
+            s_Coroutines.Clear();
+            s_Destroys.Clear();
+            Time.Reset();
+            Input.Reset();
+            Screen.Reset();
+            Random.InitState(0);
+            Resources.Reset();
+        }
+
+        internal static void Register(MonoBehaviour behaviour) => s_Behaviours.Add(behaviour);
+
+        internal static void ScheduleDestroy(Object target, float delay) =>
+            s_Destroys.Add(new KeyValuePair<Object, float>(target, Time.time + delay));
+
+        static void Send(string message, Func<MonoBehaviour, bool> when, Action<MonoBehaviour> before = null, object argument = null)
+        {
+            foreach (MonoBehaviour behaviour in s_Behaviours.ToArray())
+            {
+                if (behaviour.m_Destroyed || !behaviour.enabled || !behaviour.m_GameObject.activeInHierarchy || !when(behaviour)) continue;
+                before?.Invoke(behaviour);
+                object result = InvokeMessage(behaviour, message, argument);
+                if (result is IEnumerator routine) StartCoroutine(behaviour, routine);
+            }
+        }
+
+        // Calls a Unity message (any access level) by reflection; exceptions are logged, as Unity does.
+        internal static object InvokeMessage(MonoBehaviour behaviour, string message, object argument)
+        {
+            MethodInfo method = FindMessage(behaviour.GetType(), message, 1) ?? FindMessage(behaviour.GetType(), message, 0);
+            if (method == null) return null;
+            try
+            {
+                return method.Invoke(behaviour, method.GetParameters().Length == 1 ? new[] { argument } : null);
+            }
+            catch (TargetInvocationException e)
+            {
+                Debug.LogException(e.InnerException);
+                return null;
+            }
+        }
+
+        static MethodInfo FindMessage(Type type, string message, int parameterCount)
+        {
+            if (s_Messages.TryGetValue((type, message, parameterCount), out MethodInfo found)) return found;
+            for (Type t = type; found == null && t != null && t != typeof(MonoBehaviour); t = t.BaseType)
+                foreach (MethodInfo method in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                    if (method.Name == message && method.GetParameters().Length == parameterCount && !method.IsGenericMethodDefinition) { found = method; break; }
+            return s_Messages[(type, message, parameterCount)] = found;
+        }
+
+        internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            var coroutine = new Coroutine(owner, routine);
+            s_Coroutines.Add(coroutine);
+            coroutine.Step();
+            return coroutine;
+        }
+
+        internal static void StopCoroutine(Coroutine coroutine)
+        {
+            if (coroutine != null) coroutine.m_Done = true;
+        }
+
+        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            foreach (Coroutine coroutine in s_Coroutines)
+                if (coroutine.m_Owner == owner && coroutine.m_Routines.Count > 0 && coroutine.m_Routines.ToArray()[coroutine.m_Routines.Count - 1] == routine)
+                    coroutine.m_Done = true;
+        }
+
+        internal static void StopAllCoroutines(MonoBehaviour owner)
+        {
+            foreach (Coroutine coroutine in s_Coroutines)
+                if (coroutine.m_Owner == owner) coroutine.m_Done = true;
+        }
+
+        static void ResumeCoroutines(bool endOfFrame)
+        {
+            foreach (Coroutine coroutine in s_Coroutines.ToArray())
+                if (!coroutine.m_Done && coroutine.IsReady(endOfFrame)) coroutine.Step();
+            s_Coroutines.RemoveAll(c => c.m_Done);
+        }
+    }
+
+    public class YieldInstruction { }
+
+    public sealed class WaitForSeconds : YieldInstruction
+    {
+        internal readonly float m_Seconds;
+        public WaitForSeconds(float seconds) { m_Seconds = seconds; }
+    }
+
+    public sealed class WaitForEndOfFrame : YieldInstruction { }
+
+    public class AsyncOperation : YieldInstruction
+    {
+        public bool isDone => true;
+        public float progress => 1f;
+    }
+
+    // A running coroutine: a stack of nested enumerators and what the top one waits for.
+    public sealed class Coroutine : YieldInstruction
+    {
+        internal readonly MonoBehaviour m_Owner;
+        internal readonly Stack<IEnumerator> m_Routines = new Stack<IEnumerator>();
+        internal bool m_Done;
+        object m_Wait;
+        int m_WaitFrame;
+        float m_WaitUntil;
+
+        internal Coroutine(MonoBehaviour owner, IEnumerator routine)
+        {
+            m_Owner = owner;
+            m_Routines.Push(routine);
+        }
+
+        internal bool IsReady(bool endOfFrame)
+        {
+            if (!m_Owner || !m_Owner.m_GameObject.activeInHierarchy) { m_Done = true; return false; }
+            if (m_Wait is WaitForEndOfFrame) return endOfFrame;
+            if (endOfFrame || Time.frameCount <= m_WaitFrame) return false;
+            if (m_Wait is WaitForSeconds) return Time.time >= m_WaitUntil;
+            if (m_Wait is Coroutine other) return other.m_Done;
+            return true;
+        }
+
+        internal void Step()
+        {
+            while (m_Routines.Count > 0 && !m_Done)
+            {
+                IEnumerator top = m_Routines.Peek();
+                bool moved;
+                try { moved = top.MoveNext(); }
+                catch (Exception e) { Debug.LogException(e); m_Done = true; return; }
+                if (!moved) { m_Routines.Pop(); continue; }
+                if (top.Current is IEnumerator nested) { m_Routines.Push(nested); continue; }
+                m_Wait = top.Current;
+                m_WaitFrame = Time.frameCount;
+                if (m_Wait is WaitForSeconds wait) m_WaitUntil = Time.time + wait.m_Seconds;
+                return;
+            }
+            m_Done = true;
+        }
+    }
+
+    public static class Time
+    {
+        static float s_DeltaTime, s_SavedDeltaTime;
+
+        public static float time { get; private set; }
+        public static float deltaTime => s_DeltaTime;
+        public static float unscaledDeltaTime { get; private set; }
+        public static float unscaledTime { get; private set; }
+        public static float realtimeSinceStartup => unscaledTime;
+        public static float timeScale { get; set; } = 1f;
+        public static int frameCount { get; private set; }
+        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float fixedTime { get; private set; }
+
+        internal static void BeginFrame(float delta)
+        {
+            frameCount++;
+            unscaledDeltaTime = delta;
+            unscaledTime += delta;
+            s_DeltaTime = delta * timeScale;
+            time += s_DeltaTime;
+        }
+
+        internal static void BeginFixedStep()
+        {
+            fixedTime += fixedDeltaTime;
+            s_SavedDeltaTime = s_DeltaTime;
+            s_DeltaTime = fixedDeltaTime;
+        }
+
+        internal static void EndFixedStep() => s_DeltaTime = s_SavedDeltaTime;
+
+        internal static void Reset()
+        {
+            time = unscaledDeltaTime = unscaledTime = fixedTime = s_DeltaTime = 0f;
+            frameCount = 0;
+            timeScale = 1f;
+            fixedDeltaTime = 0.02f;
+        }
+    }
+}

@@ -1,0 +1,157 @@
+// Stand-in for UnityEngine.Input, KeyCode, Screen, Random, Debug, Application, LayerMask and Gizmos.
+// Host-facing: Input.SetKey/SetAxis, Screen.SetResolution/safeArea, Random.InitState.
+using System;
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum KeyCode
+    {
+        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
+        Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
+        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
+        Delete = 127, UpArrow = 273, DownArrow, RightArrow, LeftArrow,
+        F1 = 282, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12,
+        RightShift = 303, LeftShift, RightControl, LeftControl, RightAlt, LeftAlt,
+        Mouse0 = 323, Mouse1, Mouse2,
+    }
+
+    public static class Input
+    {
+        static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
+        static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
+        static readonly HashSet<KeyCode> s_Up = new HashSet<KeyCode>();
+        static readonly Dictionary<string, float> s_Axes = new Dictionary<string, float>();
+
+        // Host: press (true) or release (false) a key before the frame; GetKeyDown/GetKeyUp hold for that frame only.
+        public static void SetKey(KeyCode key, bool pressed)
+        {
+            if (pressed && s_Held.Add(key)) s_Down.Add(key);
+            if (!pressed && s_Held.Remove(key)) s_Up.Add(key);
+        }
+
+        // Host: set an axis value (e.g. "Horizontal") until it is set again.
+        public static void SetAxis(string axisName, float value) => s_Axes[axisName] = value;
+
+        public static bool GetKey(KeyCode key) => s_Held.Contains(key);
+        public static bool GetKeyDown(KeyCode key) => s_Down.Contains(key);
+        public static bool GetKeyUp(KeyCode key) => s_Up.Contains(key);
+        public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out float value) ? value : 0f;
+        public static float GetAxisRaw(string axisName) => GetAxis(axisName);
+
+        internal static void EndFrame() { s_Down.Clear(); s_Up.Clear(); }
+        internal static void Reset() { s_Held.Clear(); EndFrame(); s_Axes.Clear(); }
+    }
+
+    public static class Screen
+    {
+        static Rect? s_SafeArea;
+
+        public static int width { get; private set; } = 1920;
+        public static int height { get; private set; } = 1080;
+
+        // The whole screen unless the host sets a safe area.
+        public static Rect safeArea
+        {
+            get => s_SafeArea ?? new Rect(0f, 0f, width, height);
+            set => s_SafeArea = value;
+        }
+
+        public static void SetResolution(int width, int height, bool fullscreen)
+        {
+            Screen.width = width;
+            Screen.height = height;
+        }
+
+        internal static void Reset() { width = 1920; height = 1080; s_SafeArea = null; }
+    }
+
+    public static class Random
+    {
+        static System.Random s_Random = new System.Random(0);
+
+        public static void InitState(int seed) => s_Random = new System.Random(seed);
+
+        public static float value => (float)s_Random.NextDouble();
+        public static float Range(float minInclusive, float maxInclusive) => minInclusive + (maxInclusive - minInclusive) * value;
+        public static int Range(int minInclusive, int maxExclusive) => maxExclusive <= minInclusive ? minInclusive : s_Random.Next(minInclusive, maxExclusive);
+
+        public static Vector3 insideUnitSphere
+        {
+            get
+            {
+                Vector3 v;
+                do v = new Vector3(Range(-1f, 1f), Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f);
+                return v;
+            }
+        }
+
+        public static Vector2 insideUnitCircle
+        {
+            get
+            {
+                Vector2 v;
+                do v = new Vector2(Range(-1f, 1f), Range(-1f, 1f)); while (v.sqrMagnitude > 1f);
+                return v;
+            }
+        }
+    }
+
+    // Log to standard output; warnings, errors and exceptions to standard error.
+    public static class Debug
+    {
+        public static void Log(object message) => Console.WriteLine(message);
+        public static void Log(object message, Object context) => Log(message);
+        public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
+        public static void LogWarning(object message) => Console.Error.WriteLine("Warning: " + message);
+        public static void LogWarningFormat(string format, params object[] args) => LogWarning(string.Format(format, args));
+        public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
+        public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
+        public static void LogException(Exception exception) => Console.Error.WriteLine("Exception: " + exception);
+    }
+
+    public static class Application
+    {
+        public static bool isEditor => false;
+        public static bool isMobilePlatform => false;
+    }
+
+    public struct LayerMask
+    {
+        static readonly List<string> s_Layers = new List<string> { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI", null, null };
+
+        public int value { get; set; }
+
+        public static implicit operator int(LayerMask mask) => mask.value;
+        public static implicit operator LayerMask(int intVal) => new LayerMask { value = intVal };
+
+        // Unity's built-in layers; a project layer gets the next free number the first time it is asked for.
+        public static int NameToLayer(string layerName)
+        {
+            int index = s_Layers.IndexOf(layerName);
+            if (index >= 0) return index;
+            if (s_Layers.Count >= 32) return -1;
+            s_Layers.Add(layerName);
+            return s_Layers.Count - 1;
+        }
+
+        public static int GetMask(params string[] layerNames)
+        {
+            int mask = 0;
+            foreach (string layerName in layerNames)
+            {
+                int layer = NameToLayer(layerName);
+                if (layer >= 0) mask |= 1 << layer;
+            }
+            return mask;
+        }
+    }
+
+    // Nothing is drawn.
+    public static class Gizmos
+    {
+        public static Color color { get; set; } = Color.white;
+        public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
+        public static void DrawWireCube(Vector3 center, Vector3 size) { }
+    }
+}

@@ -1,0 +1,142 @@
+// Stand-in for UnityEngine.Playables, UnityEngine.Timeline, UnityEngine.AI and the UnityEngine.SceneManagement / UnityEngine.Video namespaces.
+// No graph or timeline runs the playables; the NavMesh covers everything: a sampled position is the position asked, rays are free, a path is the straight line.
+using System;
+
+namespace UnityEngine.Playables
+{
+    public interface IPlayable { PlayableHandle GetHandle(); }
+    public interface IPlayableBehaviour { }
+    public interface IPlayableAsset { }
+
+    // The shared state of a playable: its behaviour and its local time.
+    public struct PlayableHandle
+    {
+        internal sealed class Data { public object behaviour; public double time; }
+        internal Data m_Data;
+    }
+
+    public struct Playable : IPlayable
+    {
+        readonly PlayableHandle m_Handle;
+        internal Playable(PlayableHandle handle) { m_Handle = handle; }
+        public static Playable Null => default;
+        public PlayableHandle GetHandle() => m_Handle;
+    }
+
+    public struct ScriptPlayable<T> : IPlayable where T : class, IPlayableBehaviour, new()
+    {
+        readonly PlayableHandle m_Handle;
+        ScriptPlayable(PlayableHandle handle) { m_Handle = handle; }
+
+        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) =>
+            new ScriptPlayable<T>(new PlayableHandle { m_Data = new PlayableHandle.Data { behaviour = new T() } });
+
+        public PlayableHandle GetHandle() => m_Handle;
+        public T GetBehaviour() => m_Handle.m_Data?.behaviour as T;
+        public static implicit operator Playable(ScriptPlayable<T> playable) => new Playable(playable.m_Handle);
+    }
+
+    public struct PlayableGraph { }
+    public struct FrameData { }
+
+    public static class PlayableExtensions
+    {
+        public static double GetTime<U>(this U playable) where U : struct, IPlayable => playable.GetHandle().m_Data?.time ?? 0d;
+        public static void SetTime<U>(this U playable, double value) where U : struct, IPlayable { if (playable.GetHandle().m_Data != null) playable.GetHandle().m_Data.time = value; }
+    }
+
+    public abstract class PlayableBehaviour : IPlayableBehaviour, ICloneable
+    {
+        public virtual void OnBehaviourPlay(Playable playable, FrameData info) { }
+        public virtual void OnBehaviourPause(Playable playable, FrameData info) { }
+        public virtual void OnBehaviourDelay(Playable playable, FrameData info) { }
+        public virtual void PrepareData(Playable playable, FrameData info) { }
+        public virtual void PrepareFrame(Playable playable, FrameData info) { }
+        public virtual void ProcessFrame(Playable playable, FrameData info, object playerData) { }
+        public virtual object Clone() => MemberwiseClone();
+    }
+
+    public abstract class PlayableAsset : ScriptableObject, IPlayableAsset
+    {
+        public abstract Playable CreatePlayable(PlayableGraph graph, GameObject owner);
+        public virtual double duration => double.PositiveInfinity;
+    }
+}
+
+namespace UnityEngine.Timeline
+{
+    using UnityEngine.Playables;
+
+    [Flags]
+    public enum ClipCaps { None = 0, Looping = 1, Extrapolation = 2, ClipIn = 4, SpeedMultiplier = 8, Blending = 16, All = 31 }
+
+    public interface ITimelineClipAsset { ClipCaps clipCaps { get; } }
+
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public class TrackClipTypeAttribute : Attribute { public TrackClipTypeAttribute(Type clipClass) { } }
+
+    [AttributeUsage(AttributeTargets.Class)]
+    public class TrackBindingTypeAttribute : Attribute { public TrackBindingTypeAttribute(Type type) { } }
+
+    public abstract class TrackAsset : PlayableAsset
+    {
+        public override Playable CreatePlayable(PlayableGraph graph, GameObject go) => Playable.Null;
+    }
+}
+
+namespace UnityEngine.AI
+{
+    public enum NavMeshPathStatus { PathComplete, PathPartial, PathInvalid }
+
+    public struct NavMeshHit
+    {
+        public Vector3 position { get; set; }
+        public bool hit { get; set; }
+        public float distance { get; set; }
+    }
+
+    public sealed class NavMeshPath
+    {
+        public Vector3[] corners { get; internal set; } = new Vector3[0];
+        public NavMeshPathStatus status { get; internal set; } = NavMeshPathStatus.PathInvalid;
+    }
+
+    public static class NavMesh
+    {
+        public const int AllAreas = -1;
+
+        public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
+        {
+            hit = new NavMeshHit { position = sourcePosition, hit = true };
+            return true;
+        }
+
+        public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int areaMask)
+        {
+            hit = new NavMeshHit { position = targetPosition, distance = Vector3.Distance(sourcePosition, targetPosition) };
+            return false;
+        }
+
+        public static bool CalculatePath(Vector3 sourcePosition, Vector3 targetPosition, int areaMask, NavMeshPath path)
+        {
+            path.corners = new[] { sourcePosition, targetPosition };
+            path.status = NavMeshPathStatus.PathComplete;
+            return true;
+        }
+    }
+
+    public class NavMeshAgent : Behaviour
+    {
+        public bool isStopped { get; set; }
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    internal static class NamespacePlaceholder { }
+}
+
+namespace UnityEngine.Video
+{
+    internal static class NamespacePlaceholder { }
+}
