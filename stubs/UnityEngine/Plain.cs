@@ -46,10 +46,6 @@ namespace UnityEngine
     {
         readonly Dictionary<string, object> m_Properties = new Dictionary<string, object>();
 
-        public Material() { }
-        public Material(Shader shader) { this.shader = shader; }
-
-        public Shader shader { get; set; }
         public bool HasProperty(string name) => m_Properties.ContainsKey(name);
         public void SetTexture(string name, Texture value) => m_Properties[name] = value;
         public void SetColor(string name, Color value) => m_Properties[name] = value;
@@ -83,37 +79,31 @@ namespace UnityEngine
 
     public class Sprite : Object
     {
-        public Texture2D texture { get; private set; }
-        public Rect rect { get; private set; }
-        public Rect textureRect => rect;
+        Rect m_Rect;
+        public Rect textureRect => m_Rect;
 
-        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect };
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { m_Rect = rect };
     }
 
-    // Plays for main.duration seconds of game time (or until stopped when looping).
+    // Plays (looping, as Unity's default) once asked to, until paused.
     public class ParticleSystem : Component
     {
         bool m_Playing, m_Paused;
-        float m_StartTime;
         float m_Duration = 5f;
-        bool m_Loop = true;
 
         public struct MainModule
         {
             readonly ParticleSystem m_Owner;
             internal MainModule(ParticleSystem owner) { m_Owner = owner; }
-            public float duration { get => m_Owner.m_Duration; set => m_Owner.m_Duration = value; }
-            public bool loop { get => m_Owner.m_Loop; set => m_Owner.m_Loop = value; }
+            public float duration => m_Owner.m_Duration;
         }
 
         public MainModule main => new MainModule(this);
-        public bool isPlaying => m_Playing && !m_Paused && (m_Loop || Time.time - m_StartTime < m_Duration);
-        public bool isPaused => m_Playing && m_Paused;
-        public bool isStopped => !isPlaying && !isPaused;
+        public bool isPlaying => m_Playing && !m_Paused;
+        public bool isStopped => !m_Playing;
 
-        public void Play() { if (!isPaused) m_StartTime = Time.time; m_Playing = true; m_Paused = false; }
-        public void Pause() { if (isPlaying) m_Paused = true; }
-        public void Stop() { m_Playing = false; m_Paused = false; }
+        public void Play() { m_Playing = true; m_Paused = false; }
+        public void Pause() { if (m_Playing) m_Paused = true; }
     }
 
     // No animation clips: the Animator keeps its parameters and the last state it was asked to play.
@@ -143,22 +133,16 @@ namespace UnityEngine
 
     public class TrackedReference { }
 
-    public sealed class AnimationState : TrackedReference
-    {
-        public string name { get; internal set; }
-        public float speed { get; set; } = 1f;
-        public float time { get; set; }
-    }
+    public sealed class AnimationState : TrackedReference { }
 
     public sealed class Animation : Behaviour
     {
         readonly Dictionary<string, AnimationState> m_States = new Dictionary<string, AnimationState>();
 
         public AnimationState this[string name] =>
-            m_States.TryGetValue(name, out AnimationState state) ? state : m_States[name] = new AnimationState { name = name };
+            m_States.TryGetValue(name, out AnimationState state) ? state : m_States[name] = new AnimationState();
 
-        public bool isPlaying { get; private set; }
-        public bool Play() => isPlaying = true;
+        public bool Play() => true;
     }
 
     // No colliders exist: rays hit nothing.

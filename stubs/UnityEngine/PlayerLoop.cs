@@ -13,7 +13,7 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
         static readonly Dictionary<(Type, string, int), MethodInfo> s_Messages = new Dictionary<(Type, string, int), MethodInfo>();
 
-        // Runs one frame: Time advances, Start, FixedUpdate steps, Update, coroutines, LateUpdate, OnGUI, end of frame (destroys, input edges).
+        // Runs one frame: Time advances, Start, FixedUpdate steps, Update, coroutines, LateUpdate, OnGUI, end of frame (destroys, key edges).
         public static void Tick(float deltaTime)
         {
             Time.BeginFrame(deltaTime);
@@ -25,10 +25,9 @@ namespace UnityEngine
                 Time.EndFixedStep();
             }
             Send("Update", b => b.m_Started);
-            ResumeCoroutines(false);
+            ResumeCoroutines();
             Send("LateUpdate", b => b.m_Started);
             Send("OnGUI", b => b.m_Started);
-            ResumeCoroutines(true);
             for (int i = 0; i < s_Destroys.Count; i++)
                 if (s_Destroys[i].Value <= Time.time)
                 {
@@ -108,28 +107,16 @@ namespace UnityEngine
             return coroutine;
         }
 
-        internal static void StopCoroutine(Coroutine coroutine)
-        {
-            if (coroutine != null) coroutine.m_Done = true;
-        }
-
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (Coroutine coroutine in s_Coroutines)
-                if (coroutine.m_Owner == owner && coroutine.m_Routines.Count > 0 && coroutine.m_Routines.ToArray()[coroutine.m_Routines.Count - 1] == routine)
-                    coroutine.m_Done = true;
-        }
-
         internal static void StopAllCoroutines(MonoBehaviour owner)
         {
             foreach (Coroutine coroutine in s_Coroutines)
                 if (coroutine.m_Owner == owner) coroutine.m_Done = true;
         }
 
-        static void ResumeCoroutines(bool endOfFrame)
+        static void ResumeCoroutines()
         {
             foreach (Coroutine coroutine in s_Coroutines.ToArray())
-                if (!coroutine.m_Done && coroutine.IsReady(endOfFrame)) coroutine.Step();
+                if (!coroutine.m_Done && coroutine.IsReady()) coroutine.Step();
             s_Coroutines.RemoveAll(c => c.m_Done);
         }
     }
@@ -142,12 +129,9 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
     }
 
-    public sealed class WaitForEndOfFrame : YieldInstruction { }
-
     public class AsyncOperation : YieldInstruction
     {
         public bool isDone => true;
-        public float progress => 1f;
     }
 
     // A running coroutine: a stack of nested enumerators and what the top one waits for.
@@ -166,13 +150,13 @@ namespace UnityEngine
             m_Routines.Push(routine);
         }
 
-        internal bool IsReady(bool endOfFrame)
+        internal bool IsReady()
         {
             if (!m_Owner || !m_Owner.m_GameObject.activeInHierarchy) { m_Done = true; return false; }
-            if (m_Wait is WaitForEndOfFrame) return endOfFrame;
-            if (endOfFrame || Time.frameCount <= m_WaitFrame) return false;
+            if (Time.frameCount <= m_WaitFrame) return false;
             if (m_Wait is WaitForSeconds) return Time.time >= m_WaitUntil;
             if (m_Wait is Coroutine other) return other.m_Done;
+            if (m_Wait is AsyncOperation operation) return operation.isDone;
             return true;
         }
 
@@ -202,8 +186,7 @@ namespace UnityEngine
         public static float time { get; private set; }
         public static float deltaTime => s_DeltaTime;
         public static float unscaledDeltaTime { get; private set; }
-        public static float unscaledTime { get; private set; }
-        public static float realtimeSinceStartup => unscaledTime;
+        public static float realtimeSinceStartup { get; private set; }
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
@@ -213,7 +196,7 @@ namespace UnityEngine
         {
             frameCount++;
             unscaledDeltaTime = delta;
-            unscaledTime += delta;
+            realtimeSinceStartup += delta;
             s_DeltaTime = delta * timeScale;
             time += s_DeltaTime;
         }
@@ -229,7 +212,7 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            time = unscaledDeltaTime = unscaledTime = fixedTime = s_DeltaTime = 0f;
+            time = unscaledDeltaTime = realtimeSinceStartup = fixedTime = s_DeltaTime = 0f;
             frameCount = 0;
             timeScale = 1f;
             fixedDeltaTime = 0.02f;

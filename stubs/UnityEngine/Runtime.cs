@@ -20,14 +20,13 @@ namespace UnityEngine
     {
         static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
-        static readonly HashSet<KeyCode> s_Up = new HashSet<KeyCode>();
         static readonly Dictionary<string, float> s_Axes = new Dictionary<string, float>();
 
-        // Host: press (true) or release (false) a key before the frame; GetKeyDown/GetKeyUp hold for that frame only.
+        // Host: press (true) or release (false) a key before the frame; GetKeyDown holds for that frame only.
         public static void SetKey(KeyCode key, bool pressed)
         {
             if (pressed && s_Held.Add(key)) s_Down.Add(key);
-            if (!pressed && s_Held.Remove(key)) s_Up.Add(key);
+            if (!pressed) s_Held.Remove(key);
         }
 
         // Host: set an axis value (e.g. "Horizontal") until it is set again.
@@ -35,11 +34,9 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode key) => s_Held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => s_Down.Contains(key);
-        public static bool GetKeyUp(KeyCode key) => s_Up.Contains(key);
         public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out float value) ? value : 0f;
-        public static float GetAxisRaw(string axisName) => GetAxis(axisName);
 
-        internal static void EndFrame() { s_Down.Clear(); s_Up.Clear(); }
+        internal static void EndFrame() => s_Down.Clear();
         internal static void Reset() { s_Held.Clear(); EndFrame(); s_Axes.Clear(); }
     }
 
@@ -101,10 +98,8 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Console.WriteLine(message);
-        public static void Log(object message, Object context) => Log(message);
         public static void LogFormat(string format, params object[] args) => Log(string.Format(format, args));
         public static void LogWarning(object message) => Console.Error.WriteLine("Warning: " + message);
-        public static void LogWarningFormat(string format, params object[] args) => LogWarning(string.Format(format, args));
         public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
         public static void LogErrorFormat(string format, params object[] args) => LogError(string.Format(format, args));
         public static void LogException(Exception exception) => Console.Error.WriteLine("Exception: " + exception);
@@ -119,11 +114,6 @@ namespace UnityEngine
     public struct LayerMask
     {
         static readonly List<string> s_Layers = new List<string> { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI", null, null };
-
-        public int value { get; set; }
-
-        public static implicit operator int(LayerMask mask) => mask.value;
-        public static implicit operator LayerMask(int intVal) => new LayerMask { value = intVal };
 
         // Unity's built-in layers; a project layer gets the next free number the first time it is asked for.
         public static int NameToLayer(string layerName)

@@ -8,11 +8,10 @@ namespace UnityEngine.Playables
     public interface IPlayableBehaviour { }
     public interface IPlayableAsset { }
 
-    // The shared state of a playable: its behaviour and its local time.
+    // A playable's behaviour; no graph runs it, so its local time stays 0.
     public struct PlayableHandle
     {
-        internal sealed class Data { public object behaviour; public double time; }
-        internal Data m_Data;
+        internal object m_Behaviour;
     }
 
     public struct Playable : IPlayable
@@ -29,10 +28,10 @@ namespace UnityEngine.Playables
         ScriptPlayable(PlayableHandle handle) { m_Handle = handle; }
 
         public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) =>
-            new ScriptPlayable<T>(new PlayableHandle { m_Data = new PlayableHandle.Data { behaviour = new T() } });
+            new ScriptPlayable<T>(new PlayableHandle { m_Behaviour = new T() });
 
         public PlayableHandle GetHandle() => m_Handle;
-        public T GetBehaviour() => m_Handle.m_Data?.behaviour as T;
+        public T GetBehaviour() => m_Handle.m_Behaviour as T;
         public static implicit operator Playable(ScriptPlayable<T> playable) => new Playable(playable.m_Handle);
     }
 
@@ -41,8 +40,7 @@ namespace UnityEngine.Playables
 
     public static class PlayableExtensions
     {
-        public static double GetTime<U>(this U playable) where U : struct, IPlayable => playable.GetHandle().m_Data?.time ?? 0d;
-        public static void SetTime<U>(this U playable, double value) where U : struct, IPlayable { if (playable.GetHandle().m_Data != null) playable.GetHandle().m_Data.time = value; }
+        public static double GetTime<U>(this U playable) where U : struct, IPlayable => 0d;
     }
 
     public abstract class PlayableBehaviour : IPlayableBehaviour, ICloneable
@@ -91,8 +89,6 @@ namespace UnityEngine.AI
     public struct NavMeshHit
     {
         public Vector3 position { get; set; }
-        public bool hit { get; set; }
-        public float distance { get; set; }
     }
 
     public sealed class NavMeshPath
@@ -107,13 +103,13 @@ namespace UnityEngine.AI
 
         public static bool SamplePosition(Vector3 sourcePosition, out NavMeshHit hit, float maxDistance, int areaMask)
         {
-            hit = new NavMeshHit { position = sourcePosition, hit = true };
+            hit = new NavMeshHit { position = sourcePosition };
             return true;
         }
 
         public static bool Raycast(Vector3 sourcePosition, Vector3 targetPosition, out NavMeshHit hit, int areaMask)
         {
-            hit = new NavMeshHit { position = targetPosition, distance = Vector3.Distance(sourcePosition, targetPosition) };
+            hit = new NavMeshHit { position = targetPosition };
             return false;
         }
 

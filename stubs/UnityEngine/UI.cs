@@ -17,14 +17,12 @@ namespace UnityEngine.Events
     public class UnityEvent : UnityEventBase
     {
         public void AddListener(UnityAction call) => m_Listeners.Add(call);
-        public void RemoveListener(UnityAction call) => m_Listeners.Remove(call);
         public void Invoke() { foreach (UnityAction call in m_Listeners.ToArray()) call(); }
     }
 
     public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
     {
         public void AddListener(UnityAction<T0, T1, T2> call) => m_Listeners.Add(call);
-        public void RemoveListener(UnityAction<T0, T1, T2> call) => m_Listeners.Remove(call);
         public void Invoke(T0 arg0, T1 arg1, T2 arg2) { foreach (UnityAction<T0, T1, T2> call in m_Listeners.ToArray()) call(arg0, arg1, arg2); }
     }
 }
@@ -72,7 +70,6 @@ namespace UnityEngine.UI
     public abstract class Graphic : UIBehaviour
     {
         public RectTransform rectTransform => transform as RectTransform;
-        public Color color { get; set; } = Color.white;
         protected bool useLegacyMeshGeneration { get; set; } = true;
         protected virtual void OnPopulateMesh(VertexHelper vh) => vh.Clear();
     }
@@ -95,12 +92,9 @@ namespace UnityEngine.UI
         public Texture texture { get; set; }
     }
 
-    public class Selectable : UIBehaviour
-    {
-        public bool interactable { get; set; } = true;
-    }
+    public class Selectable : UIBehaviour { }
 
-    // A click (OnPointerClick, called by the host) invokes onClick when the button is active and interactable.
+    // A click (OnPointerClick, called by the host) invokes onClick when the button is active and enabled.
     public class Button : Selectable, IPointerClickHandler
     {
         public class ButtonClickedEvent : UnityEvent { }
@@ -109,7 +103,7 @@ namespace UnityEngine.UI
 
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (isActiveAndEnabled && interactable) onClick.Invoke();
+            if (isActiveAndEnabled) onClick.Invoke();
         }
     }
 }
