@@ -273,9 +273,8 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
                 case null: LuaAPI.lua_pushnil(L); return;
                 case string s: LuaAPI.lua_pushstring(L, s); return;
                 case bool b: LuaAPI.lua_pushboolean(L, b); return;
-                case double or float or decimal: LuaAPI.lua_pushnumber(L, Convert.ToDouble(o)); return;
+                case double or float: LuaAPI.lua_pushnumber(L, Convert.ToDouble(o)); return;
                 case Enum: LuaAPI.lua_pushinteger(L, Convert.ToInt64(o)); return;
-                case IntPtr p: LuaAPI.lua_pushlightuserdata(L, p); return;
                 case LuaBase luaBase: luaBase.Push(L); return;
                 case byte[] bytes: LuaAPI.lua_pushlstring(L, bytes, (UIntPtr)bytes.Length); return;
                 case Vector3 v: PushUnityEngineVector3(L, v); return;
@@ -356,8 +355,6 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
                     if (bridgeCreators.TryGetValue(type, out Func<int, LuaEnv, LuaBase> creator)) return creator(Ref(L, idx), luaEnv);
                     if (type.IsInterface && type.IsDefined(typeof(CSharpCallLuaAttribute), false)) return LuaInterfaceBridge.Create(type, new LuaTable(Ref(L, idx), luaEnv));
                     return TableToObject(L, idx, type);
-                case LuaTypes.LUA_TLIGHTUSERDATA:
-                    return LuaAPI.lua_touserdata(L, idx);
             }
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
@@ -434,7 +431,7 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
                 case LuaTypes.LUA_TNONE:
                     return !type.IsValueType || Nullable.GetUnderlyingType(type) != null;
                 case LuaTypes.LUA_TNUMBER:
-                    return (type.IsPrimitive && type != typeof(bool)) || type.IsEnum || type == typeof(decimal) || type == typeof(object);
+                    return (type.IsPrimitive && type != typeof(bool)) || type.IsEnum || type == typeof(object);
                 case LuaTypes.LUA_TSTRING:
                     return type == typeof(string) || type == typeof(byte[]) || type == typeof(object);
                 case LuaTypes.LUA_TBOOLEAN:
