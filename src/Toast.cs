@@ -24,7 +24,7 @@ namespace EvdaNo.common {
 
         public const int StatusFieldNumber = 3;
         private bool hasStatus;
-        private EvdaNo.QuestStatus status_;
+        private EvdaNo.common.QuestStatus status_;
 
         public const int AcceptTimeFieldNumber = 4;
         private bool hasAcceptTime;
@@ -70,7 +70,7 @@ namespace EvdaNo.common {
         public bool HasStatus {
             get { return hasStatus; }
         }
-        public EvdaNo.QuestStatus Status {
+        public EvdaNo.common.QuestStatus Status {
             get { return status_; }
         }
 
@@ -433,11 +433,11 @@ for (int i = 0; i < statistics_.Count; i++)
             public bool HasStatus {
                 get { return result.hasStatus; }
             }
-            public EvdaNo.QuestStatus Status {
+            public EvdaNo.common.QuestStatus Status {
                 get { return result.Status; }
                 set { SetStatus(value); }
             }
-            public Builder SetStatus(EvdaNo.QuestStatus value) {
+            public Builder SetStatus(EvdaNo.common.QuestStatus value) {
                 PrepareBuilder();
                 result.hasStatus = true;
                 result.status_ = value;
@@ -446,7 +446,7 @@ for (int i = 0; i < statistics_.Count; i++)
             public Builder ClearStatus() {
                 PrepareBuilder();
                 result.hasStatus = false;
-                result.status_ = EvdaNo.QuestStatus.QS_UNSTART;
+                result.status_ = EvdaNo.common.QuestStatus.QS_UNSTART;
                 return this;
             }
 

@@ -44,7 +44,7 @@ namespace GaldaTor {
     public const int NameIdFieldNumber = 2;
     private bool hasNameId;
     private string nameId_ = "";
-    public pbc::IList<int> StateIdArrayList {
+    public scg::IList<int> StateIdArrayList {
       get { return pbc::Lists.AsReadOnly(stateIdArray_); }
     }
     public int StateIdArrayCount {
@@ -144,7 +144,7 @@ namespace GaldaTor {
     public const int CastRangeFieldNumber = 11;
     private bool hasCastRange;
     private float castRange_;
-    public pbc::IList<string> DescIdArrayList {
+    public scg::IList<string> DescIdArrayList {
       get { return pbc::Lists.AsReadOnly(descIdArray_); }
     }
     public int DescIdArrayCount {
@@ -189,7 +189,7 @@ namespace GaldaTor {
     public const int PreSpellLevelFieldNumber = 15;
     private bool hasPreSpellLevel;
     private int preSpellLevel_;
-    public pbc::IList<int> SpellPointList {
+    public scg::IList<int> SpellPointList {
       get { return pbc::Lists.AsReadOnly(spellPoint_); }
     }
     public int SpellPointCount {
@@ -201,7 +201,7 @@ namespace GaldaTor {
 
     public const int SpellPointFieldNumber = 16;
     private pbc::PopsicleList<int> spellPoint_ = new pbc::PopsicleList<int>();
-    public pbc::IList<int> RoleLevelList {
+    public scg::IList<int> RoleLevelList {
       get { return pbc::Lists.AsReadOnly(roleLevel_); }
     }
     public int RoleLevelCount {
@@ -224,7 +224,7 @@ namespace GaldaTor {
     public const int TypeDescribeFieldNumber = 18;
     private bool hasTypeDescribe;
     private string typeDescribe_ = "";
-    public pbc::IList<string> PromotionDescribeList {
+    public scg::IList<string> PromotionDescribeList {
       get { return pbc::Lists.AsReadOnly(promotionDescribe_); }
     }
     public int PromotionDescribeCount {
@@ -236,7 +236,7 @@ namespace GaldaTor {
 
     public const int PromotionDescribeFieldNumber = 19;
     private pbc::PopsicleList<string> promotionDescribe_ = new pbc::PopsicleList<string>();
-    public pbc::IList<string> DamageParameterList {
+    public scg::IList<string> DamageParameterList {
       get { return pbc::Lists.AsReadOnly(damageParameter_); }
     }
     public int DamageParameterCount {
@@ -270,7 +270,7 @@ namespace GaldaTor {
     public const int MpCostTypeFieldNumber = 22;
     private bool hasMpCostType;
     private int mpCostType_;
-    public pbc::IList<int> SpellLevelEffectivenessArrayList {
+    public scg::IList<int> SpellLevelEffectivenessArrayList {
       get { return pbc::Lists.AsReadOnly(spellLevelEffectivenessArray_); }
     }
     public int SpellLevelEffectivenessArrayCount {
@@ -282,7 +282,7 @@ namespace GaldaTor {
 
     public const int SpellLevelEffectivenessArrayFieldNumber = 23;
     private pbc::PopsicleList<int> spellLevelEffectivenessArray_ = new pbc::PopsicleList<int>();
-    public pbc::IList<string> StrengthenDescribeList {
+    public scg::IList<string> StrengthenDescribeList {
       get { return pbc::Lists.AsReadOnly(strengthenDescribe_); }
     }
     public int StrengthenDescribeCount {

@@ -318,7 +318,7 @@ namespace EvdaNo {
       static Get7DayActiveRewardAck() {
         _get7DayActiveRewardAckFieldNames = new string[] { "full_activity_finish_count", "result_id" };
         _get7DayActiveRewardAckFieldTags = new uint[] { 16, 8 };
-        object.ReferenceEquals(global::EvdaNo.LobbyCl.Descriptor, null);
+        object.ReferenceEquals(global::EvdaNo.lobby_cl.LobbyCl.Descriptor, null);
       }
       #endregion
       

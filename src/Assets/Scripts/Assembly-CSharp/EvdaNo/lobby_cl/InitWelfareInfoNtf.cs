@@ -383,7 +383,7 @@ namespace EvdaNo {
       static InitWelfareInfoNtf() {
         _initWelfareInfoNtfFieldNames = new string[] { "welfare_statistics", "welfares" };
         _initWelfareInfoNtfFieldTags = new uint[] { 18, 10 };
-        object.ReferenceEquals(global::EvdaNo.LobbyCl.Descriptor, null);
+        object.ReferenceEquals(global::EvdaNo.lobby_cl.LobbyCl.Descriptor, null);
       }
       #endregion
       

@@ -1,0 +1,224 @@
+using pb = global::Google.ProtocolBuffers;
+namespace GaldaTor {
+  
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class LeagueWarNpcSpellLevel : pb::GeneratedMessageLite<LeagueWarNpcSpellLevel, LeagueWarNpcSpellLevel.Builder> {
+    private LeagueWarNpcSpellLevel() { }
+    private static readonly LeagueWarNpcSpellLevel defaultInstance = new LeagueWarNpcSpellLevel().MakeReadOnly();
+    private static readonly string[] _leagueWarNpcSpellLevelFieldNames = new string[] {  };
+    private static readonly uint[] _leagueWarNpcSpellLevelFieldTags = new uint[] {  };
+    public static LeagueWarNpcSpellLevel DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override LeagueWarNpcSpellLevel DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override LeagueWarNpcSpellLevel ThisMessage {
+      get { return this; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _leagueWarNpcSpellLevelFieldNames;
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+    #region Lite runtime methods
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      LeagueWarNpcSpellLevel other = obj as LeagueWarNpcSpellLevel;
+      if (other == null) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+    }
+    #endregion
+    
+    public static LeagueWarNpcSpellLevel ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseDelimitedFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(pb::ICodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static LeagueWarNpcSpellLevel ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    private LeagueWarNpcSpellLevel MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(LeagueWarNpcSpellLevel prototype) {
+      return new Builder(prototype);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<LeagueWarNpcSpellLevel, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(LeagueWarNpcSpellLevel cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private LeagueWarNpcSpellLevel result;
+      
+      private LeagueWarNpcSpellLevel PrepareBuilder() {
+        if (resultIsReadOnly) {
+          LeagueWarNpcSpellLevel original = result;
+          result = new LeagueWarNpcSpellLevel();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override LeagueWarNpcSpellLevel MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override LeagueWarNpcSpellLevel DefaultInstanceForType {
+        get { return global::GaldaTor.LeagueWarNpcSpellLevel.DefaultInstance; }
+      }
+      
+      public override LeagueWarNpcSpellLevel BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is LeagueWarNpcSpellLevel) {
+          return MergeFrom((LeagueWarNpcSpellLevel) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(LeagueWarNpcSpellLevel other) {
+        if (other == global::GaldaTor.LeagueWarNpcSpellLevel.DefaultInstance) return this;
+        PrepareBuilder();
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_leagueWarNpcSpellLevelFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _leagueWarNpcSpellLevelFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+          }
+        }
+        
+        return this;
+      }
+      
+    }
+    static LeagueWarNpcSpellLevel() {
+      object.ReferenceEquals(global::GaldaTor.Proto.LeagueWarStageInfo.Descriptor, null);
+    }
+  }
+  
+}

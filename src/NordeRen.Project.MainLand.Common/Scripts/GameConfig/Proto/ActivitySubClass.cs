@@ -1,0 +1,7 @@
+namespace GaldaTor
+{
+	public enum ActivitySubClass
+	{
+		ASC_WORLD_BOSS = 1,
+	}
+}

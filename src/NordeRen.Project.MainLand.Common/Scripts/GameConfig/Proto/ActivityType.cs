@@ -1,0 +1,7 @@
+namespace GaldaTor
+{
+	public enum ActivityType
+	{
+		AT_DAILY_ACTIVITY = 1,
+	}
+}

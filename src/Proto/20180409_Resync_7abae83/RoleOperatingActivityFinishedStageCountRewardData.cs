@@ -1,0 +1,224 @@
+using pb = global::Google.ProtocolBuffers;
+namespace EvdaNo.common {
+  
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class RoleOperatingActivityFinishedStageCountRewardData : pb::GeneratedMessageLite<RoleOperatingActivityFinishedStageCountRewardData, RoleOperatingActivityFinishedStageCountRewardData.Builder> {
+    private RoleOperatingActivityFinishedStageCountRewardData() { }
+    private static readonly RoleOperatingActivityFinishedStageCountRewardData defaultInstance = new RoleOperatingActivityFinishedStageCountRewardData().MakeReadOnly();
+    private static readonly string[] _roleOperatingActivityFinishedStageCountRewardDataFieldNames = new string[] {  };
+    private static readonly uint[] _roleOperatingActivityFinishedStageCountRewardDataFieldTags = new uint[] {  };
+    public static RoleOperatingActivityFinishedStageCountRewardData DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override RoleOperatingActivityFinishedStageCountRewardData DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override RoleOperatingActivityFinishedStageCountRewardData ThisMessage {
+      get { return this; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      CalcSerializedSize();
+      string[] field_names = _roleOperatingActivityFinishedStageCountRewardDataFieldNames;
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+    
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+    #region Lite runtime methods
+    public override int GetHashCode() {
+      int hash = GetType().GetHashCode();
+      return hash;
+    }
+    
+    public override bool Equals(object obj) {
+      RoleOperatingActivityFinishedStageCountRewardData other = obj as RoleOperatingActivityFinishedStageCountRewardData;
+      if (other == null) return false;
+      return true;
+    }
+    
+    public override void PrintTo(global::System.IO.TextWriter writer) {
+    }
+    #endregion
+    
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(pb::ByteString data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(byte[] data) {
+      return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(global::System.IO.Stream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseDelimitedFrom(global::System.IO.Stream input) {
+      return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
+      return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(pb::ICodedInputStream input) {
+      return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+    }
+    public static RoleOperatingActivityFinishedStageCountRewardData ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+    }
+    private RoleOperatingActivityFinishedStageCountRewardData MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(RoleOperatingActivityFinishedStageCountRewardData prototype) {
+      return new Builder(prototype);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilderLite<RoleOperatingActivityFinishedStageCountRewardData, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(RoleOperatingActivityFinishedStageCountRewardData cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private RoleOperatingActivityFinishedStageCountRewardData result;
+      
+      private RoleOperatingActivityFinishedStageCountRewardData PrepareBuilder() {
+        if (resultIsReadOnly) {
+          RoleOperatingActivityFinishedStageCountRewardData original = result;
+          result = new RoleOperatingActivityFinishedStageCountRewardData();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override RoleOperatingActivityFinishedStageCountRewardData MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override RoleOperatingActivityFinishedStageCountRewardData DefaultInstanceForType {
+        get { return global::EvdaNo.common.RoleOperatingActivityFinishedStageCountRewardData.DefaultInstance; }
+      }
+      
+      public override RoleOperatingActivityFinishedStageCountRewardData BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessageLite other) {
+        if (other is RoleOperatingActivityFinishedStageCountRewardData) {
+          return MergeFrom((RoleOperatingActivityFinishedStageCountRewardData) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(RoleOperatingActivityFinishedStageCountRewardData other) {
+        if (other == global::EvdaNo.common.RoleOperatingActivityFinishedStageCountRewardData.DefaultInstance) return this;
+        PrepareBuilder();
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_roleOperatingActivityFinishedStageCountRewardDataFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _roleOperatingActivityFinishedStageCountRewardDataFieldTags[field_ordinal];
+            else {
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                return this;
+              }
+              ParseUnknownField(input, extensionRegistry, tag, field_name);
+              break;
+            }
+          }
+        }
+        
+        return this;
+      }
+      
+    }
+    static RoleOperatingActivityFinishedStageCountRewardData() {
+      object.ReferenceEquals(global::EvdaNo.common.Common.Descriptor, null);
+    }
+  }
+  
+}

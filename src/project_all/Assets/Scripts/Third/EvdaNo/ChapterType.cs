@@ -1,0 +1,7 @@
+namespace GaldaTor
+{
+	public enum ChapterType
+	{
+		CT_STORY = 1,
+	}
+}
