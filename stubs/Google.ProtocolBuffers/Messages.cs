@@ -118,10 +118,7 @@ namespace Google.ProtocolBuffers {
       return MergeFrom(input, ExtensionRegistry.Empty);
     }
 
-    // Abstract upstream; a builder that does not override it has no parser.
-    public virtual TBuilder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry) {
-      throw new NotSupportedException(typeof(TBuilder).FullName + " cannot parse: its MergeFrom(ICodedInputStream, ExtensionRegistry) is missing");
-    }
+    public abstract TBuilder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry);
 
     IBuilderLite IBuilderLite.WeakMergeFrom(ICodedInputStream input, ExtensionRegistry registry) {
       return MergeFrom(input, registry);
