@@ -10,6 +10,11 @@ namespace Google.ProtocolBuffers {
     void WriteTo(ICodedOutputStream output);
     void PrintTo(TextWriter writer);
     IBuilderLite WeakCreateBuilderForType();
+    // For a sender that holds only an IMessageLite.
+    byte[] ToByteArray();
+    ByteString ToByteString();
+    void WriteTo(Stream output);
+    void WriteDelimitedTo(Stream output);
   }
 
   public interface IMessageLite<TMessage, TBuilder> : IMessageLite
@@ -20,6 +25,9 @@ namespace Google.ProtocolBuffers {
   public interface IBuilderLite {
     IBuilderLite WeakMergeFrom(ICodedInputStream input, ExtensionRegistry registry);
     IMessageLite WeakBuildPartial();
+    // For a receiver that parses through a prototype's WeakCreateBuilderForType().
+    IMessageLite WeakBuild();
+    IBuilderLite WeakMergeFrom(ByteString data);
   }
 
   public interface IBuilderLite<TMessage, TBuilder> : IBuilderLite
@@ -126,6 +134,14 @@ namespace Google.ProtocolBuffers {
 
     IMessageLite IBuilderLite.WeakBuildPartial() {
       return BuildPartial();
+    }
+
+    IMessageLite IBuilderLite.WeakBuild() {
+      return Build();
+    }
+
+    IBuilderLite IBuilderLite.WeakMergeFrom(ByteString data) {
+      return MergeFrom(data);
     }
 
     public TBuilder MergeFrom(ByteString data) {
