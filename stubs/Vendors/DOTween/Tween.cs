@@ -67,8 +67,8 @@ namespace DG.Tweening
 
         internal static T Add<T>(T tween, UnityEngine.Object target, float duration, Action startup, Action<float> apply) where T : Tween
         {
-            // A frame count gone back means the host restarted the player loop (tests): start over with a new component.
-            if (!s_Component || Time.frameCount < s_LastFrame)
+            // The component updates every frame; if it missed one, the host restarted the player loop (tests): start over.
+            if (!s_Component || (Time.frameCount != s_LastFrame && Time.frameCount != s_LastFrame + 1))
             {
                 var go = new GameObject("[DOTween]");
                 UnityEngine.Object.DontDestroyOnLoad(go);

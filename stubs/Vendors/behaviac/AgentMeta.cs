@@ -1,8 +1,9 @@
 // Stand-in for behaviac's type and method registry (AgentMeta, ComparerRegister, ICompareValue) that the
-// designer-generated register.cs fills. Loads BehaviorLoaderImplement the first time a method is looked up.
+// designer-generated register.cs fills; it loads BehaviorLoaderImplement the first time a method is looked up.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 
 namespace behaviac
 {
@@ -12,27 +13,28 @@ namespace behaviac
 
         public static Dictionary<uint, AgentMeta> _AgentMetas_ = new Dictionary<uint, AgentMeta>();
 
-        static readonly Dictionary<Type, string> ms_typeNames = new Dictionary<Type, string>();
-
-        readonly Dictionary<uint, IMethod> _methods = new Dictionary<uint, IMethod>();
+        // The registered methods, by the agent method each calls.
+        readonly Dictionary<MethodInfo, IMethod> _namedMethods = new Dictionary<MethodInfo, IMethod>();
 
         public AgentMeta(uint signature = 0)
         {
         }
 
+        // The designer's method ids in register.cs do not come out of any CRC-32 of the names, so a method is known
+        // here by the agent method its function pointer calls (read from the pointer's code) instead of by its id.
         public void RegisterMethod(uint methodId, IMethod method)
         {
-            _methods[methodId] = method;
+            MethodInfo called = method is IFunctionMethod f ? CalledAgentMethod(f.Function) : null;
+            if (called != null) _namedMethods[called] = method;
         }
 
+        // Agent types are known from their methods' declaring types here.
         public static void Register<T>(string typeName)
         {
-            ms_typeNames[typeof(T)] = typeName;
         }
 
         public static void UnRegister<T>(string typeName)
         {
-            ms_typeNames.Remove(typeof(T));
         }
 
         // A parameter given as text: a constant of type T.
@@ -45,18 +47,30 @@ namespace behaviac
             return new CInstanceConst<T>((T)value);
         }
 
-        // The method registered under methodName for agentType or the nearest registered type it derives from.
+        // The registered method that calls the agent method methodName of agentType (or of a type it derives from).
         internal static IMethod GetMethod(Type agentType, string methodName)
         {
             if (_AgentMetas_.Count == 0) LoadBehaviors();
-            for (Type type = agentType; type != null; type = type.BaseType)
-            {
-                if (ms_typeNames.TryGetValue(type, out string typeName)
-                    && _AgentMetas_.TryGetValue(CRC32.CalcCRC(typeName), out AgentMeta meta)
-                    && meta._methods.TryGetValue(CRC32.CalcCRC(methodName), out IMethod method))
-                    return method;
-            }
+            foreach (AgentMeta meta in _AgentMetas_.Values)
+                foreach (KeyValuePair<MethodInfo, IMethod> entry in meta._namedMethods)
+                    if (entry.Key.Name == methodName && entry.Key.DeclaringType.IsAssignableFrom(agentType))
+                        return entry.Value;
             throw new ArgumentException("no method " + methodName + " is registered for " + agentType.FullName);
+        }
+
+        // The first agent method that the function pointer's body calls (call/callvirt with a method token).
+        static MethodInfo CalledAgentMethod(Delegate function)
+        {
+            byte[] il = function.Method.GetMethodBody().GetILAsByteArray();
+            for (int i = 0; i + 4 < il.Length; i++)
+            {
+                if ((il[i] != 0x28 && il[i] != 0x6F) || (il[i + 4] != 0x06 && il[i + 4] != 0x0A)) continue;
+                MethodBase called;
+                try { called = function.Method.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1)); }
+                catch (ArgumentException) { continue; }
+                if (called is MethodInfo method && typeof(Agent).IsAssignableFrom(method.DeclaringType)) return method;
+            }
+            return null;
         }
 
         static void LoadBehaviors()
@@ -69,13 +83,11 @@ namespace behaviac
         }
     }
 
+    // Plain: comparers serve conditions in behaviour trees, and none exist.
     public static class ComparerRegister
     {
-        static readonly Dictionary<Type, ICompareValue> ms_comparers = new Dictionary<Type, ICompareValue>();
-
         public static void RegisterType<T, TCOMPARER>() where TCOMPARER : ICompareValue, new()
         {
-            ms_comparers[typeof(T)] = new TCOMPARER();
         }
     }
 
@@ -96,22 +108,5 @@ namespace behaviac
         public abstract bool Less(T lhs, T rhs);
 
         public abstract bool LessEqual(T lhs, T rhs);
-    }
-}
-
-namespace behaviac
-{
-    internal static class CRC32
-    {
-        internal static uint CalcCRC(string word)
-        {
-            uint crc = 0xFFFFFFFF;
-            foreach (char c in word)
-            {
-                crc ^= c;
-                for (int bit = 0; bit < 8; bit++) crc = (crc & 1) != 0 ? (crc >> 1) ^ 0xEDB88320 : crc >> 1;
-            }
-            return ~crc;
-        }
     }
 }

@@ -1,6 +1,8 @@
 // Stand-in for behaviac's method wrappers that the designer-generated register.cs registers: IMethod and its bases,
 // CAgentMethod<R, ...> (an agent method returning R) and CAgentStaticMethodVoid<P1>, whose parameters are loaded
 // from their texts (Load) and which call their function pointer with them (Run, GetValueObject).
+using System;
+
 namespace behaviac
 {
     public interface IValue
@@ -29,6 +31,12 @@ namespace behaviac
         void Load(string instance, string[] paramStrs);
 
         void Run(Agent self);
+    }
+
+    // A method that calls a function pointer (AgentMeta reads the pointer to know the method by name).
+    internal interface IFunctionMethod
+    {
+        Delegate Function { get; }
     }
 
     public class CInstanceConst<T> : IInstanceMember
@@ -99,11 +107,13 @@ namespace behaviac
         }
     }
 
-    public class CAgentMethod<R> : CAgentMethodBase<R>
+    public class CAgentMethod<R> : CAgentMethodBase<R>, IFunctionMethod
     {
         public delegate R FunctionPointer(Agent a);
 
         readonly FunctionPointer _fp;
+
+        Delegate IFunctionMethod.Function => _fp;
 
         public CAgentMethod(FunctionPointer f)
         {
@@ -131,12 +141,14 @@ namespace behaviac
         }
     }
 
-    public class CAgentMethod<R, P1> : CAgentMethodBase<R>
+    public class CAgentMethod<R, P1> : CAgentMethodBase<R>, IFunctionMethod
     {
         public delegate R FunctionPointer(Agent a, P1 p1);
 
         readonly FunctionPointer _fp;
         IInstanceMember _p1;
+
+        Delegate IFunctionMethod.Function => _fp;
 
         public CAgentMethod(FunctionPointer f)
         {
@@ -166,13 +178,15 @@ namespace behaviac
         }
     }
 
-    public class CAgentMethod<R, P1, P2> : CAgentMethodBase<R>
+    public class CAgentMethod<R, P1, P2> : CAgentMethodBase<R>, IFunctionMethod
     {
         public delegate R FunctionPointer(Agent a, P1 p1, P2 p2);
 
         readonly FunctionPointer _fp;
         IInstanceMember _p1;
         IInstanceMember _p2;
+
+        Delegate IFunctionMethod.Function => _fp;
 
         public CAgentMethod(FunctionPointer f)
         {
@@ -204,7 +218,7 @@ namespace behaviac
         }
     }
 
-    public class CAgentMethod<R, P1, P2, P3> : CAgentMethodBase<R>
+    public class CAgentMethod<R, P1, P2, P3> : CAgentMethodBase<R>, IFunctionMethod
     {
         public delegate R FunctionPointer(Agent a, P1 p1, P2 p2, P3 p3);
 
@@ -212,6 +226,8 @@ namespace behaviac
         IInstanceMember _p1;
         IInstanceMember _p2;
         IInstanceMember _p3;
+
+        Delegate IFunctionMethod.Function => _fp;
 
         public CAgentMethod(FunctionPointer f)
         {
@@ -245,12 +261,14 @@ namespace behaviac
         }
     }
 
-    public class CAgentStaticMethodVoid<P1> : CAgentMethodVoidBase
+    public class CAgentStaticMethodVoid<P1> : CAgentMethodVoidBase, IFunctionMethod
     {
         public delegate void FunctionPointer(P1 p1);
 
         readonly FunctionPointer _fp;
         IInstanceMember _p1;
+
+        Delegate IFunctionMethod.Function => _fp;
 
         public CAgentStaticMethodVoid(FunctionPointer f)
         {
