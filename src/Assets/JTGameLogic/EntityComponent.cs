@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace JaldeLio
+{
+    public class EntityComponent : MonoBehaviour
+    {
+        private bool _enabled = true;
+
+        public Entity Entity { get; set; }
+
+        public bool Enabled {
+            get { return _enabled; }
+            set { _enabled = value; }
+        }
+
+        public bool IsDestroyed {
+            get { return Entity == null || Entity.IsDestroyed; }
+        }
+
+        public T Subling<T>() where T : EntityComponent {
+            return Entity != null ? Entity.GetEntityComponent<T>() : null;
+        }
+
+        public virtual void ComponentInit() {
+        }
+
+        public virtual void SetupComponent() {
+        }
+
+        public virtual void ComponentDeInit() {
+        }
+    }
+
+    public class EntityComponentEnumerator
+    {
+        private HashSet<EntityComponent>.Enumerator _enumerator;
+
+        public EntityComponentEnumerator(HashSet<EntityComponent> components) {
+            _enumerator = components.GetEnumerator();
+        }
+
+        public EntityComponent Current {
+            get { return _enumerator.Current; }
+        }
+
+        public bool MoveNext() {
+            return _enumerator.MoveNext();
+        }
+    }
+}

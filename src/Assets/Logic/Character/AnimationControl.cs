@@ -1,0 +1,6 @@
+namespace JaldeLio
+{
+    public class AnimationControl : EntityComponent
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace JaldeLio
+{
+    public class EntityCollider : EntityComponent
+    {
+        public float radius;
+        public float height;
+    }
+}

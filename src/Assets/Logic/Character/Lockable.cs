@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace JaldeLio
+{
+    public class Lockable : EntityComponent
+    {
+        public Transform LockMark { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JaldeLio
+{
+    public class Pickup : EntityComponent
+    {
+        public SceneObject Picking { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JaldeLio
+{
+    public class PlayerPartner : EntityComponent
+    {
+        public int Index { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JaldeLio
+{
+    public enum EffectClass
+    {
+        EC_DEBUFF = 2,
+    }
+}

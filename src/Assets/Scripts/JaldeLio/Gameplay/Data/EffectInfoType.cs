@@ -1,0 +1,7 @@
+namespace JaldeLio
+{
+    public enum EffectInfoType
+    {
+        FrozenInjury = 1003,
+    }
+}

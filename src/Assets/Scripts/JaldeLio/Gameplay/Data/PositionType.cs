@@ -1,0 +1,7 @@
+namespace JaldeLio
+{
+    public enum PositionType
+    {
+        PT_SPELL_POS = 1,
+    }
+}

@@ -1,0 +1,10 @@
+namespace JaldeLio
+{
+    public static class SpellConst
+    {
+        public enum ENERGY_TYPE
+        {
+            ENERGY_TYPE_MP = 1,
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace JaldeLio
+{
+    public enum StageTypes
+    {
+        Boss = 3,
+        TimeLimitBoss = 4,
+        TeamBoss = 5,
+        MultiPlayerTeam = 6,
+    }
+}
