@@ -64,7 +64,7 @@ namespace JaldeLio.Standalone
                 else
                 {
                     int delayTime = now - status.SpellEndTime;
-                    StandaloneSpellInfo spellInfo = status.SpellChain.Dequeue();
+                    int spellInfo = status.SpellChain.Dequeue();
                     StandaloneSpellUtility.CastChainSpell(spellInfo, delayTime);
                 }
             }

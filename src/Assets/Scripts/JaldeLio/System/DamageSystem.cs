@@ -107,7 +107,7 @@ namespace JaldeLio
                rptBuilder.AddTargetIdArray((uint)targets[i].Entity.NetworkId);
             }
             PlayerHitRpt rpt = rptBuilder.Build();
-            NetworkService.Instance.SendMessage(MessageID.ID_PLAYER_HIT_RPT, rpt);
+            NetworkService.Instance.SendMessage((int)MessageId.PID_PlayerHitRpt, rpt);
         }
     }
 }

@@ -2,9 +2,9 @@ namespace JaldeLio
 {
     public enum StageTypes
     {
-        Boss = 3,
-        TimeLimitBoss = 4,
-        TeamBoss = 5,
-        MultiPlayerTeam = 6,
+        MultiPlayerTeam = 4,
+        Boss = 5,
+        TimeLimitBoss = 6,
+        TeamBoss = 7,
     }
 }

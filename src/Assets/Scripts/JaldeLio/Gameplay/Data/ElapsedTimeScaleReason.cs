@@ -1,7 +1,0 @@
-namespace JaldeLio
-{
-    public enum ElapsedTimeScaleReason
-    {
-        CharacterSkill,
-    }
-}
