@@ -65,7 +65,7 @@ namespace JaldeLio
             }
         }
 
-        public Entity CreateEntity(UInt64 networkId) {
+        public Entity CreateEntity(UInt64 networkId = 0) {
             Entity entity = new Entity();
             entity.World = this;
             entity.NetworkId = networkId;

@@ -234,7 +234,7 @@ namespace JaldeLio
             RadialBlurEffect = DefaultCamera.GetComponent<Colorful.RadialBlur>();
         }
 
-        public void BlendCameraMode(CameraMode mode, CameraBlendMode blendMode, float blendDuration)
+        public void BlendCameraMode(CameraMode mode, CameraBlendMode blendMode = CameraBlendMode.Linear, float blendDuration = 0)
         {
             _mode = mode;
             BlendMode = blendMode;

@@ -1,3 +1,6 @@
+using LuaAPI = XLua.LuaDLL.Lua;
+using RealStatePtr = System.IntPtr;
+using LuaCSFunction = XLua.LuaDLL.lua_CSFunction;
 using System;
 using XLua;
 namespace XLua.CSObjectWrap

@@ -1,3 +1,4 @@
+using gs_cl = EvdaNo.gs_cl;
 using JaldeLio.Data;
 using EvdaNo;
 using Google.ProtocolBuffers;

@@ -168,7 +168,7 @@ namespace JaldeLio.Standalone
             {
                 int count = 0;
                 StandaloneCompontentTuple oldest = null;
-                foreach (var monster in GameplayService.Instance.World.AllComponents<StandaloneCompontentTuple>())
+                foreach (StandaloneCompontentTuple monster in GameplayService.Instance.World.AllComponents<StandaloneCompontentTuple>())
                 {
                     if (monster && monster.Character && monster.Character.IsAlive() && monster.StandaloneMonsterStatus &&
                         monster.Character.GameObjType == GameObjType.MonsterObj &&

@@ -330,7 +330,7 @@ namespace JaldeLio
         {
             var ntf = message as MarkTargetNtf;
 
-            if (ntf.TargetType == MarkTargetType.MARK_MONSTER)
+            if (ntf.TargetType == EvdaNo.gs_cl.MarkTargetType.MARK_MONSTER)
             {
                 var monsters = GameplayService.Instance.FindCharactersWithGroupName(ntf.TargetName);
                 foreach (var monster in monsters)
@@ -383,7 +383,7 @@ namespace JaldeLio
         private void PlayerDisconnectNtf_Handler(int messageId, IMessageLite message)
         {
             var ntf = message as PlayerDisconnectNtf;
-            foreach (var character in GameplayService.Instance.World.AllComponents<Character>())
+            foreach (Character character in GameplayService.Instance.World.AllComponents<Character>())
             {
                 if (character != null)
                 {

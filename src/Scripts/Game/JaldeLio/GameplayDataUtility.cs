@@ -1,3 +1,4 @@
+using SystemInfo = GaldaTor.SystemInfo;
 using System.Collections.Generic;
 using System.Linq;
 using GaldaTor;

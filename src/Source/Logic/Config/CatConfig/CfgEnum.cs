@@ -2,6 +2,7 @@ namespace GaldaTor
 {
     public enum EffectType
     {
+        ET_NULL = 0,
         ET_DEC_HP = 101, //伤害
         ET_DEC_HP_REPLACE_ALL = 102, //伤害后替换
         ET_DEC_HP_REPLACE_CAST = 103, //伤害后替换释放者
@@ -43,6 +44,11 @@ namespace GaldaTor
         ET_SPECIAL_HURT = 1002, //特殊伤害
 
         ET_WEAPON_GLOW = 1100,
+        ET_SPELL_FORBIDDEN = 1101,
+        ET_ENHANCE_SLOCOW = 1102,
+        ET_DEC_MOVE_SPEED = 1103,
+        ET_ASSIGET_TYPE_DMG_INCREASES = 1104,
+        ET_GOODWILL_ALONGWITH = 1105,
     }
 
     public enum EndActivityConditionType
@@ -348,6 +354,7 @@ namespace GaldaTor
         PGT_MARK = 2, //印记
         PGT_INVINCIBLE = 3, //无敌
         PGT_REFLECT = 4, //反弹
+        PT_HIT_EFFECT = 5,
         PGT_STUN = 5, //眩晕
         PGT_HEALING = 6, //回血
         PGT_SHIELD = 7, //护盾
@@ -409,6 +416,7 @@ namespace GaldaTor
         ST_SPELL = 2, //技能
         ST_AVOID = 3, //闪避
         ST_FINAL = 4, //大招
+        SPELL_TYPE_PASSIVE_NORMAL = 5,
     }
 
     public enum StageType

@@ -87,6 +87,11 @@ namespace JaldeLio
            return true;
         }
 
+        static public void RotateTo(Character character, float yaw)
+        {
+            CharacterControlUtility.Rotate(character, yaw);
+        }
+
         static public bool CanStand(Character character)
         {
             if (!character)
@@ -473,7 +478,7 @@ namespace JaldeLio
             character.StateMachine.ChangeState(character.defaultStateData[(int)CharacterStateType.Knockup]);
         }
 
-        static public void ShakeModelRoot(Character character, float duration, float strength, int vibrato)
+        static public void ShakeModelRoot(Character character, float duration, float strength, int vibrato = 10)
         {
             Vector3 strengthVector = new Vector3(strength, 0f, strength);
             character.ModelRoot.localPosition = Vector3.zero;
@@ -1023,7 +1028,7 @@ namespace JaldeLio
             if (character == null) {
                 return false;
             }
-            return character.GameObjType == GaldaTor.GameObjType.PlayerObj || IsAICharacter(character);
+            return character.GameObjType == GameObjType.PlayerObj || IsAICharacter(character);
         }
 
         static public bool IsAICharacter(Character character)
@@ -1049,7 +1054,7 @@ namespace JaldeLio
 
         static public bool IsBoss(Character character)
         {
-            if (!character || character.GameObjType != GaldaTor.GameObjType.MonsterObj || character.RoleInfo == null) {
+            if (!character || character.GameObjType != GameObjType.MonsterObj || character.RoleInfo == null) {
                 return false;
             }
             MonsterRank rank = (MonsterRank)(character.RoleInfo as MonsterInfo).Rank;

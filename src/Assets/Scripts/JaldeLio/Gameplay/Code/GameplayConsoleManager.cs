@@ -17,7 +17,8 @@ namespace JaldeLio
         WARNING,
         ERROR,
         FATAL,
-        INPUT
+        INPUT,
+        NONE
     }
 
     public interface IGameConsole

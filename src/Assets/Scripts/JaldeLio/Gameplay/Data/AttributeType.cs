@@ -45,6 +45,7 @@ namespace EvdaNo.common
         AT_BLOODSUCK_PERCENT  = 43,              // 吸血 效果提升
 
         AT_COUNT,
+        AT_MAX = AT_COUNT,
     }
 
 }

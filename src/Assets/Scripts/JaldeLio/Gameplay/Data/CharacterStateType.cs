@@ -16,6 +16,7 @@ namespace JaldeLio.Data
         Getup,    		//从击倒状态起身
 		Stun,			//眩晕
         Pull,           // 强制拉扯
+        Knockback,
         NumType
     }
 }

@@ -6,5 +6,6 @@ namespace JaldeLio.Data
 		ATTRIBUTE_VT_ABSOLUTE = 1,	//绝对加成
 		ATTRIBUTE_VT_PERCENT = 2,	//百分比加成
 		ATTRIBUTE_VT_COUNT = 3,
+		ATTRIBUTE_VT_MAX = ATTRIBUTE_VT_COUNT,
 	}
 }

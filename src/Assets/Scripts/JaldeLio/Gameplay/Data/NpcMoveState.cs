@@ -5,6 +5,7 @@ namespace JaldeLio.Data
         MONSTER_STOP,               // 站立
         MONSTER_MOVE,               // 移动
         MONSTER_REACHED,            // 已经到达
+        MONSTER_IDLE,
         MONSTER_RUSH = 4,           // 冲刺
         MONSTER_MOVE_AROUND = 5,    // 绕着目标移动
         MONSTER_FREEZE = 6,         // 冰冻状态

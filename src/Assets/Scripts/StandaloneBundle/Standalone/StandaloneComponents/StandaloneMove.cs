@@ -10,7 +10,7 @@ namespace JaldeLio.Standalone
     public class StandaloneMove : EntityComponent
     {
         // 状态
-        NpcMoveState moveState = NpcMoveState.NMS_FREEZE;
+        NpcMoveState moveState = NpcMoveState.MONSTER_FREEZE;
         public NpcMoveState MoveState
         {
             get

@@ -53,7 +53,7 @@ namespace JaldeLio.Standalone
             // 如果怪物正在吟唱技能，则不进行朝向调整
             if (!StandaloneSpellUtility.IsCastingSpell(spellStatus))
             {
-                if (move.MoveState == NpcMoveState.NMS_FREEZE)
+                if (move.MoveState == NpcMoveState.MONSTER_FREEZE)
                 {
                     if (monsterStatus.Target)
                     {

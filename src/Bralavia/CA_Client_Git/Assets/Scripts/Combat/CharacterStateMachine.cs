@@ -1,3 +1,4 @@
+using PlayerCharacter = JaldeLio.Character;
 using UnityEngine;
 using GaldaTor;
 using JaldeLio.Data;

@@ -6,6 +6,7 @@ namespace JaldeLio
         Default = 1,
         LookAt = 2,
         Blur = 3,
-        Animation = 4
+        Animation = 4,
+        Force_Reset = 5
     }
 }

@@ -74,7 +74,7 @@ namespace JaldeLio
         public static void StopNavigate(PlayerAutoNavigation moveHandler,bool lookLeader = false)
         {
             if (!moveHandler) return;
-            if (moveHandler.MoveState == PlayerMoveState.None)
+            if (moveHandler.MoveState == PlayerMoveState.Stop)
             {
                 return;
             }

@@ -268,7 +268,7 @@ namespace JaldeLio
             }
         }
 
-        public static void Rotate(Character character, float targetYaw, float duration)
+        public static void Rotate(Character character, float targetYaw, float duration = 0f)
         {
             var characterMove = character.Subling<CharacterMove>();
             RotateImpl(characterMove, targetYaw, duration);
