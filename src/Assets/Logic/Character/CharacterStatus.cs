@@ -19,12 +19,12 @@ namespace JaldeLio
         public float TotalEndure { get; set; }
         public long MP { get; set; }
         public long TotalMP { get; set; }
-        public long Staypower { get; set; }
-        public long MaxStaypower { get; set; }
+        public float Staypower { get; set; }
+        public float MaxStaypower { get; set; }
         public int Shield { get; set; }
 
         public int Combo { get; set; }
-        public uint MaxCombo { get; set; }
+        public int MaxCombo { get; set; }
         public int LastComboTime { get; set; }
 
         public bool BackswingAttackCheckEnabled { get; set; }

@@ -63,11 +63,6 @@ namespace JaldeLio
         }
 
         public void Stop() {
-            foreach (var item in Particles) {
-                if (item.particle) {
-                    item.particle.Stop();
-                }
-            }
             StopImmediately();
         }
 

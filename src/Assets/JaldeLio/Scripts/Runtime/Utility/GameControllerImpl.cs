@@ -69,7 +69,7 @@ public class GameControllerImpl
         if (StandaloneGameService.Instance.LocationPointDic != null
             && StandaloneGameService.Instance.LocationPointDic.TryGetValue(location_name, out var pp_data))
         {
-            foreach (var c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+            foreach (StandaloneMonsterStatus c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
             {
                 if (group_id != c.GroupId)
                     continue;
@@ -123,7 +123,7 @@ public class GameControllerImpl
 
     public behaviac.EBTStatus ActAddBuffToMonster(string group_name, int buff_id)
     {
-        foreach (var comp in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+        foreach (StandaloneMonsterStatus comp in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
         {
             if (group_name != comp.GroupId)
                 continue;
@@ -199,7 +199,7 @@ public class GameControllerImpl
 
     public behaviac.EBTStatus ActFireAIEvent(string event_name, string inst_name)
     {
-        foreach (var c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+        foreach (StandaloneMonsterStatus c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
         {
             if (inst_name != c.GroupId)
                 continue;
@@ -238,7 +238,7 @@ public class GameControllerImpl
 
     public behaviac.EBTStatus ActKillMonsterByGroup(string group_name)
     {
-        foreach (var c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+        foreach (StandaloneMonsterStatus c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
         {
             if (group_name != c.GroupId)
                 continue;
@@ -284,7 +284,7 @@ public class GameControllerImpl
 
     public behaviac.EBTStatus ActRemoveBuffFromMonster(string group_name, int buff_id)
     {
-        foreach (var comp in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+        foreach (StandaloneMonsterStatus comp in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
         {
             if (group_name != comp.GroupId)
                 continue;
@@ -426,7 +426,7 @@ public class GameControllerImpl
     {
         if( target_type == MarkTargetType.MTT_MONSTER )
         {
-            foreach (var c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+            foreach (StandaloneMonsterStatus c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
             {
                 if (target_name != c.GroupId)
                     continue;
@@ -468,7 +468,7 @@ public class GameControllerImpl
     // 得到一个怪物的HP
     public uint ConHP(string group_name)
     {
-        foreach (var c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+        foreach (StandaloneMonsterStatus c in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
         {
             if (group_name != c.GroupId)
                 continue;
@@ -519,7 +519,7 @@ public class GameControllerImpl
 
     public behaviac.EBTStatus ActAddHatredToIndex(string monster_group_id, int player_index, int hatred_value)
     {
-        foreach (var comp in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
+        foreach (StandaloneMonsterStatus comp in GameplayService.Instance.World.AllComponents<StandaloneMonsterStatus>())
         {
             if (monster_group_id != comp.GroupId)
                 continue;

@@ -393,7 +393,7 @@ namespace JaldeLio
             CameraLookAtAction action = stateData.actions[actionIndex] as CameraLookAtAction;
 
             var iter = csm.Character.Entity.World.AllComponents<PlayerCamera>();
-            foreach (var camera in iter)
+            foreach (PlayerCamera camera in iter)
             {
                 if (!camera.IsDestroyed && camera.TargetPlayer == csm.Character)
                 {

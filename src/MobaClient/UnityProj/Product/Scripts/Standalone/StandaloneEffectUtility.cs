@@ -802,7 +802,7 @@ namespace JaldeLio.Standalone
 			}
 
 			StandaloneSpellStatus status = self.StandaloneSpellStatus;
-			CharacterMove move = self.StandaloneMove;
+			var move = self.StandaloneMove;
 
 			status.StunDataVar.Duration = effect.EffectInfo.Duration / 1000;
 

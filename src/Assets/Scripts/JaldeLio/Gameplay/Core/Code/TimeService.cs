@@ -30,12 +30,12 @@ namespace JaldeLio
             }
             _scaling = true;
             _reason = reason;
-            _endTime = Time.unscaledTime + duration;
+            _endTime = Time.realtimeSinceStartup + duration;
             Time.timeScale = scale;
         }
 
         public void Update() {
-            if (_scaling && Time.unscaledTime >= _endTime) {
+            if (_scaling && Time.realtimeSinceStartup >= _endTime) {
                 _scaling = false;
                 Time.timeScale = 1f;
             }

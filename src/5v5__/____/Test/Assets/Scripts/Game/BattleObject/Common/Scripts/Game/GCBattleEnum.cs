@@ -1,5 +1,6 @@
 using UnityEngine;
 
+#if GC_BATTLE_ENUMS
 namespace JaldeLio
 {
     /// <summary>
@@ -141,6 +142,7 @@ namespace JaldeLio
         SceneObjB = 3
     }
 }
+#endif
 
 namespace behaviac
 {
