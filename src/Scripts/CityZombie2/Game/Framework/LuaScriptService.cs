@@ -15,7 +15,7 @@ namespace JaldeLio
 
         public string MainScript { get; set; } = "main";
 
-        // TODO(xlua): register the generated wraps and interface bridges with the LuaEnv, then run MainScript.
+        // TODO(xlua): run MainScript (the wraps and bridges are registered by XLua_Gen_Initer_Register__ for every LuaEnv).
         public bool Initialize() {
             LuaEnv = new LuaEnv();
             return true;
