@@ -1,3 +1,4 @@
+using System.IO;
 using XLua;
 
 namespace JaldeLio
@@ -13,11 +14,20 @@ namespace JaldeLio
 
         public LuaEnv LuaEnv { get; private set; }
 
+        // Lua脚本所在目录：由宿主设置，require从这里找脚本
+        public string ScriptRoot { get; set; } = ".";
+
         public string MainScript { get; set; } = "main";
 
-        // TODO(xlua): run MainScript (the wraps and bridges are registered by XLua_Gen_Initer_Register__ for every LuaEnv).
         public bool Initialize() {
             LuaEnv = new LuaEnv();
+            LuaTable package = LuaEnv.Global.Get<LuaTable>("package");
+            package.Set("path", Path.Combine(ScriptRoot, "?.lua") + ";" + package.Get<string>("path"));
+            LuaEnv.DoFile(Path.Combine(ScriptRoot, MainScript + ".lua"));
+
+            GameFacadeService facadeService = GameFacadeService.Instance;
+            facadeService.Facade = LuaEnv.Global.Get<IGameFacade>("GameFacade");
+            facadeService.combatProxy = facadeService.Facade.retrieveProxy("CombatProxy")?.Cast<ICombatProxy>();
             return true;
         }
 
@@ -26,6 +36,8 @@ namespace JaldeLio
 
         public void Shutdown() {
             if (LuaEnv != null) {
+                GameFacadeService.Instance.Facade = null;
+                GameFacadeService.Instance.combatProxy = null;
                 LuaEnv.Dispose();
                 LuaEnv = null;
             }

@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using GaldaTor;
+using JaldeLio;
+using JaldeLio.Standalone;
+using UnityEngine;
+using XLua;
+using Xunit;
+
+namespace Game.Tests
+{
+    // Each test writes a main.lua (and the facade module it requires) into a temp folder and starts LuaScriptService on it.
+    public class LuaTests : IDisposable
+    {
+        const string Facade = @"
+local facade = {proxies = {}, notifications = {}}
+function facade:sendNotification(name, body) self.notifications[#self.notifications + 1] = {name, body} end
+function facade:retrieveProxy(name) return self.proxies[name] end
+function facade:retrieveMediator(name) return nil end
+return facade";
+
+        readonly string root = Path.Combine(Path.GetTempPath(), "LuaTests-" + Guid.NewGuid().ToString("N"));
+
+        LuaEnv Start(string main)
+        {
+            Directory.CreateDirectory(root);
+            File.WriteAllText(Path.Combine(root, "facade.lua"), Facade);
+            File.WriteAllText(Path.Combine(root, "main.lua"), "GameFacade = require 'facade'\n" + main);
+            LuaScriptService.Instance.ScriptRoot = root;
+            LuaScriptService.Instance.Initialize();
+            return LuaScriptService.Instance.LuaEnv;
+        }
+
+        public void Dispose()
+        {
+            LuaScriptService.Instance.Shutdown();
+            Directory.Delete(root, true);
+        }
+
+        [Fact]
+        public void LuaCallsStaticUtilityAndBuildsObjects()
+        {
+            LuaEnv env = Start(@"
+direction = CS.JaldeLio.AIUtility.GetDirectionByCardinal(2)
+tuple = CS.JaldeLio.Standalone.StandaloneCompontentTuple()
+tuple.TeamInfo = CS.JaldeLio.TeamInfo()
+tuple.TeamInfo.TeamId = 3
+teamId = tuple.TeamInfo.TeamId");
+
+            Assert.Equal(new Vector3(0f, 0f, 1f), env.Global.Get<Vector3>("direction"));
+            Assert.Equal(3u, env.Global.Get<StandaloneCompontentTuple>("tuple").TeamInfo.TeamId);
+            Assert.Equal(3, env.Global.Get<int>("teamId"));
+        }
+
+        [Fact]
+        public void OverloadIsChosenByArgumentCountAndWrongCallIsLuaError()
+        {
+            LuaEnv env = Start(@"
+local strings = CS.JaldeLio.StringDataManager.Instance
+all, one = strings:GetData(1), strings:GetData(1, 5)
+ok, message = pcall(strings.GetData, strings, 1, 2, 3)");
+
+            Assert.Equal(StringDataManager.Instance.GetData(1), env.Global.Get<List<StringInfo>>("all"));
+            Assert.Same(StringDataManager.Instance.GetData(1, 5), env.Global.Get<object>("one"));
+            Assert.False(env.Global.Get<bool>("ok"));
+            Assert.StartsWith("invalid arguments to JaldeLio.StringDataManager.GetData", env.Global.Get<string>("message"));
+        }
+
+        [Fact]
+        public void CSharpCallsLuaProxiesThroughBridges()
+        {
+            Start(@"
+GameFacade.proxies.UIManagerProxy = {hasView = function(self, name) return name == 'MainView' end}
+GameFacade.proxies.StoryProxy = {start = function(self, id, completeCallback) completeCallback(id == 4) end}");
+            IGameFacade facade = GameFacadeService.Instance.Facade;
+            var uiManager = facade.retrieveProxy("UIManagerProxy").Cast<IUIManagerProxy>();
+            var story = facade.retrieveProxy("StoryProxy").Cast<IStoryProxy>();
+            bool? completed = null;
+            story.start(4, success => completed = success);
+
+            Assert.IsType<XLua.CSObjectWrap.JaldeLioIUIManagerProxyBridge>(uiManager);
+            Assert.IsType<XLua.CSObjectWrap.JaldeLioIStoryProxyBridge>(story);
+            Assert.True(uiManager.hasView("MainView"));
+            Assert.False(uiManager.hasView("LoginView"));
+            Assert.True(completed);
+        }
+
+        [Fact]
+        public void FacadeHandoverReachesLua()
+        {
+            LuaEnv env = Start(@"
+local combat = {units = {}}
+function combat:addUnit(unit) self.units[#self.units + 1] = unit end
+GameFacade.proxies.CombatProxy = combat");
+            var unit = new CharacterUI();
+
+            GameFacadeService.Instance.SendNotification("GameAppNotifies.AppPause", true);
+            unit.AddUnit();
+
+            object[] received = env.DoString("local n = GameFacade.notifications[1] return n[1], n[2], GameFacade.proxies.CombatProxy.units[1]");
+            Assert.Equal(new object[] { "GameAppNotifies.AppPause", true, unit }, received);
+        }
+    }
+}
