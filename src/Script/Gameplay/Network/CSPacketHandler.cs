@@ -1,6 +1,8 @@
+using EvdaNo.gs_cl;
 using Google.ProtocolBuffers;
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 
 namespace JaldeLio
 {
@@ -39,8 +41,22 @@ namespace JaldeLio
             }
         }
 
-        // TODO(network): parse the packet by its id (gs_cl.MessageId.PID_<Name> → gs_cl.<Name>.ParseFrom) and HandleMessage it.
+        // 消息id到解析函数：gs_cl.MessageId.PID_<Name> → gs_cl.<Name>.ParseFrom；没有消息体的id交给处理函数null
+        private static Dictionary<int, Func<byte[], IMessageLite>> _parsers;
+
         public void HandlePacket(int messageId, byte[] packet) {
+            if (_parsers == null) {
+                _parsers = new Dictionary<int, Func<byte[], IMessageLite>>();
+                foreach (MessageId id in Enum.GetValues(typeof(MessageId))) {
+                    Type type = typeof(MessageId).Assembly.GetType("EvdaNo.gs_cl." + id.ToString().Substring(4));
+                    MethodInfo parseFrom = type != null ? type.GetMethod("ParseFrom", new[] { typeof(byte[]) }) : null;
+                    if (parseFrom != null) {
+                        _parsers[(int)id] = (Func<byte[], IMessageLite>)Delegate.CreateDelegate(typeof(Func<byte[], IMessageLite>), parseFrom);
+                    }
+                }
+            }
+            Func<byte[], IMessageLite> parse;
+            HandleMessage(messageId, _parsers.TryGetValue(messageId, out parse) ? parse(packet) : null);
         }
     }
 }

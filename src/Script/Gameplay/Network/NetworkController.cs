@@ -1,6 +1,8 @@
+using EvdaNo.gs_cl;
 using Google.ProtocolBuffers;
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace JaldeLio
 {
@@ -28,16 +30,33 @@ namespace JaldeLio
 
     public class CharacterNetwork : NetworkController
     {
-        public CharacterNetwork() {
-        }
-
         public CharacterNetwork(Dictionary<int, Action<NetworkController, int, IMessageLite, int>> networkMessageHandlers) {
             NetworkMessageHandlers = networkMessageHandlers;
         }
     }
 
-    // 远端玩家的位置由RemotePlayerInterpolation插值，这里不处理消息
+    // 远端玩家：移动与状态变化按服务器时间交给RemotePlayerInterpolation插值
     public class RemotePlayerNetwork : CharacterNetwork
     {
+        private static Dictionary<int, Action<NetworkController, int, IMessageLite, int>> _networkMessageHandlers = new Dictionary<int, Action<NetworkController, int, IMessageLite, int>>()
+        {
+            { 10008, PlayerMoveNtf_Handler },
+            { 10015, PlayerStateChangedNtf_Handler },
+        };
+
+        public RemotePlayerNetwork() : base(_networkMessageHandlers) { }
+
+        private static void PlayerMoveNtf_Handler(NetworkController controller, int messageId, IMessageLite message, int index) {
+            var ntf = message as PlayerMoveNtf;
+            var position = new Vector3(ntf.PositionX, ntf.PositionY, ntf.PositionZ);
+            controller.Subling<RemotePlayerInterpolation>().AddPlayerMove(ntf.Frame, position, ntf.Yaw);
+        }
+
+        private static void PlayerStateChangedNtf_Handler(NetworkController controller, int messageId, IMessageLite message, int index) {
+            var ntf = message as PlayerStateChangedNtf;
+            foreach (uint state in ntf.StateList) {
+                controller.Subling<RemotePlayerInterpolation>().AddPlayerState((int)ntf.Time, (int)state);
+            }
+        }
     }
 }
