@@ -28,6 +28,7 @@ namespace GameServer
         {
             if (!_listener.Server.Poll(timeoutMilliseconds * 1000, SelectMode.SelectRead))
                 throw new TimeoutException("no client connected");
+            _client?.Dispose();
             _client = _listener.AcceptTcpClient();
             _stream = _client.GetStream();
         }

@@ -1,63 +1,204 @@
 using System;
+using System.IO;
 using System.Threading;
 using EvdaNo.gs_cl;
 using GaldaTor;
 using GameServer;
 using JaldeLio;
+using JaldeLio.Data;
 using UnityEngine;
+using XLua;
 using Xunit;
 
 namespace Game.Tests
 {
+    // The online mode against the game-server stand-in over loopback: NetworkService, CSPacketHandler,
+    // CombatCoreNetwork and the entities' network controllers, LocalPlayerSystem and DamageSystem.
     public class NetworkTests : IDisposable
     {
         private readonly Server _server = new Server();
         private readonly EntityWorld _world = new EntityWorld();
+        private readonly CombatCoreNetwork _core = new CombatCoreNetwork();
 
         public NetworkTests()
         {
             PlayerLoop.Reset();
             DataManager.Instance.SetTable(new[] { MonsterInfo.CreateBuilder().SetId(1).SetModelName("Monster").SetStateName("Monster").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
+            DataManager.Instance.SetTable(new[] { RoleInfo.CreateBuilder().SetId(1).SetModel("Player").SetStateName("Player").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
             GameplayService.Instance.IsStandalone = false;
             GameplayService.Instance.StageInfo = StageInfo.DefaultInstance;
             GameplayService.Instance.SceneLight = new CharacterLight();
             _world.Init();
             GameplayService.Instance.World = _world;
+            _core.Start(1, "");
+            Connect();
+        }
+
+        public void Dispose()
+        {
+            _core.Stop();
+            NetworkService.Instance.Shutdown();
+            NetworkService.Instance.Port = 0;
+            GameFacadeService.Instance.Facade = null;
+            _server.Dispose();
+        }
+
+        private void Connect()
+        {
+            NetworkService.Instance.Shutdown();
             NetworkService.Instance.Port = _server.Port;
             NetworkService.Instance.Initialize();
             _server.Accept();
         }
 
-        public void Dispose()
+        // Frames of 50 ms (network, then the world) until the condition holds; false if it never does.
+        private static bool Frames(int count, Func<bool> until)
         {
-            NetworkService.Instance.Port = 0;
-            NetworkService.Instance.Shutdown();
-            _server.Dispose();
-        }
-
-        private static void Frames(int count, Func<bool> until = null)
-        {
-            for (int i = 0; i < count && (until == null || !until()); i++)
+            for (int i = 0; i < count; i++)
             {
-                Thread.Sleep(2);
+                if (until()) return true;
+                Thread.Sleep(5);
                 PlayerLoop.Tick(0.05f);
                 NetworkService.Instance.Update();
                 GameplayService.Instance.Update();
             }
+            return until();
+        }
+
+        private Entity CreateMonster(uint networkId, Vector3 position) =>
+            EntityFactory.Instance.Create(_world, MonsterCreator.NAME, new MonsterCreatorParameter { monsterId = 1, networkId = networkId, hp = 100, totalHP = 100, position = position });
+
+        private Entity CreatePlayer(uint networkId, bool isLocal) =>
+            EntityFactory.Instance.Create(_world, PlayerCreator.NAME, new PlayerCreatorParameter {
+                playerInfo = GamePlayerInfo.CreateBuilder().SetPlayerId(9).Build(),
+                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(networkId).SetTypeId(1).SetYaw(90f).Build(),
+                isLocal = isLocal });
+
+        private void SendMonsterMove(uint monsterId, float x) =>
+            _server.Send(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(monsterId).SetDuration(1f).SetDstX(x).SetType(MoveType.MTYPE_RUN).Build().ToByteArray());
+
+        [Fact]
+        public void MonsterMoveFromTheServerMovesTheMonsterOverFrames()
+        {
+            Entity monster = CreateMonster(7, Vector3.zero);
+
+            SendMonsterMove(7, 3f);
+
+            Assert.True(Frames(100, () => monster.transform.position.x > 0f));
+            Assert.Equal(0.15f, monster.transform.position.x, 3);   // 3 m in 1 s: one 50 ms frame
+            Assert.True(Frames(30, () => monster.transform.position.x >= 3f));
+            Assert.Equal(new Vector3(3f, 0f, 0f), monster.transform.position);
         }
 
         [Fact]
-        public void MonsterMoveFromTheServerMovesTheMonster()
+        public void RemotePlayerFollowsItsMovesAtServerTime()
         {
-            var core = new CombatCoreNetwork();
-            core.Start(1, "");
-            Entity monster = EntityFactory.Instance.Create(_world, MonsterCreator.NAME, new MonsterCreatorParameter { monsterId = 1, networkId = 7, hp = 100, totalHP = 100 });
-            _server.Send(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(3f).SetType(MoveType.MTYPE_RUN).Build().ToByteArray());
-            Frames(100, () => monster.transform.position.x > 0);
-            Console.WriteLine(monster.transform.position);
-            Frames(30);
-            Console.WriteLine(monster.transform.position);
-            core.Stop();
+            Entity remote = CreatePlayer(6, false);
+
+            _server.Send(10008, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(0).SetPositionX(2f).SetYaw(90f).Build().ToByteArray());
+            _server.Send(10008, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(1000).SetPositionX(4f).SetYaw(90f).Build().ToByteArray());
+
+            // interpolated 100 ms behind the server time: at 600 ms it stands halfway
+            Assert.True(Frames(100, () => ServerTimeManager.Instance.ServerTime >= 600 && remote.transform.position.x > 2f));
+            Assert.Equal(2f + 2f * (ServerTimeManager.Instance.ServerTime - 100) / 1000f, remote.transform.position.x, 3);
+        }
+
+        [Fact]
+        public void LocalPlayerMoveIsReportedWithTheThrottle()
+        {
+            Entity player = CreatePlayer(5, true);
+            ISystem localPlayerSystem = _world.GetSystem(LocalPlayerSystem.NAME);
+            PlayerLoop.Tick(0.5f);
+            Func<PlayerMoveRpt> received = () => PlayerMoveRpt.ParseFrom(_server.Receive(2000, 10009).Item2);
+
+            player.transform.position = new Vector3(1f, 0f, 0f);
+            localPlayerSystem.Update(_world, 16);
+            PlayerMoveRpt rpt = received();
+            Assert.Equal((500, 1f, 0f, 0f, 90f, 5u), (rpt.Frame, rpt.PositionX, rpt.PositionY, rpt.PositionZ, rpt.Yaw, rpt.PartnerId));
+
+            // within 30 ms of a report nothing is sent; the next report carries the latest position
+            player.transform.position = new Vector3(2f, 0f, 0f);
+            localPlayerSystem.Update(_world, 20);
+            player.transform.position = new Vector3(3f, 0f, 0f);
+            localPlayerSystem.Update(_world, 10);
+            Assert.Equal(3f, received().PositionX);
+
+            // less than 0.01 m and 1° is no move; a turn of more than 1° is
+            player.transform.position = new Vector3(3.009f, 0f, 0f);
+            player.transform.rotation = Quaternion.Euler(0f, 90.9f, 0f);
+            localPlayerSystem.Update(_world, 30);
+            player.transform.rotation = Quaternion.Euler(0f, 92f, 0f);
+            localPlayerSystem.Update(_world, 30);
+            rpt = received();
+            Assert.Equal((3.009f, 92f), (rpt.PositionX, rpt.Yaw), new ApproximateTuple());
+        }
+
+        [Fact]
+        public void HitReportNamesTheOtherCharactersInTheCircle()
+        {
+            Character attacker = CreatePlayer(5, true).GetEntityComponent<Character>();
+            CreateMonster(7, new Vector3(1f, 0f, 0f));
+            CreateMonster(8, new Vector3(10f, 0f, 0f));
+            var stateData = new CharacterStateData { actions = new CharacterStateAction[] { new AttackCircleAction { radius = 2f } } };
+
+            DamageSystem.Instance.GenerateSpellDamageCircle(_world, attacker, SpellInfo.CreateBuilder().SetId(33).Build(), stateData, 0);
+
+            PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
+            Assert.Equal((5u, 33u, 0u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
+            Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);
+        }
+
+        [Fact]
+        public void BadPacketsAreSkippedAndTheConnectionLives()
+        {
+            Entity monster = CreateMonster(7, Vector3.zero);
+            byte[] move = Server.Frame(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(-3f).Build().ToByteArray());
+            var errors = new StringWriter();
+            TextWriter standardError = Console.Error;
+            Console.SetError(errors);
+            try
+            {
+                _server.Send(99999, new byte[] { 1, 2, 3 });            // an id nobody handles
+                _server.Send(10033, new byte[] { 0x08, 0x07, 0x15, 0x00 }); // a move cut short in its duration
+                _server.SendRaw(move[..5]);                              // a packet in two writes
+                Frames(3, () => false);
+                Assert.Equal(0f, monster.transform.position.x);
+                _server.SendRaw(move[5..]);
+                Assert.True(Frames(100, () => monster.transform.position.x < 0f));
+            }
+            finally
+            {
+                Console.SetError(standardError);
+            }
+            Assert.Contains("Packet 10033 (4 bytes) failed", errors.ToString());
+            Assert.DoesNotContain("99999", errors.ToString());
+            Assert.Equal(NetworkStatus.Connected, NetworkService.Instance.Status);
+        }
+
+        [Fact]
+        public void HeartbeatIsAnsweredAndLuaGetsThePacketsItHandles()
+        {
+            var env = new LuaEnv();
+            env.DoString(@"
+                received = {}
+                local handlers = { [10102] = function(bytes) received[#received + 1] = bytes end }
+                GameFacade = { retrieveProxy = function(self, name) if name == 'NetworkPacketHandler' then return handlers end end }");
+            GameFacadeService.Instance.Facade = env.Global.Get<IGameFacade>("GameFacade");
+            Connect();
+
+            _server.Send(25001, new byte[0]);
+            _server.Send(10102, ShowTipNtf.CreateBuilder().SetType(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER).Build().ToByteArray());
+
+            LuaTable received = env.Global.Get<LuaTable>("received");
+            Assert.True(Frames(100, () => received.Get<int, byte[]>(1) != null));
+            Assert.Equal(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER, ShowTipNtf.ParseFrom(received.Get<int, byte[]>(1)).Type);
+            Assert.Equal(0, _server.Receive(2000, 25002).Item2.Length);
+        }
+
+        private class ApproximateTuple : System.Collections.Generic.IEqualityComparer<(float, float)>
+        {
+            public bool Equals((float, float) a, (float, float) b) => Math.Abs(a.Item1 - b.Item1) < 1e-3f && Math.Abs(a.Item2 - b.Item2) < 1e-3f;
+            public int GetHashCode((float, float) value) => 0;
         }
     }
 }
