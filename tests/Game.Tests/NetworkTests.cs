@@ -149,7 +149,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void BadPacketsAreSkippedAndTheConnectionLives()
+        public void BadPacketsAreSkippedAndOnlyALostConnectionCloses()
         {
             Entity monster = CreateMonster(7, Vector3.zero);
             byte[] move = Server.Frame(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(-3f).Build().ToByteArray());
@@ -173,6 +173,9 @@ namespace Game.Tests
             Assert.Contains("Packet 10033 (4 bytes) failed", errors.ToString());
             Assert.DoesNotContain("99999", errors.ToString());
             Assert.Equal(NetworkStatus.Connected, NetworkService.Instance.Status);
+
+            _server.Dispose();
+            Assert.True(Frames(100, () => NetworkService.Instance.Status == NetworkStatus.None));
         }
 
         [Fact]

@@ -49,14 +49,14 @@ namespace JaldeLio
         }
 
         // 连接游戏服务器；Lua的包处理表(retrieveProxy("NetworkPacketHandler"))同时接入
-        public bool Connect(string host, int port) {
+        public void Connect(string host, int port) {
             Close();
             try {
                 _client = new TcpClient(host, port);
             }
             catch (SocketException e) {
                 Debug.LogErrorFormat("Connect {0}:{1} failed: {2}", host, port, e.Message);
-                return false;
+                return;
             }
             var facade = GameFacadeService.Instance.Facade;
             LuaTable luaHandlers = facade != null ? facade.retrieveProxy("NetworkPacketHandler") : null;
@@ -67,7 +67,6 @@ namespace JaldeLio
             _received = new ConcurrentQueue<(NetworkMessageType, int, byte[])>();
             new Thread(ReadPackets) { IsBackground = true }.Start(Tuple.Create(_client.GetStream(), _received));
             Status = NetworkStatus.Connected;
-            return true;
         }
 
         private static void ReadPackets(object state) {
