@@ -100,7 +100,7 @@ namespace Game.Tests
 
             // interpolated 100 ms behind the server time: at 600 ms it stands halfway
             Assert.True(Frames(100, () => ServerTimeManager.Instance.ServerTime >= 600 && remote.transform.position.x > 2f));
-            Assert.Equal(2f + 2f * (ServerTimeManager.Instance.ServerTime - 100) / 1000f, remote.transform.position.x, 3);
+            Assert.Equal(Mathf.Lerp(2f, 4f, (ServerTimeManager.Instance.ServerTime - 100) / 1000f), remote.transform.position.x, 3);
         }
 
         [Fact]
@@ -130,7 +130,8 @@ namespace Game.Tests
             player.transform.rotation = Quaternion.Euler(0f, 92f, 0f);
             localPlayerSystem.Update(_world, 30);
             rpt = received();
-            Assert.Equal((3.009f, 92f), (rpt.PositionX, rpt.Yaw), new ApproximateTuple());
+            Assert.Equal(3.009f, rpt.PositionX, 4);
+            Assert.Equal(92f, rpt.Yaw, 3);
         }
 
         [Fact]
@@ -196,12 +197,6 @@ namespace Game.Tests
             Assert.True(Frames(100, () => received.Get<int, byte[]>(1) != null));
             Assert.Equal(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER, ShowTipNtf.ParseFrom(received.Get<int, byte[]>(1)).Type);
             Assert.Equal(0, _server.Receive(2000, 25002).Item2.Length);
-        }
-
-        private class ApproximateTuple : System.Collections.Generic.IEqualityComparer<(float, float)>
-        {
-            public bool Equals((float, float) a, (float, float) b) => Math.Abs(a.Item1 - b.Item1) < 1e-3f && Math.Abs(a.Item2 - b.Item2) < 1e-3f;
-            public int GetHashCode((float, float) value) => 0;
         }
     }
 }
