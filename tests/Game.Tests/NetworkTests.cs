@@ -74,15 +74,12 @@ namespace Game.Tests
                 partnerInfo = GSPartnerInfo.CreateBuilder().SetId(networkId).SetTypeId(1).SetYaw(90f).Build(),
                 isLocal = isLocal });
 
-        private void SendMonsterMove(uint monsterId, float x) =>
-            _server.Send(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(monsterId).SetDuration(1f).SetDstX(x).SetType(MoveType.MTYPE_RUN).Build().ToByteArray());
-
         [Fact]
         public void MonsterMoveFromTheServerMovesTheMonsterOverFrames()
         {
             Entity monster = CreateMonster(7, Vector3.zero);
 
-            SendMonsterMove(7, 3f);
+            _server.Send(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(3f).SetType(MoveType.MTYPE_RUN).Build().ToByteArray());
 
             Assert.True(Frames(100, () => monster.transform.position.x > 0f));
             Assert.Equal(0.15f, monster.transform.position.x, 3);   // 3 m in 1 s: one 50 ms frame
@@ -98,7 +95,7 @@ namespace Game.Tests
             _server.Send(10008, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(0).SetPositionX(2f).SetYaw(90f).Build().ToByteArray());
             _server.Send(10008, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(1000).SetPositionX(4f).SetYaw(90f).Build().ToByteArray());
 
-            // interpolated 100 ms behind the server time: at 600 ms it stands halfway
+            // between its two moves, where the server time less 100 ms puts it
             Assert.True(Frames(100, () => ServerTimeManager.Instance.ServerTime >= 600 && remote.transform.position.x > 2f));
             Assert.Equal(Mathf.Lerp(2f, 4f, (ServerTimeManager.Instance.ServerTime - 100) / 1000f), remote.transform.position.x, 3);
         }
