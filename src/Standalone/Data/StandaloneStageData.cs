@@ -1,6 +1,7 @@
 namespace JaldeLio.Data
 {
     using System;
+    using System.Collections.Generic;
     using EvdaNo.gs_cl;
     using GaldaTor;
     using JaldeLio.Standalone;
@@ -39,6 +40,17 @@ namespace JaldeLio.Data
         public PosPointData[] spawn_point;
     }
 
+    // 单机关卡数据(Resources/Stage/<关卡id>.json)：位置点、出生组、刷怪组、评星条件与参战角色
+    public class StandaloneStageData
+    {
+        public Dictionary<string, PosPointData> location_points = new Dictionary<string, PosPointData>();
+        public List<PlayerSpawnGroupData> player_spawn_groups = new List<PlayerSpawnGroupData>();
+        public List<MonsterSpawnGroupData> monster_spawn_groups = new List<MonsterSpawnGroupData>();
+        public List<CombatStarInfo> stars = new List<CombatStarInfo>();
+        public List<NpcSpawnInfo> players = new List<NpcSpawnInfo>();
+        public List<string[]> start_actions = new List<string[]>();
+    }
+
     // 单机模式下参战的伙伴
     public class PartnerSpawnInfo
     {
@@ -53,7 +65,7 @@ namespace JaldeLio.Data
         public Vector3 pos;
         public int spellLevel = 1;
         public float delay;
-        public float damageFactor = 1f;
+        public float damageFactor;
     }
 
     public class AddEffectData
@@ -64,7 +76,7 @@ namespace JaldeLio.Data
         public int spellTypeId;
         public Vector3 position;
         public int hitGroup;
-        public float damageFactor = 1f;
+        public float damageFactor;
         public float reflectValue;
     }
 }

@@ -1,5 +1,9 @@
+using Google.ProtocolBuffers;
+using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
 
 namespace JaldeLio
 {
@@ -25,12 +29,49 @@ namespace JaldeLio
             _tables[typeof(T)] = table;
         }
 
-        // TODO(core): read each table (<Name>InfoList.ParseFrom of its bytes under Resources) and SetTable it.
+        // 读取Resources/Config下有数据文件的每种GaldaTor表，按Id索引
         public void Load() {
+            foreach (Type type in typeof(DataManager).Assembly.GetTypes()) {
+                if (type.Namespace == "GaldaTor" && typeof(IMessageLite).IsAssignableFrom(type) && type.GetProperty("Id") != null) {
+                    var rows = LoadTable(type);
+                    if (rows.Count > 0) {
+                        _tables[type] = rows.ToDictionary(row => Convert.ToInt32(type.GetProperty("Id").GetValue(row)));
+                    }
+                }
+            }
         }
 
         public void Unload() {
             _tables.Clear();
+        }
+
+        public static List<T> LoadTable<T>() {
+            return LoadTable(typeof(T)).Cast<T>().ToList();
+        }
+
+        // 表文件Resources/Config/<消息名>.json：JSON数组，每行以proto字段名给出字段值
+        public static List<object> LoadTable(Type type) {
+            string text = Resources.Load<TextAsset>("Config/" + type.Name).text;
+            var rows = new List<object>();
+            if (string.IsNullOrEmpty(text)) {
+                return rows;
+            }
+            foreach (JObject row in JArray.Parse(text)) {
+                object builder = type.GetMethod("CreateBuilder", Type.EmptyTypes).Invoke(null, null);
+                foreach (JProperty field in row.Properties()) {
+                    string name = string.Concat(field.Name.Split('_').Select(part => char.ToUpperInvariant(part[0]) + part.Substring(1)));
+                    if (field.Value is JArray) {
+                        var addRange = builder.GetType().GetMethod("AddRange" + name);
+                        addRange.Invoke(builder, new[] { field.Value.ToObject(addRange.GetParameters()[0].ParameterType) });
+                    }
+                    else {
+                        var property = builder.GetType().GetProperty(name);
+                        property.SetValue(builder, field.Value.ToObject(property.PropertyType));
+                    }
+                }
+                rows.Add(builder.GetType().GetMethod("Build").Invoke(builder, null));
+            }
+            return rows;
         }
     }
 }

@@ -10,8 +10,9 @@ namespace JaldeLio
 
         private List<StringInfo> _infos = new List<StringInfo>();
 
-        // TODO(core): read StringInfoList from its bytes under Resources.
+        // 读取Resources/Config/StringInfo.json
         public void Load() {
+            _infos = DataManager.LoadTable<StringInfo>();
         }
 
         public void Unload() {

@@ -10,8 +10,9 @@ namespace JaldeLio
 
         private List<SystemInfo> _infos = new List<SystemInfo>();
 
-        // TODO(core): read SystemInfoList from its bytes under Resources.
+        // 读取Resources/Config/SystemInfo.json
         public void Load() {
+            _infos = DataManager.LoadTable<SystemInfo>();
         }
 
         public void Unload() {

@@ -1,5 +1,6 @@
 using EvdaNo.gs_cl;
 using GaldaTor;
+using JaldeLio.Standalone;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -50,23 +51,59 @@ namespace JaldeLio
             return true;
         }
 
-        // TODO(offline): create the EntityWorld and the combat core (CombatCoreStandalone when IsStandalone,
-        // CombatCoreNetwork otherwise), add the Standalone systems, start the core with the stage and role,
-        // then let the Lua proxy spawn the players, the light and the monsters.
+        // 开始玩法：创建实体世界与战斗核心(单机或网络)，各取其Lua半边；单机模式下再加入单机系统，读关卡数据，创建参战角色
         public void StartGameplay(int stageId, string roleName) {
             FrameTime = 0;
             GameOver = false;
             Paused = false;
+            StageInfo = DataManager.Instance.GetData<StageInfo>(stageId);
+            IGameFacade facade = GameFacadeService.Instance.Facade;
+            Proxy = facade.retrieveProxy("GameplayProxy").Cast<IGameplayProxy>();
+            World = new EntityWorld();
+            World.Init();
+            SceneLight = EntityFactory.Instance.Create(World, CharacterLightCreator.NAME, null).GetEntityComponent<CharacterLight>();
+            if (IsStandalone) {
+                CombatCore = new CombatCoreStandalone();
+                World.AddSystem(new StandaloneSpellSystem());
+                World.AddSystem(new StandalonePassiveSpellSystem());
+                World.AddSystem(new StandaloneEffectSystem());
+                World.AddSystem(new StandaloneMoveSystem());
+                World.AddSystem(new StandaloneMonsterLockTargetSystem());
+                World.AddSystem(new StandaloneMonsterLifeSystem());
+                World.AddSystem(new StandaloneExplosionSystem());
+                World.AddSystem(new StandaloneCombatStarSystem());
+                StandaloneGameService standalone = StandaloneGameService.Instance;
+                standalone.StartStage(stageId);
+                GamePlayerInfo playerInfo = GamePlayerInfo.CreateBuilder().SetPlayerId(IDGenerateService.Instance.GetID())
+                    .SetTeamId((uint)CampType.Red).SetLevel(1).SetName(roleName).Build();
+                PlayerInfos.Add(playerInfo);
+                for (int i = 0; i < standalone.PlayerCount; ++i) {
+                    TeamCharacters.Add(standalone.SpawnPlayer(playerInfo, i));
+                }
+                LocalPlayer = TeamCharacters[0];
+            }
+            else {
+                CombatCore = new CombatCoreNetwork() {
+                    CombatCoreNetworkProxy = facade.retrieveProxy("CombatCoreNetwork").Cast<ICombatCoreNetwork>()
+                };
+            }
+            CombatCore.Start(stageId, roleName);
+            Proxy.startGameplay();
         }
 
         public void StopGameplay() {
-            if (CombatCore != null) {
-                CombatCore.Stop();
+            if (CombatCore == null) {
+                return;
             }
-            if (World != null) {
-                World.Shutdown();
+            CombatCore.Stop();
+            CombatCore = null;
+            Proxy.stopGameplay();
+            if (IsStandalone) {
+                StandaloneGameService.Instance.Shutdown();
             }
+            World.Shutdown();
             TeamCharacters.Clear();
+            PlayerInfos.Clear();
             LocalPlayer = null;
         }
 

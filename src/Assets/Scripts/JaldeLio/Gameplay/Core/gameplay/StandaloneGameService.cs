@@ -1,19 +1,26 @@
+using GamePlayerInfo = EvdaNo.gs_cl.GamePlayerInfo;
 using EvdaNo.common;
+using EvdaNo.gs_cl;
 using EvdaNo.lobby_cl;
+using GaldaTor;
 using Google.ProtocolBuffers;
 using JaldeLio.Data;
 using JaldeLio.Standalone;
+using Newtonsoft.Json;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 namespace JaldeLio
 {
-    // 单机模式的“服务器”：关卡数据、角色查找与刷怪，流程部分由Lua的IStandaloneGameServiceProxy完成
+    // 单机模式的“服务器”：关卡数据、角色创建与查找、刷怪，流程部分由Lua的IStandaloneGameServiceProxy完成
     public class StandaloneGameService : Singleton<StandaloneGameService>, IGameService
     {
         public const string NAME = "StandaloneGameService";
 
         private Queue<NpcSpawnInfo> _spawnQueue = new Queue<NpcSpawnInfo>();
+
+        private StandaloneStageData _stage;
 
         public string name {
             get { return NAME; }
@@ -48,25 +55,157 @@ namespace JaldeLio
             get { return GameplayService.Instance.FrameTime; }
         }
 
-        // TODO(offline): load the stage's location points, spawn groups and star conditions, create BTGameController,
-        // and hand the Lua proxy its Initialize call.
+        // 参战角色数(关卡数据中的players)
+        public int PlayerCount {
+            get { return _stage.players.Count; }
+        }
+
         public bool Initialize() {
             CurrentGameStatus = GameStatus.NONE;
             return true;
         }
 
+        // 进入单机关卡：取Lua半边，读Resources/Stage/<关卡id>.json，创建关卡脚本的Agent并执行其开场动作
+        public void StartStage(int stageId) {
+            IGameFacade facade = GameFacadeService.Instance.Facade;
+            Proxy = facade.retrieveProxy("StandaloneGameServiceProxy").Cast<IStandaloneGameServiceProxy>();
+            StandaloneCombatCore = facade.retrieveProxy("StandaloneCombatCore").Cast<IStandaloneCombatCore>();
+
+            _stage = JsonConvert.DeserializeObject<StandaloneStageData>(Resources.Load<TextAsset>("Stage/" + stageId).text);
+            LocationPointDic = _stage.location_points;
+            PlayerSpawnGroupDic = _stage.player_spawn_groups.ToDictionary(group => group.group_id);
+            MonsterSpawnGroupDic = _stage.monster_spawn_groups.ToDictionary(group => group.group_id);
+            StageStarInfoList = _stage.stars;
+            PlayerPartnerInfos.Clear();
+            NpcInfos.Clear();
+            _spawnQueue.Clear();
+            CurrentGameStatus = GameStatus.SCENE_LOADED;
+            Proxy.Initialize();
+
+            BTGameController = new GameObject(GameplayService.Instance.StageInfo.BehavicName).AddComponent<GameController>();
+            BTGameController.InitBT(GameplayService.Instance.StageInfo.BehavicName);
+            BTGameController.Impl.SetEntityWorld(GameplayService.Instance.World);
+            AIService.Instance.Start();
+            // 没有行为树文件：关卡数据给出关卡脚本开场时调用的GameController方法及其参数
+            foreach (string[] action in _stage.start_actions) {
+                BTGameController.InvokeMethod(action[0], action.Skip(1).ToArray());
+            }
+        }
+
         public void Update() {
             while (_spawnQueue.Count > 0) {
-                Proxy.SpawnMonster(_spawnQueue.Dequeue());
+                SpawnMonster(_spawnQueue.Dequeue());
             }
         }
 
         public void Shutdown() {
             _spawnQueue.Clear();
             CurrentGameStatus = GameStatus.NONE;
+            AIService.Instance.Stop();
+            if (BTGameController) {
+                Object.Destroy(BTGameController.gameObject);
+            }
+            if (Proxy != null) {
+                Proxy.Shutdown();
+            }
         }
 
         public void OnAppPause(bool pause) {
+        }
+
+        // 按关卡数据创建第index个参战角色(0为本地玩家，其余为伙伴)，位于第一个玩家出生点及其伙伴偏移处
+        public Character SpawnPlayer(GamePlayerInfo playerInfo, int index) {
+            NpcSpawnInfo info = _stage.players[index];
+            PosPointData point = _stage.player_spawn_groups[0].spawn_point[0];
+            Vector3 position = point.position + Quaternion.Euler(0, point.yaw, 0) * GameplayDataUtility.PARTNER_POS_OFFSET[index];
+            GSPartnerInfo partnerInfo = GSPartnerInfo.CreateBuilder()
+                .SetId(IDGenerateService.Instance.GetID()).SetTypeId((uint)info.TypeId)
+                .SetX(position.x).SetY(position.y).SetZ(position.z).SetYaw(point.yaw)
+                .SetHp((uint)info.Hp).SetMaxHp((uint)info.MaxHp).SetMp((uint)info.Mp).SetMaxMp((uint)info.MaxMp)
+                .SetAvatarId(info.AvatarId).SetWeaponId(info.WeaponId).Build();
+            PlayerPartnerInfos.Add(new PartnerSpawnInfo() { PartnerInfo = partnerInfo });
+
+            Entity entity = EntityFactory.Instance.Create(GameplayService.Instance.World, PlayerCreator.NAME,
+                new PlayerCreatorParameter() { playerInfo = playerInfo, partnerInfo = partnerInfo, isLocal = index == 0, isPartner = index > 0 });
+            StandaloneCompontentTuple tuple = AddTuple(entity, info, info.MaxHp);
+            tuple.StandalonePlayerStatus = entity.AddEntityComponent<StandalonePlayerStatus>();
+            entity.Init();
+            CharacterUtility.Stand(tuple.Character);
+            return tuple.Character;
+        }
+
+        // 创建怪物：属性来自MonsterInfo与刷怪信息，AI由AIController驱动
+        public Character SpawnMonster(NpcSpawnInfo info) {
+            MonsterInfo monsterInfo = DataManager.Instance.GetData<MonsterInfo>(info.TypeId);
+            Entity entity = EntityFactory.Instance.Create(GameplayService.Instance.World, MonsterCreator.NAME, new MonsterCreatorParameter() {
+                monsterId = info.TypeId, networkId = IDGenerateService.Instance.GetID(), teamId = info.TeamId, ownerId = info.OwnerId,
+                hp = info.Hp, totalHP = monsterInfo.MaxHp, Endure = monsterInfo.InitEndure, TotalEndure = monsterInfo.MaxEndure,
+                groupName = info.GroupName, position = info.Position, rotation = Quaternion.Euler(0, info.Yaw, 0),
+            });
+            StandaloneCompontentTuple tuple = AddTuple(entity, info, monsterInfo.MaxHp);
+            tuple.StandaloneCharacterAttribute.Damage = monsterInfo.Damage;
+            tuple.StandaloneCharacterAttribute.Defence = monsterInfo.Defence;
+            tuple.StandaloneCharacterAttribute.Endure = monsterInfo.InitEndure;
+            tuple.StandaloneCharacterAttribute.MaxEndure = monsterInfo.MaxEndure;
+            tuple.StandaloneSpellStatus.Level = monsterInfo.Level;
+
+            StandaloneMonsterStatus status = entity.AddEntityComponent<StandaloneMonsterStatus>();
+            status.GroupId = info.GroupName;
+            status.Rank = (MonsterRank)monsterInfo.Rank;
+            status.SpellList.AddRange(monsterInfo.SpellArrayList);
+            status.AIRange = info.AIRange;
+            status.LifeTime = info.LifeTime;
+            status.OwnerId = info.OwnerId;
+            status.SpawnPosition = info.Position;
+            status.InPatrolState = true;
+            tuple.StandaloneMonsterStatus = status;
+
+            tuple.AIComponent = entity.AddEntityComponent<AIComponent>();
+            tuple.AIComponent.UpdateCycle = AIService.Instance.AIControllerUpdateCycle;
+            AIController agent = entity.transform.gameObject.AddComponent<AIController>();
+            agent.InitBT(monsterInfo.Behaviac, tuple);
+            tuple.AIComponent.AIBehavTree = agent;
+            entity.Init();
+            CharacterUtility.Stand(tuple.Character);
+            if (monsterInfo.MaxEndure > 0) {
+                StandaloneEffectUtility.OnEndureIn(tuple);
+            }
+            return tuple.Character;
+        }
+
+        // 单机战斗组件：属性(战斗属性、生命、法力)、技能状态、移动、被动技能，及角色已有的组件
+        private StandaloneCompontentTuple AddTuple(Entity entity, NpcSpawnInfo info, float maxHp) {
+            var tuple = entity.AddEntityComponent<StandaloneCompontentTuple>();
+            tuple.StandaloneCharacterAttribute = entity.AddEntityComponent<StandaloneCharacterAttribute>();
+            tuple.StandaloneSpellStatus = entity.AddEntityComponent<StandaloneSpellStatus>();
+            tuple.StandaloneMove = entity.AddEntityComponent<StandaloneMove>();
+            tuple.StandalonePassiveSpell = entity.AddEntityComponent<StandalonePassiveSpell>();
+            tuple.Character = entity.GetEntityComponent<Character>();
+            tuple.CharacterMove = entity.GetEntityComponent<CharacterMove>();
+            tuple.CharacterUI = entity.GetEntityComponent<CharacterUI>();
+            tuple.CharacterStatus = entity.GetEntityComponent<CharacterStatus>();
+            tuple.TeamInfo = entity.GetEntityComponent<TeamInfo>();
+            tuple.EffectManager = entity.GetEntityComponent<EffectManager>();
+            tuple.PlayerLockTarget = entity.GetEntityComponent<PlayerLockTarget>();
+            tuple.AIComponent = entity.GetEntityComponent<AIComponent>();
+            tuple.StandaloneSpellStatus.Self = tuple.Character;
+
+            StandaloneCharacterAttribute attribute = tuple.StandaloneCharacterAttribute;
+            if (info.FightProps != null) {
+                foreach (var prop in info.FightProps) {
+                    attribute.SetAttribute(prop.Key, prop.Value);
+                }
+            }
+            attribute.MaxHp = maxHp;
+            attribute.Hp = info.Hp;
+            attribute.MaxMp = info.MaxMp;
+            attribute.Mp = info.Mp;
+
+            var passiveSpells = info.PassiveSpellInfoList ?? new List<uint>();
+            tuple.StandalonePassiveSpell.PassiveSpellInfos = passiveSpells.Select(id =>
+                new VarPassiveSpellData() { CPassiveSpellInfo = DataManager.Instance.GetData<PassiveSpellInfo>((int)id) }).ToList();
+            tuple.StandalonePassiveSpell.PassiveSpellCount = passiveSpells.Count;
+            return tuple;
         }
 
         public StandaloneCompontentTuple GetCharacterById(uint id) {
@@ -113,9 +252,10 @@ namespace JaldeLio
             return Vector3.zero;
         }
 
+        // 刷怪：立即创建，或排队到下一次Update创建
         public void PushSpawnMonster(NpcSpawnInfo info, bool immediately) {
             if (immediately) {
-                Proxy.SpawnMonster(info);
+                SpawnMonster(info);
             }
             else {
                 _spawnQueue.Enqueue(info);
@@ -123,15 +263,19 @@ namespace JaldeLio
         }
 
         public void KillCharacter(StandaloneCompontentTuple self) {
+            CharacterUtility.Kill(self.Character);
             Proxy.KillCharacter(self);
         }
 
         public void GameOver(GameResult result) {
             CurrentGameStatus = GameStatus.GAME_END;
+            GameplayService.Instance.GameOver = true;
             Proxy.GameOver(result);
         }
 
+        // 倒计时结束，战斗开始
         public void SetGameplayStartTime(int endTime) {
+            CurrentGameStatus = GameStatus.GAME_START;
             Proxy.SetGameplayStartTime(endTime);
         }
 
