@@ -161,7 +161,7 @@ namespace UnityEngine
         public Vector3 center { get; set; }
     }
 
-    // Move moves the transform by the motion, with no collisions.
+    // Move moves the transform by the motion, with no collisions but the ground: a fall stops on the plane y = 0.
     public class CharacterController : Collider
     {
         public float height { get; set; } = 2f;
@@ -171,7 +171,9 @@ namespace UnityEngine
 
         public CollisionFlags Move(Vector3 motion)
         {
-            transform.position += motion;
+            Vector3 position = transform.position + motion;
+            if (motion.y < 0f && position.y < 0f) position.y = Mathf.Min(transform.position.y, 0f);
+            transform.position = position;
             return CollisionFlags.None;
         }
     }

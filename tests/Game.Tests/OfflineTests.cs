@@ -1,40 +1,51 @@
+using EvdaNo.common;
 using GaldaTor;
 using JaldeLio;
 using JaldeLio.Data;
 using JaldeLio.Standalone;
 using UnityEngine;
-using XLua;
 using Xunit;
 
 namespace Game.Tests
 {
-    // The offline (standalone) stage as the program starts it: shipped tables and Resources/Stage/1.json.
+    // The offline (standalone) stage as the program starts it: shipped tables, Resources/Stage/1.json,
+    // a Lua facade whose proxies accept every call. The player (role 1001, type 1, damage 20, defence 10) stands at the origin;
+    // grunts (monster 7001, type 2, damage 10, defence 15, 1000 hp) are spawned where a test needs them.
     public class OfflineTests
     {
         static StandaloneGameService Standalone => StandaloneGameService.Instance;
 
-        // A state of the shipped state set (Player or Monster), made for the test.
-        static void SetState(string stateSet, int id, CharacterStateType type, int duration, params CharacterStateAction[] actions) =>
+        // A state of the state set the characters use (Player or Monster), made for the test.
+        static void SetState(string stateSet, int id, CharacterStateType type, params CharacterStateAction[] actions) =>
             CharacterStateDataManager.Instance.GetCharacterStateData(stateSet).states[id] =
-                new CharacterStateData { id = id, name = type.ToString().ToLower(), type = type, duration = duration, actions = actions };
+                new CharacterStateData { id = id, name = type.ToString().ToLower(), type = type, duration = 500, actions = actions };
 
-        // Tables loaded, a Lua facade whose proxies accept every call, stage 1 started offline.
-        static Character StartStage()
+        static StandaloneCompontentTuple StartStage(float startTime = 0f)
         {
+            GameplayService.Instance.StopGameplay();
+            LuaScriptService.Instance.Shutdown();
             PlayerLoop.Reset();
-            SetState("Player", 90001, CharacterStateType.Idle, 1000);
-            SetState("Monster", 90001, CharacterStateType.Idle, 1000);
+            PlayerLoop.Tick(startTime);
+            SetState("Player", 90001, CharacterStateType.Idle);
+            SetState("Monster", 90001, CharacterStateType.Idle);
             DataManager.Instance.Load();
             SystemDataManager.Instance.Load();
+            StringDataManager.Instance.Load();
             LuaScriptService.Instance.Initialize();
             LuaScriptService.Instance.LuaEnv.DoString(@"local any = { __index = function() return function() end end }
                 GameFacade = setmetatable({ retrieveProxy = function() return setmetatable({}, any) end }, any)");
             GameFacadeService.Instance.Facade = LuaScriptService.Instance.LuaEnv.Global.Get<IGameFacade>("GameFacade");
             GameFacadeService.Instance.combatProxy = GameFacadeService.Instance.Facade.retrieveProxy("CombatProxy").Cast<ICombatProxy>();
-            GameplayService.Instance.StopGameplay();
             GameplayService.Instance.IsStandalone = true;
             GameplayService.Instance.StartGameplay(1, "tester");
-            return GameplayService.Instance.LocalPlayer;
+            return GameplayService.Instance.LocalPlayer.Subling<StandaloneCompontentTuple>();
+        }
+
+        static StandaloneCompontentTuple SpawnGrunt(float z, string group = "target")
+        {
+            Standalone.PushSpawnMonster(new NpcSpawnInfo { TypeId = 7001, Position = new Vector3(0, 0, z), TeamId = 2, Hp = 1000, GroupName = group }, true);
+            var monsters = GameplayService.Instance.FindCharactersWithGroupName(group);
+            return monsters[monsters.Count - 1].Subling<StandaloneCompontentTuple>();
         }
 
         static void Frame(float seconds)
@@ -44,15 +55,192 @@ namespace Game.Tests
             GameplayService.Instance.Update();
         }
 
+        static uint Id(StandaloneCompontentTuple tuple) => (uint)tuple.Entity.NetworkId;
+
+        static void Cast(StandaloneCompontentTuple caster, int spellId) =>
+            StandaloneSpellUtility.CastSpell(new CastSpellData { caster = caster, spellInfo = DataUtilities.GetSpellInfo(spellId) });
+
         [Fact]
-        public void Smoke()
+        public void ConfigTablesLoadFromResourcesAndMissingRowsFallBackToDefaults()
+        {
+            StartStage();
+
+            SpellInfo spell = DataManager.Instance.GetData<SpellInfo>(2002);
+            Assert.Equal(2, spell.Type);
+            Assert.Equal(new[] { 10002 }, spell.StateIdArrayList);
+            Assert.Equal(5f, spell.CastRange);
+            Assert.Equal(ExplosionMoveType.EMT_STATIC, DataManager.Instance.GetData<ExplosionInfo>(5001).MoveType);
+            Assert.Null(DataManager.Instance.GetData<SpellInfo>(9999));
+            Assert.Equal(0.5f, SystemDataManager.Instance.GetData(SystemType.ST_FIGHT_CONFIG, SystemConfigType.ESCT_FIGHT_AI_PARTNER_PARAM).FloatVal);
+            Assert.Equal("Clear the stage", StringDataManager.Instance.GetData(StringType.STRING_TYPE_STAR, 1).Str);
+            Assert.Equal(new Vector3(-2.236f, 0f, -2f), GameplayDataUtility.PARTNER_POS_OFFSET[1]);
+        }
+
+        [Fact]
+        public void SpellCastDamagesTheEnemyByTheFormula()
+        {
+            SetState("Player", 10002, CharacterStateType.Skill, new AttackCircleAction { type = "AttackCircleAction", time = 0, radius = 3, effectList = new[] { 4001 } });
+            var player = StartStage();
+            var grunt = SpawnGrunt(2);
+
+            Cast(player, 2002);
+            Frame(0.016f);
+
+            // mitigation 20*(20+5)/(20+15+10) = 11.11; effect 4001: 11.11*0.5 + 1 = 6.56; player type 1 restrains monster type 2: *1.3 = 8.52;
+            // no crit, no damage bonus; ceil(8.52 * [0.95, 1.05]) = 9
+            Assert.Equal(1000f - 9f, grunt.StandaloneCharacterAttribute.Hp);
+            Assert.Equal(1000f, player.StandaloneCharacterAttribute.Hp);
+        }
+
+        [Fact]
+        public void EffectIsAddedAndRemovedAfterItsDuration()
         {
             var player = StartStage();
-            Assert.NotNull(player);
-            for (int i = 0; i < 100; i++) Frame(0.05f);
+
+            StandaloneEffectUtility.AddEffect(new AddEffectData { self = player, casterId = Id(player), effectTypeId = 4002 });
+            Assert.Equal(30f, player.StandaloneCharacterAttribute.Damage);
+            for (int i = 0; i < 29; i++) Frame(0.1f);
+            Assert.Equal(30f, player.StandaloneCharacterAttribute.Damage);
+            Frame(0.1f);
+            Frame(0.1f);
+
+            Assert.Equal(20f, player.StandaloneCharacterAttribute.Damage);
+            Assert.Empty(player.StandaloneSpellStatus.EffectList);
+        }
+
+        [Fact]
+        public void ExplosionHitsTheNearEnemyAndNotTheFarOne()
+        {
+            var player = StartStage();
+            var near = SpawnGrunt(2);
+            var far = SpawnGrunt(5);
+
+            StandaloneExplosionUtility.SpawnExplosion(Id(player), 1, 5001, Vector3.zero, 0, 2001, 0);
+
+            Assert.True(near.StandaloneCharacterAttribute.Hp < 1000f);
+            Assert.Equal(1000f, far.StandaloneCharacterAttribute.Hp);
+        }
+
+        [Fact]
+        public void PassiveSpellTriggersOnlyOnItsCondition()
+        {
+            SetState("Player", 10001, CharacterStateType.Attack);
+            SetState("Player", 10002, CharacterStateType.Skill);
+            var player = StartStage();
+            var grunt = SpawnGrunt(2);
+
+            // passive 6001: casting a spell of type 1 spawns explosion 5001 around the caster
+            Cast(player, 2002);
+            Assert.Equal(1000f, grunt.StandaloneCharacterAttribute.Hp);
+            Cast(player, 2001);
+            Assert.True(grunt.StandaloneCharacterAttribute.Hp < 1000f);
+        }
+
+        [Fact]
+        public void SpawnerPushesWavesAtItsIntervalUpToItsTotal()
+        {
+            // the stage opens spawner "wave" (interval 1000 ms, 2 per wave, 3 in all, skip at 5) at start, here at t = 10 s
+            StartStage(10f);
+            Standalone.Update();
+            var wave = GameplayService.Instance.FindCharactersWithGroupName("wave");
+            Assert.Equal(2, wave.Count);
+            Assert.Equal(new Vector3(-2, 0, 10), wave[0].Entity.transform.position);
+            Assert.Equal(new Vector3(2, 0, 10), wave[1].Entity.transform.position);
+            Assert.Equal(7001, ((MonsterInfo)wave[1].RoleInfo).Id);
+            Assert.Equal(2u, wave[1].Subling<TeamInfo>().TeamId);
+
+            Frame(0.5f);
             Standalone.BTGameController.Impl.UpdateGameControllerImpl();
-            Frame(0.05f);
+            Standalone.Update();
             Assert.Equal(2u, Standalone.GetMonsterCountByGroup("wave"));
+
+            Frame(0.6f);
+            Standalone.BTGameController.Impl.UpdateGameControllerImpl();
+            Standalone.Update();
+            Assert.Equal(3u, Standalone.GetMonsterCountByGroup("wave"));
+            Assert.True(Standalone.BTGameController.ConIsMonsterSpawnerCompleted("wave"));
+        }
+
+        [Fact]
+        public void BehaviacMethodsCalledByNameReachTheirImpl()
+        {
+            StartStage();
+            var grunt = SpawnGrunt(4, "ai");
+            var agent = (behaviac.Agent)grunt.AIComponent.AIBehavTree;
+
+            Standalone.BTGameController.InvokeMethod("ActAddBuffToMonster", "ai", 4002);
+
+            Assert.Equal(true, agent.InvokeMethod("ConHasBuffById", 4002));
+            Assert.Equal(false, agent.InvokeMethod("ConHasBuffById", 4003));
+        }
+
+        [Fact]
+        public void RestrainAppliesOnlyWhenTheTargetIsAMonster()
+        {
+            var player = StartStage();
+            var grunt = SpawnGrunt(2);
+
+            // spell damage 6.5 alone: player (type 1) on monster (type 2) *1.3 -> ceil(8.45 * [0.95, 1.05]) = 9;
+            // monster on player: no restrain (0.7 if it applied) -> ceil(6.5 * [0.95, 1.05]) = 7
+            Assert.Equal(9, StandaloneDamageCalculatorUtility.CalculateSpellDamage(player, grunt, 0f, 6.5f, out _));
+            Assert.Equal(7, StandaloneDamageCalculatorUtility.CalculateSpellDamage(grunt, player, 0f, 6.5f, out _));
+        }
+
+        [Fact]
+        public void CriticalHitIsCertainAboveFullRateAndMultipliesAtLeastByOnePointTwo()
+        {
+            var player = StartStage();
+            var grunt = SpawnGrunt(2);
+            player.StandaloneCharacterAttribute.SetAttribute(AttributeType.AT_CRITICAL_RATE, 5000f);
+            player.StandaloneCharacterAttribute.SetAttribute(AttributeType.AT_CRITICAL_DAMAGE_PERCENT, -50f);
+
+            // crit factor 1.5 - 0.5 = 1.0, raised to 1.2: 3.5 * 1.3 * 1.2 = 5.46 -> ceil(5.46 * [0.95, 1.05]) = 6
+            Assert.Equal(6, StandaloneDamageCalculatorUtility.CalculateSpellDamage(player, grunt, 0f, 3.5f, out bool critical));
+            Assert.True(critical);
+        }
+
+        [Fact]
+        public void EffectOverlapMutexKeepsOneAndOverlapAllStacksUpToItsMaximum()
+        {
+            var player = StartStage();
+            var grunt = SpawnGrunt(2);
+
+            // 4003 silence (mutex), 4004 defence +5 overlapping up to 2 times for 3 s
+            for (int i = 0; i < 3; i++)
+            {
+                StandaloneEffectUtility.AddEffect(new AddEffectData { self = player, casterId = Id(grunt), effectTypeId = 4003 });
+                StandaloneEffectUtility.AddEffect(new AddEffectData { self = player, casterId = Id(player), effectTypeId = 4004 });
+            }
+            Assert.Equal(2, player.StandaloneSpellStatus.EffectList.Count);
+            Assert.Equal(2, StandaloneEffectUtility.GetEffectById(player.StandaloneSpellStatus, 4004).OverlapCount);
+            Assert.Equal(20f, player.StandaloneCharacterAttribute.Defence);
+
+            for (int i = 0; i < 31; i++) Frame(0.1f);
+            Assert.Equal(10f, player.StandaloneCharacterAttribute.Defence);
+        }
+
+        [Fact]
+        public void SpawnerWaitsWhileItsGroupHasSkipThresholdAlive()
+        {
+            StartStage(10f);
+            var controller = Standalone.BTGameController;
+
+            // "guard": 3 per wave, 6 in all, skip while 2 are alive
+            controller.ActEnableMonsterSpawner("guard");
+            Standalone.Update();
+            Assert.Equal(2u, Standalone.GetMonsterCountByGroup("guard"));
+
+            Frame(1.1f);
+            controller.Impl.UpdateGameControllerImpl();
+            Standalone.Update();
+            Assert.Equal(2, GameplayService.Instance.FindCharactersWithGroupName("guard").Count);
+
+            Standalone.KillCharacter(GameplayService.Instance.FindCharactersWithGroupName("guard")[0].Subling<StandaloneCompontentTuple>());
+            Frame(1.1f);
+            controller.Impl.UpdateGameControllerImpl();
+            Standalone.Update();
+            Assert.Equal(2u, Standalone.GetMonsterCountByGroup("guard"));
+            Assert.Equal(3, GameplayService.Instance.FindCharactersWithGroupName("guard").Count);
         }
     }
 }

@@ -130,6 +130,7 @@ namespace JaldeLio
             StandaloneCompontentTuple tuple = AddTuple(entity, info, info.MaxHp);
             tuple.StandalonePlayerStatus = entity.AddEntityComponent<StandalonePlayerStatus>();
             entity.Init();
+            CharacterControlUtility.Teleport(tuple.Character, position, Quaternion.Euler(0, point.yaw, 0));
             CharacterUtility.Stand(tuple.Character);
             return tuple.Character;
         }
@@ -166,6 +167,7 @@ namespace JaldeLio
             agent.InitBT(monsterInfo.Behaviac, tuple);
             tuple.AIComponent.AIBehavTree = agent;
             entity.Init();
+            CharacterControlUtility.Teleport(tuple.Character, info.Position, Quaternion.Euler(0, info.Yaw, 0));
             CharacterUtility.Stand(tuple.Character);
             if (monsterInfo.MaxEndure > 0) {
                 StandaloneEffectUtility.OnEndureIn(tuple);
