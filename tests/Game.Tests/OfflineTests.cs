@@ -9,7 +9,7 @@ using Xunit;
 namespace Game.Tests
 {
     // The offline (standalone) stage as the program starts it: shipped tables, Resources/Stage/1.json,
-    // a Lua facade whose proxies accept every call. The player (role 1001, type 1, damage 20, defence 10) stands at the origin;
+    // a Lua facade whose proxies accept and record every call. The player (role 1001, type 1, damage 20, defence 10) stands at the origin;
     // grunts (monster 7001, type 2, damage 10, defence 15, 1000 hp) are spawned where a test needs them.
     public class OfflineTests
     {
@@ -32,8 +32,10 @@ namespace Game.Tests
             SystemDataManager.Instance.Load();
             StringDataManager.Instance.Load();
             LuaScriptService.Instance.Initialize();
-            LuaScriptService.Instance.LuaEnv.DoString(@"local any = { __index = function() return function() end end }
-                GameFacade = setmetatable({ retrieveProxy = function() return setmetatable({}, any) end }, any)");
+            // every proxy accepts every call and records it in calls as "<proxy>.<method>"
+            LuaScriptService.Instance.LuaEnv.DoString(@"calls = {}
+                local any = { __index = function(proxy, method) return function() calls[#calls + 1] = proxy.name .. '.' .. method end end }
+                GameFacade = setmetatable({ name = 'GameFacade', retrieveProxy = function(self, name) return setmetatable({ name = name }, any) end }, any)");
             GameFacadeService.Instance.Facade = LuaScriptService.Instance.LuaEnv.Global.Get<IGameFacade>("GameFacade");
             GameFacadeService.Instance.combatProxy = GameFacadeService.Instance.Facade.retrieveProxy("CombatProxy").Cast<ICombatProxy>();
             GameplayService.Instance.IsStandalone = true;
@@ -59,6 +61,26 @@ namespace Game.Tests
 
         static void Cast(StandaloneCompontentTuple caster, int spellId) =>
             StandaloneSpellUtility.CastSpell(new CastSpellData { caster = caster, spellInfo = DataUtilities.GetSpellInfo(spellId) });
+
+        static string LuaCalls() => (string)LuaScriptService.Instance.LuaEnv.DoString("return table.concat(calls, ' ')")[0];
+
+        [Fact]
+        public void GameplayHandsEachCombatCoreItsLuaHalf()
+        {
+            StartStage();
+            Assert.Contains("StandaloneGameServiceProxy.Initialize", LuaCalls());
+            Assert.Contains("StandaloneCombatCore.Start", LuaCalls());
+            Assert.Contains("GameplayProxy.startGameplay", LuaCalls());
+
+            GameplayService.Instance.StopGameplay();
+            GameplayService.Instance.IsStandalone = false;
+            GameplayService.Instance.StartGameplay(1, "tester");
+            GameplayService.Instance.CombatCore.NotifySceneLoaded();
+
+            Assert.IsType<CombatCoreNetwork>(GameplayService.Instance.CombatCore);
+            Assert.Contains("CombatCoreNetwork.NotifySceneLoaded", LuaCalls());
+            GameplayService.Instance.StopGameplay();
+        }
 
         [Fact]
         public void ConfigTablesLoadFromResourcesAndMissingRowsFallBackToDefaults()
@@ -172,6 +194,9 @@ namespace Game.Tests
 
             Assert.Equal(true, agent.InvokeMethod("ConHasBuffById", 4002));
             Assert.Equal(false, agent.InvokeMethod("ConHasBuffById", 4003));
+            // auto-fight: the player at the origin, the stage's first check point at (0, 0, 8)
+            var auto = AIUtility.AddAutoController(GameplayService.Instance.LocalPlayer, "hero");
+            Assert.Equal(8f, auto.InvokeMethod("ConDistanceToCheckPoint", 0));
         }
 
         [Fact]

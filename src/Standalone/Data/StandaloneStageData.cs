@@ -40,13 +40,14 @@ namespace JaldeLio.Data
         public PosPointData[] spawn_point;
     }
 
-    // 单机关卡数据(Resources/Stage/<关卡id>.json)：位置点、出生组、刷怪组、评星条件与参战角色
+    // 单机关卡数据(Resources/Stage/<关卡id>.json)：位置点、出生组、刷怪组、评星条件、自动战斗路径点、参战角色与关卡脚本的开场动作
     public class StandaloneStageData
     {
         public Dictionary<string, PosPointData> location_points = new Dictionary<string, PosPointData>();
         public List<PlayerSpawnGroupData> player_spawn_groups = new List<PlayerSpawnGroupData>();
         public List<MonsterSpawnGroupData> monster_spawn_groups = new List<MonsterSpawnGroupData>();
         public List<CombatStarInfo> stars = new List<CombatStarInfo>();
+        public List<PosPointData> check_points = new List<PosPointData>();
         public List<NpcSpawnInfo> players = new List<NpcSpawnInfo>();
         public List<string[]> start_actions = new List<string[]>();
     }

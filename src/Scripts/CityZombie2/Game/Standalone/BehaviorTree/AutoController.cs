@@ -52,9 +52,19 @@ namespace JaldeLio
             return behaviac.EBTStatus.BT_SUCCESS;
         }
 
-        // TODO(offline): the stage's check points for auto-fight (where they are defined is not known).
+        // 自动战斗沿关卡数据中的路径点(check_points)前进
+        private PosPointData CheckPoint(int pointIndex) {
+            var points = StandaloneGameService.Instance.CheckPoints;
+            return points != null && pointIndex >= 0 && pointIndex < points.Count ? points[pointIndex] : null;
+        }
+
         public behaviac.EBTStatus ActMoveToCheckPoint(int point_index) {
-            return behaviac.EBTStatus.BT_FAILURE;
+            PosPointData point = CheckPoint(point_index);
+            if (point == null) {
+                return behaviac.EBTStatus.BT_FAILURE;
+            }
+            AIUtility.StartPlayerNavigationDest(_navigation, point.position);
+            return behaviac.EBTStatus.BT_SUCCESS;
         }
 
         public behaviac.EBTStatus ActPopEvent() {
@@ -116,7 +126,8 @@ namespace JaldeLio
         }
 
         public float ConDistanceToCheckPoint(int point_index) {
-            return float.MaxValue;
+            PosPointData point = CheckPoint(point_index);
+            return point != null ? DistanceTo(point.position) : float.MaxValue;
         }
 
         public float ConDistanceToLocation(string location) {
@@ -165,7 +176,8 @@ namespace JaldeLio
         }
 
         public bool ConHasPathToCheckPoint(int point_index) {
-            return false;
+            PosPointData point = CheckPoint(point_index);
+            return point != null && AIUtility.HasPath(_character.Entity.transform.position, point.position);
         }
 
         public bool ConHasTarget() {

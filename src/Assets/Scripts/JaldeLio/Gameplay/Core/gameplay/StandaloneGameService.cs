@@ -42,6 +42,9 @@ namespace JaldeLio
 
         public List<CombatStarInfo> StageStarInfoList { get; set; } = new List<CombatStarInfo>();
 
+        // 自动战斗路径点
+        public List<PosPointData> CheckPoints { get; set; }
+
         public List<PartnerSpawnInfo> PlayerPartnerInfos { get; set; } = new List<PartnerSpawnInfo>();
 
         public List<CharacterStatus> NpcInfos { get; set; } = new List<CharacterStatus>();
@@ -76,6 +79,7 @@ namespace JaldeLio
             PlayerSpawnGroupDic = _stage.player_spawn_groups.ToDictionary(group => group.group_id);
             MonsterSpawnGroupDic = _stage.monster_spawn_groups.ToDictionary(group => group.group_id);
             StageStarInfoList = _stage.stars;
+            CheckPoints = _stage.check_points;
             PlayerPartnerInfos.Clear();
             NpcInfos.Clear();
             _spawnQueue.Clear();
