@@ -140,7 +140,7 @@ namespace JaldeLio
         }
 
         // 创建怪物：属性来自MonsterInfo与刷怪信息，AI由AIController驱动
-        public Character SpawnMonster(NpcSpawnInfo info) {
+        private Character SpawnMonster(NpcSpawnInfo info) {
             MonsterInfo monsterInfo = DataManager.Instance.GetData<MonsterInfo>(info.TypeId);
             Entity entity = EntityFactory.Instance.Create(GameplayService.Instance.World, MonsterCreator.NAME, new MonsterCreatorParameter() {
                 monsterId = info.TypeId, networkId = IDGenerateService.Instance.GetID(), teamId = info.TeamId, ownerId = info.OwnerId,
