@@ -1,3 +1,4 @@
+using System.IO;
 using EvdaNo.common;
 using GaldaTor;
 using JaldeLio;
@@ -31,13 +32,13 @@ namespace Game.Tests
             DataManager.Instance.Load();
             SystemDataManager.Instance.Load();
             StringDataManager.Instance.Load();
-            LuaScriptService.Instance.Initialize();
             // every proxy accepts every call and records it in calls as "<proxy>.<method>"
-            LuaScriptService.Instance.LuaEnv.DoString(@"calls = {}
+            string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "OfflineTests")).FullName;
+            File.WriteAllText(Path.Combine(root, "main.lua"), @"calls = {}
                 local any = { __index = function(proxy, method) return function() calls[#calls + 1] = proxy.name .. '.' .. method end end }
                 GameFacade = setmetatable({ name = 'GameFacade', retrieveProxy = function(self, name) return setmetatable({ name = name }, any) end }, any)");
-            GameFacadeService.Instance.Facade = LuaScriptService.Instance.LuaEnv.Global.Get<IGameFacade>("GameFacade");
-            GameFacadeService.Instance.combatProxy = GameFacadeService.Instance.Facade.retrieveProxy("CombatProxy").Cast<ICombatProxy>();
+            LuaScriptService.Instance.ScriptRoot = root;
+            LuaScriptService.Instance.Initialize();
             GameplayService.Instance.IsStandalone = true;
             GameplayService.Instance.StartGameplay(1, "tester");
             return GameplayService.Instance.LocalPlayer.Subling<StandaloneCompontentTuple>();
