@@ -161,7 +161,7 @@ namespace UnityEngine
         public Vector3 center { get; set; }
     }
 
-    // Move moves the transform by the motion, with no collisions.
+    // Move moves the transform by the motion; no colliders exist but the ground, the plane y = 0.
     public class CharacterController : Collider
     {
         public float height { get; set; } = 2f;
@@ -171,8 +171,11 @@ namespace UnityEngine
 
         public CollisionFlags Move(Vector3 motion)
         {
-            transform.position += motion;
-            return CollisionFlags.None;
+            Vector3 position = transform.position + motion;
+            bool grounded = position.y < 0f;
+            if (grounded) position.y = 0f;
+            transform.position = position;
+            return grounded ? CollisionFlags.Below : CollisionFlags.None;
         }
     }
 }

@@ -18,5 +18,12 @@ namespace JaldeLio
         public float pullEndDuration;
 
         public Character monster;
+
+        // 从角色当前所在位置开始移动
+        public override void SetupComponent() {
+            monster = Subling<Character>();
+            currentPosition = Entity.transform.position;
+            targetPosition = currentPosition;
+        }
     }
 }

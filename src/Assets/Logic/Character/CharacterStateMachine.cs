@@ -71,7 +71,7 @@ namespace JaldeLio
             ChangeState(stateData, null);
         }
 
-        // TODO(core): check the timeline against the state data (J11): exit, re-entry of the same state, blocked states.
+        // 切换状态(同一状态也重新开始)：上一状态的阻止与特效随之结束，时间轴从0开始
         public void ChangeState(CharacterStateData stateData, SpellInfo spellInfo) {
             if (stateData == null) {
                 return;
@@ -79,6 +79,10 @@ namespace JaldeLio
             CharacterStateData prev = CurrentStateData;
             if (CurrentState != null) {
                 CurrentState.OnExit(this);
+            }
+            if (ParticleSequence != null) {
+                ParticleSequenceUtility.StopParticleSequence(ParticleSequence.Manager, ParticleSequence);
+                ParticleSequence = null;
             }
             _blockedStates.Clear();
             CurrentState = _factory.GetState(stateData.type);
@@ -141,7 +145,7 @@ namespace JaldeLio
         }
     }
 
-    // TODO(core): the players' transition rules (which states may interrupt which, recover timing).
+    // 玩家：攻击、技能、闪避可被攻击、技能、闪避打断(连招时机由状态数据的BlockState/UnBlockState决定)
     public class PlayerStateTransition : ICharacterStateTransition
     {
         public void UpdateTransition(CharacterStateMachine csm, int frameDuration) {
@@ -149,11 +153,11 @@ namespace JaldeLio
         }
 
         public bool CanTransitionTo(CharacterStateMachine csm, CharacterStateType type) {
-            return CharacterStateTransitionUtility.CanTransitionTo(csm, type);
+            return CharacterStateTransitionUtility.CanTransitionTo(csm, type, true);
         }
     }
 
-    // TODO(core): the monsters' transition rules.
+    // 怪物：出手后要等当前状态结束
     public class MonsterStateTransition : ICharacterStateTransition
     {
         public void UpdateTransition(CharacterStateMachine csm, int frameDuration) {
@@ -161,15 +165,19 @@ namespace JaldeLio
         }
 
         public bool CanTransitionTo(CharacterStateMachine csm, CharacterStateType type) {
-            return CharacterStateTransitionUtility.CanTransitionTo(csm, type);
+            return CharacterStateTransitionUtility.CanTransitionTo(csm, type, false);
         }
     }
 
     public static class CharacterStateTransitionUtility
     {
-        // 当前状态结束(或受控状态到达恢复时间)时转入默认后续状态，没有则站立
+        // 尚无状态时站立；当前状态结束(或眩晕、拉扯到达恢复时间)时转入默认后续状态，没有则站立
         public static void UpdateTransition(CharacterStateMachine csm) {
-            if (csm.CurrentState == null || !csm.Character.IsAlive()) {
+            if (csm.CurrentState == null) {
+                csm.ChangeState(csm.Character.defaultStateData[(int)CharacterStateType.Idle]);
+                return;
+            }
+            if (!csm.Character.IsAlive()) {
                 return;
             }
             CharacterStateType type = csm.CurrentState.Type;
@@ -186,7 +194,8 @@ namespace JaldeLio
             }
         }
 
-        public static bool CanTransitionTo(CharacterStateMachine csm, CharacterStateType type) {
+        // 被阻止的状态与死亡后不能转入；站立、行走中或当前状态结束时可转入任何状态；受控中不能转入
+        public static bool CanTransitionTo(CharacterStateMachine csm, CharacterStateType type, bool actionInterruptsAction) {
             if (csm.IsStateBlocked(type) || !csm.Character.IsAlive()) {
                 return false;
             }
@@ -198,6 +207,10 @@ namespace JaldeLio
                 case CharacterStateType.Idle:
                 case CharacterStateType.Walk:
                     return true;
+                case CharacterStateType.Attack:
+                case CharacterStateType.Skill:
+                case CharacterStateType.Dodge:
+                    return actionInterruptsAction && (type == CharacterStateType.Attack || type == CharacterStateType.Skill || type == CharacterStateType.Dodge);
                 default:
                     return false;
             }
