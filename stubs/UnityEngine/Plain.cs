@@ -129,6 +129,17 @@ namespace UnityEngine
         public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
         public bool HasState(int layerIndex, int stateID) => true;
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => m_State = stateName;
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(m_State);
+    }
+
+    // The state last cross-faded to (a cross-fade completes at once).
+    public struct AnimatorStateInfo
+    {
+        readonly string m_Name;
+
+        internal AnimatorStateInfo(string name) { m_Name = name; }
+
+        public bool IsName(string name) => name == m_Name;
     }
 
     public class TrackedReference { }

@@ -83,16 +83,174 @@ namespace Game.Tests
             }
         }
 
-        [Fact]
-        public void Smoke()
+        // The spawning side's joins: the camera follows the local player, whose input is read relative to the camera.
+        PlayerCamera CreateCamera(Character player)
         {
-            Character player = CreatePlayer(new Vector3(1, 0, 1));
-            Character monster = CreateMonster(1000, new Vector3(5, 0, 5));
             PlayerCamera camera = EntityFactory.Instance.Create(world, PlayerCameraCreator.NAME, new PlayerCameraCreatorParameter()).GetEntityComponent<PlayerCamera>();
             camera.TargetPlayer = player;
+            player.Subling<PlayerInput>().Camera = camera;
+            PlayerCameraUtility.SetCameraDefault(camera, 12f, 5f);
+            PlayerCameraUtility.ResetPlayerCamera(camera);
+            return camera;
+        }
+
+        [Fact]
+        public void AttackFiresItsActionsInTimeOrderThenReturnsToIdle()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            Frames(1);
+            Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("idle"));
+
+            // attack1 (Resources/StateData/Player.json): 500 ms, BlockState(Attack) at 0 ms, UnBlockState(Attack) at 200 ms.
+            CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
+            CharacterStateMachine csm = player.StateMachine;
+            Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("attack1"));
+            var comboOpen = new bool[6];
+            var exiting = new bool[6];
+            for (int i = 0; i < 6; ++i)
+            {
+                csm.FrameUpdate(100);
+                comboOpen[i] = CharacterUtility.CanAttack(player, player.AttackInfoList[1]);
+                exiting[i] = csm.ExitingCurrentState;
+            }
+            Assert.Equal(new[] { false, true, true, true, true, true }, comboOpen);
+            Assert.Equal(new[] { false, false, false, false, true, true }, exiting);
+
+            Frames(1);
+            Assert.True(csm.InState(CharacterStateType.Idle));
+            Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("idle"));
+        }
+
+        [Fact]
+        public void StickWalksThePlayerAndReleasingItStops()
+        {
+            Character player = CreatePlayer(new Vector3(3, 0, -2));
+            CreateCamera(player);
+            CrossPlatformInputManager.SetAxis("Vertical", 1f);
             Frames(10);
+            Vector3 walked = player.Entity.transform.position;
+            Assert.True(player.StateMachine.InState(CharacterStateType.Walk));
+            Assert.Equal(new Vector3(0, 0, 1), player.RequestMoveDirection);
+            Assert.InRange(walked.z, 0.5f, 1.5f);
+            Assert.Equal(3f, walked.x, 3);
+
+            CrossPlatformInputManager.SetAxis("Vertical", 0f);
+            Frames(3);
             Assert.True(player.StateMachine.InState(CharacterStateType.Idle));
-            Assert.Equal(new Vector3(1, 0, 1), player.Entity.transform.position);
+            Assert.Equal(walked.z, player.Entity.transform.position.z, 1);
+        }
+
+        [Fact]
+        public void CameraFollowsTheLocalPlayer()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            PlayerCamera camera = CreateCamera(player);
+            CharacterControlUtility.SetPosition(player, new Vector3(10, 0, 0));
+            Frames(30);
+            Transform view = camera.Entity.transform;
+            Vector3 lookAt = player.Entity.transform.TransformPoint(camera.DefaultLookAt);
+            Assert.True(Vector3.Distance(lookAt - view.forward * 5f, view.position) < 0.05f, view.position.ToString());
+            Assert.Equal(12f, view.eulerAngles.x, 1);
+        }
+
+        [Fact]
+        public void ChangeTargetLocksTheNearestEnemyAndNeverATeammate()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            CreateCamera(player);
+            CreateMonster(1001, new Vector3(0, 0, 2), 1);
+            Character near = CreateMonster(1002, new Vector3(5, 0, 0));
+            CreateMonster(1003, new Vector3(0, 0, 10));
+            CrossPlatformInputManager.SetButtonDown("ChangeTarget");
+            Frames(1);
+            Assert.Same(near, player.Subling<PlayerLockTarget>().Target);
+            Assert.Equal(1, ProxyCalls("lockTarget"));
+        }
+
+        [Fact]
+        public void PickupStartsInRangeAndIsCancelledOutOfRange()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            Entity box = world.CreateEntity();
+            var boxObject = new GameObject("box");
+            boxObject.transform.position = new Vector3(2, 0, 0);
+            box.LinkGameObject(boxObject);
+            SceneObject sceneObject = box.AddEntityComponent<SceneObject>();
+            sceneObject.MOData = new MOObjectData { name = "box", type = (int)MOObjectType.Pickup };
+            Frames(1);
+            Assert.Same(sceneObject, player.Subling<Pickup>().Picking);
+            Assert.Equal(1, ProxyCalls("startPickup"));
+
+            CharacterControlUtility.SetPosition(player, new Vector3(7, 0, 0));
+            Frames(1);
+            Assert.Null(player.Subling<Pickup>().Picking);
+            Assert.Equal(1, ProxyCalls("cancelPickup"));
+        }
+
+        [Fact]
+        public void PlayersChainActionsWhileMonstersAndControlledOrDeadCharactersWait()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            Character monster = CreateMonster(1001, new Vector3(0, 0, 5));
+            Frames(1);
+
+            CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
+            player.StateMachine.FrameUpdate(200);
+            Assert.True(CharacterUtility.CanAttack(player, player.AttackInfoList[1]));
+            Assert.True(CharacterUtility.CanDodge(player, player.DodgeInfo));
+            Assert.False(CharacterUtility.CanMove(player));
+            Assert.False(CharacterUtility.CanStand(player));
+
+            CharacterControlUtility.Attack(monster, monster.AttackInfoList[0]);
+            Assert.False(CharacterUtility.CanAttack(monster, monster.AttackInfoList[0]));
+            monster.StateMachine.FrameUpdate(800);
+            Assert.True(CharacterUtility.CanAttack(monster, monster.AttackInfoList[0]));
+
+            CharacterControlUtility.Stun(player, 1f);
+            Assert.False(CharacterUtility.CanAttack(player, player.AttackInfoList[0]));
+            Assert.False(CharacterUtility.CanMove(player));
+
+            Frames(1);
+            CharacterUtility.Kill(monster);
+            Assert.True(monster.StateMachine.InState(CharacterStateType.Death));
+            Assert.False(CharacterUtility.CanMove(monster));
+        }
+
+        [Fact]
+        public void ControlledStatesRecoverThroughTheirFollowUpStates()
+        {
+            Character monster = CreateMonster(1001, new Vector3(0, 0, 5));
+            Frames(1);
+            CharacterControlUtility.Stun(monster, 0.5f);
+            Frames(3);
+            Assert.True(monster.StateMachine.InState(CharacterStateType.Stun));
+            Frames(4);
+            Assert.True(monster.StateMachine.InState(CharacterStateType.Idle));
+
+            // Up at 5 m/s against 20 m/s²: back on the ground after 0.5 s.
+            CharacterControlUtility.Knockup(monster, new Vector3(0, 0, 7), 0.6f, 5f, 20f, 0f);
+            var states = new System.Collections.Generic.List<CharacterStateType> { monster.StateMachine.CurrentState.Type };
+            for (int i = 0; i < 30; ++i)
+            {
+                Frames(1, 50);
+                if (states[states.Count - 1] != monster.StateMachine.CurrentState.Type) states.Add(monster.StateMachine.CurrentState.Type);
+            }
+            Assert.Equal(new[] { CharacterStateType.Knockup, CharacterStateType.Dropdown, CharacterStateType.Getup, CharacterStateType.Idle }, states);
+            Assert.Equal(new Vector3(0, 0, 7), monster.Entity.transform.position);
+        }
+
+        [Fact]
+        public void KilledCharacterStaysDeadAndLeavesTheWorldAfterTheDelay()
+        {
+            Character monster = CreateMonster(1001, new Vector3(0, 0, 5));
+            Frames(1);
+            CharacterUtility.Kill(monster);
+            Frames(29);
+            Assert.True(monster.StateMachine.InState(CharacterStateType.Death));
+            Assert.Contains(monster, world.AllComponents<Character>());
+            Frames(2);
+            Assert.True(monster.Entity.IsDestroyed);
+            Assert.DoesNotContain(monster, world.AllComponents<Character>());
         }
     }
 }
