@@ -165,6 +165,11 @@ namespace Game.Tests
             Frames(1);
             Assert.Same(near, player.Subling<PlayerLockTarget>().Target);
             Assert.Equal(1, ProxyCalls("lockTarget"));
+
+            // A removed target is no target: the lock is dropped.
+            near.Entity.Destroy();
+            Frames(2);
+            Assert.Null(player.Subling<PlayerLockTarget>().Target);
         }
 
         [Fact]
