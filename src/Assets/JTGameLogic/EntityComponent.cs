@@ -30,6 +30,11 @@ namespace JaldeLio
 
         public virtual void ComponentDeInit() {
         }
+
+        // 实体销毁后组件即视为不存在
+        public static implicit operator bool(EntityComponent component) {
+            return !ReferenceEquals(component, null) && !component.IsDestroyed;
+        }
     }
 
     public class EntityComponentEnumerator
