@@ -141,6 +141,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void WalkingPlayerIsStoppedByAnEnemyButNotByATeammate()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            CreateCamera(player);
+            CreateMonster(1001, new Vector3(0, 0, 1.5f), 1);
+            CreateMonster(1002, new Vector3(0, 0, 4f));
+            CrossPlatformInputManager.SetAxis("Vertical", 1f);
+            Frames(30);
+            // Stopped where the colliders touch: 4 m - (0.5 m + 0.6 m), give or take one 16 ms step.
+            Assert.InRange(player.Entity.transform.position.z, 2.8f, 2.95f);
+        }
+
+        [Fact]
         public void CameraFollowsTheLocalPlayer()
         {
             Character player = CreatePlayer(Vector3.zero);
