@@ -170,12 +170,10 @@ namespace Game.Tests
         public void ChangeTargetLocksTheNearestEnemyAndNeverATeammate()
         {
             Character player = CreatePlayer(Vector3.zero);
-            CreateCamera(player);
             CreateMonster(1001, new Vector3(0, 0, 2), 1);
             Character near = CreateMonster(1002, new Vector3(5, 0, 0));
             CreateMonster(1003, new Vector3(0, 0, 10));
-            CrossPlatformInputManager.SetButtonDown("ChangeTarget");
-            Frames(1);
+            CharacterUtility.ChangeTarget(player);
             Assert.Same(near, player.Subling<PlayerLockTarget>().Target);
             Assert.Equal(1, ProxyCalls("lockTarget"));
 
