@@ -50,13 +50,13 @@ namespace Game.Tests
         static SpellInfo Spell(int id, SpellType type, int stateId) =>
             SpellInfo.CreateBuilder().SetId(id).SetType((int)type).AddStateIdArray(stateId).BuildPartial();
 
-        Character CreatePlayer(Vector3 position, bool local = true)
+        Character CreatePlayer(Vector3 position)
         {
             var param = new PlayerCreatorParameter {
                 playerInfo = GamePlayerInfo.CreateBuilder().SetPlayerId(7).SetTeamId(1).BuildPartial(),
                 partnerInfo = GSPartnerInfo.CreateBuilder().SetId(7).SetTypeId(1).SetX(position.x).SetY(position.y).SetZ(position.z)
                     .SetHp(100).SetMaxHp(100).SetStayPower(100).SetMaxStayPower(100).BuildPartial(),
-                isLocal = local,
+                isLocal = true,
             };
             Entity entity = EntityFactory.Instance.Create(world, PlayerCreator.NAME, param);
             entity.Init();
