@@ -129,6 +129,17 @@ namespace UnityEngine
         public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
         public bool HasState(int layerIndex, int stateID) => true;
         public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => m_State = stateName;
+        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(m_State);
+    }
+
+    // The state last cross-faded to (a cross-fade completes at once).
+    public struct AnimatorStateInfo
+    {
+        readonly string m_Name;
+
+        internal AnimatorStateInfo(string name) { m_Name = name; }
+
+        public bool IsName(string name) => name == m_Name;
     }
 
     public class TrackedReference { }
@@ -161,7 +172,7 @@ namespace UnityEngine
         public Vector3 center { get; set; }
     }
 
-    // Move moves the transform by the motion, with no collisions but the ground: a fall stops on the plane y = 0.
+    // Move moves the transform by the motion; no colliders exist but the ground, the plane y = 0.
     public class CharacterController : Collider
     {
         public float height { get; set; } = 2f;
@@ -172,9 +183,10 @@ namespace UnityEngine
         public CollisionFlags Move(Vector3 motion)
         {
             Vector3 position = transform.position + motion;
-            if (motion.y < 0f && position.y < 0f) position.y = Mathf.Min(transform.position.y, 0f);
+            bool grounded = position.y < 0f;
+            if (grounded) position.y = 0f;
             transform.position = position;
-            return CollisionFlags.None;
+            return grounded ? CollisionFlags.Below : CollisionFlags.None;
         }
     }
 }
