@@ -1,18 +1,67 @@
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace JaldeLio
 {
     // 应用入口：创建并驱动各个服务
     public class AppService : Singleton<AppService>
     {
+        // 单机测试场景进入的关卡与角色
+        public const int StandaloneTestStageId = 1;
+        public const string StandaloneTestRoleName = "Player";
+
+        // 配置表与Lua就绪之前需要的文字
+        private static readonly Dictionary<string, string> _startupStrings = new Dictionary<string, string> {
+            { "RepairResource", "修复资源" },
+            { "RepairResourceMessage", "修复将清除已下载的资源并重新启动，是否继续？" },
+            { "Yes", "是" },
+            { "No", "否" },
+        };
+
         private List<IGameService> _services = new List<IGameService>();
+
+        private StartupView _startupView;
 
         public App App { get; private set; }
 
-        // TODO(start): create and initialize the services (IDGenerate, Time, AI, Network, Gameplay, Standalone, Lua),
-        // load the config tables, show the startup view, start Lua, and with App.IsStandaloneStartTestScene enter the offline test stage.
         public void Initialize(App app) {
             App = app;
+            _startupView = GameObject.Instantiate(ResourceManager.Instance.LoadPrefab("StartupView/StartupView")).GetComponent<StartupView>();
+            _startupView.name = "StartupView";
+
+            SetStartupStatus("初始化服务", 0f);
+            AddServices(IDGenerateService.Instance, TimeService.Instance, AIService.Instance, NetworkService.Instance);
+
+            SetStartupStatus("加载配置表", 0.25f);
+            DataManager.Instance.Load();
+            SystemDataManager.Instance.Load();
+            StringDataManager.Instance.Load();
+
+            SetStartupStatus("启动Lua", 0.5f);
+            AddServices(LuaScriptService.Instance, StandaloneGameService.Instance, GameplayService.Instance);
+
+            if (app.IsStandaloneStartTestScene) {
+                SetStartupStatus("进入单机测试关卡", 0.75f);
+                GameplayService.Instance.IsStandalone = true;
+                GameplayService.Instance.StartGameplay(StandaloneTestStageId, StandaloneTestRoleName);
+            }
+
+            SetStartupStatus("启动完成", 1f);
+            _startupView.Close(0.5f);
+        }
+
+        private void AddServices(params IGameService[] services) {
+            foreach (IGameService service in services) {
+                if (!service.Initialize()) {
+                    Debug.LogErrorFormat("AppService: {0} failed to initialize", service.name);
+                }
+                _services.Add(service);
+            }
+        }
+
+        private void SetStartupStatus(string text, float progress) {
+            _startupView.SetStatus(text, progress);
+            Debug.LogFormat("[Startup] {0} {1:P0}", text, progress);
         }
 
         public void Update() {
@@ -41,19 +90,29 @@ namespace JaldeLio
                 _services[i].Shutdown();
             }
             _services.Clear();
+            StringDataManager.Instance.Unload();
+            SystemDataManager.Instance.Unload();
+            DataManager.Instance.Unload();
+            if (_startupView) {
+                GameObject.Destroy(_startupView.gameObject);
+            }
         }
 
-        // TODO(start): shut down and initialize again from the start view.
+        // 关闭所有服务，再从启动界面重新开始
         public void Restart() {
+            Debug.Log("AppService: restart");
+            Shutdown();
+            Initialize(App);
         }
 
-        // TODO(start): clear the downloaded resources and restart.
+        // 资源随程序提供于Resources目录下，没有下载的资源可清除：直接重启
         public void RepaireResources() {
+            Restart();
         }
 
-        // TODO(start): the few texts needed before the tables and Lua are up (RepairResource, RepairResourceMessage, Yes, No).
         public string GetLanguageSpecifcString(string key) {
-            return key;
+            string text;
+            return _startupStrings.TryGetValue(key, out text) ? text : key;
         }
     }
 }
