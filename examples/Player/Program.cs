@@ -4,6 +4,7 @@
 using System;
 using JaldeLio;
 using UnityEngine;
+using UnityStandardAssets.CrossPlatformInput;
 
 int frames = args.Length > 0 ? int.Parse(args[0]) : 600;
 
@@ -17,7 +18,18 @@ go.SetActive(true);
 
 for (int frame = 0; frame < frames; frame++)
 {
+    CrossPlatformInputManager.SetAxis("Vertical", frame >= 60 && frame < 105 ? 1f : 0f);
+    if (frame >= 105 && frame % 10 == 0) CrossPlatformInputManager.SetButtonDown("Attack");
     PlayerLoop.Tick(1 / 30f);
+    if (frame % 30 == 29 && GameplayService.Instance.World != null)
+    {
+        foreach (Character character in GameplayService.Instance.World.AllComponents<Character>())
+        {
+            CharacterStatus status = character.Subling<CharacterStatus>();
+            Debug.LogFormat("[Frame {0}] {1} at {2} state {3} HP {4}/{5}", Time.frameCount, character.Entity.transform.name,
+                character.Entity.transform.position, character.StateMachine?.CurrentStateData?.name, status?.HP, status?.TotalHP);
+        }
+    }
 }
 
 UnityEngine.Object.DestroyImmediate(go);
