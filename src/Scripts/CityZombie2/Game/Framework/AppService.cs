@@ -44,6 +44,8 @@ namespace JaldeLio
                 SetStartupStatus("进入单机测试关卡", 0.75f);
                 GameplayService.Instance.IsStandalone = true;
                 GameplayService.Instance.StartGameplay(StandaloneTestStageId, StandaloneTestRoleName);
+                Debug.LogFormat("[Startup] stage {0} entered, local player {1}, team of {2}", StandaloneTestStageId,
+                    GameplayService.Instance.LocalPlayer, GameplayService.Instance.TeamCharacters.Count);
             }
 
             SetStartupStatus("启动完成", 1f);
