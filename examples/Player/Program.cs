@@ -18,8 +18,8 @@ go.SetActive(true);
 
 for (int frame = 0; frame < frames; frame++)
 {
-    CrossPlatformInputManager.SetAxis("Vertical", frame >= 60 && frame < 105 ? 1f : 0f);
-    if (frame >= 105 && frame % 10 == 0) CrossPlatformInputManager.SetButtonDown("Attack");
+    CrossPlatformInputManager.SetAxis("Vertical", frame >= 60 && frame < 128 ? 1f : 0f);
+    if (frame >= 128 && frame % 20 == 0) CrossPlatformInputManager.SetButtonDown("Attack");
     PlayerLoop.Tick(1 / 30f);
     if (frame % 30 == 29 && GameplayService.Instance.World != null)
     {
