@@ -8,6 +8,7 @@ public class StartTests
 {
     static GameObject StartApp()
     {
+        AppService.Instance.Shutdown();
         PlayerLoop.Reset();
         LuaScriptService.Instance.ScriptRoot = Path.Combine(Resources.RootPath, "..", "examples", "Player");
         var go = new GameObject("App");
