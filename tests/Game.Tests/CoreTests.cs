@@ -1,3 +1,4 @@
+using System.IO;
 using EvdaNo.gs_cl;
 using GaldaTor;
 using JaldeLio;
@@ -25,11 +26,14 @@ namespace Game.Tests
             GameplayService.Instance.TeamCharacters.Clear();
             GameplayService.Instance.StageInfo = StageInfo.CreateBuilder().SetId(1).SetType(1).BuildPartial();
             GameplayService.Instance.SceneLight = EntityFactory.Instance.Create(world, CharacterLightCreator.NAME, null).GetEntityComponent<CharacterLight>();
-            if (LuaScriptService.Instance.LuaEnv == null) LuaScriptService.Instance.Initialize();
             // The combat UI's Lua half: records how often each of its functions is called.
-            LuaScriptService.Instance.LuaEnv.DoString(@"calls = {}
-                CombatProxy = setmetatable({}, { __index = function(_, name) return function() calls[name] = (calls[name] or 0) + 1 end end })");
-            GameFacadeService.Instance.combatProxy = LuaScriptService.Instance.LuaEnv.Global.Get<LuaTable>("CombatProxy").Cast<ICombatProxy>();
+            string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "CoreTests")).FullName;
+            File.WriteAllText(Path.Combine(root, "main.lua"), @"calls = {}
+                local combat = setmetatable({}, { __index = function(_, name) return function() calls[name] = (calls[name] or 0) + 1 end end })
+                GameFacade = { retrieveProxy = function(self, name) return combat end }");
+            LuaScriptService.Instance.Shutdown();
+            LuaScriptService.Instance.ScriptRoot = root;
+            LuaScriptService.Instance.Initialize();
             CrossPlatformInputManager.SetAxis("Horizontal", 0f);
             CrossPlatformInputManager.SetAxis("Vertical", 0f);
 

@@ -23,8 +23,8 @@ namespace Game.Tests
         public NetworkTests()
         {
             PlayerLoop.Reset();
-            DataManager.Instance.SetTable(new[] { MonsterInfo.CreateBuilder().SetId(1).SetModelName("Monster").SetStateName("Monster").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
-            DataManager.Instance.SetTable(new[] { RoleInfo.CreateBuilder().SetId(1).SetModel("Player").SetStateName("Player").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
+            DataManager.Instance.SetTable(new[] { MonsterInfo.CreateBuilder().SetId(1).SetModelName("Characters/Monster").SetStateName("Monster").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
+            DataManager.Instance.SetTable(new[] { RoleInfo.CreateBuilder().SetId(1).SetModel("Characters/Player").SetStateName("Player").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
             GameplayService.Instance.IsStandalone = false;
             GameplayService.Instance.StageInfo = StageInfo.DefaultInstance;
             GameplayService.Instance.SceneLight = new CharacterLight();

@@ -16,19 +16,12 @@ namespace Game.Tests
     {
         static StandaloneGameService Standalone => StandaloneGameService.Instance;
 
-        // A state of the state set the characters use (Player or Monster), made for the test.
-        static void SetState(string stateSet, int id, CharacterStateType type, params CharacterStateAction[] actions) =>
-            CharacterStateDataManager.Instance.GetCharacterStateData(stateSet).states[id] =
-                new CharacterStateData { id = id, name = type.ToString().ToLower(), type = type, duration = 500, actions = actions };
-
         static StandaloneCompontentTuple StartStage(float startTime = 0f)
         {
             GameplayService.Instance.StopGameplay();
             LuaScriptService.Instance.Shutdown();
             PlayerLoop.Reset();
             PlayerLoop.Tick(startTime);
-            SetState("Player", 90001, CharacterStateType.Idle);
-            SetState("Monster", 90001, CharacterStateType.Idle);
             DataManager.Instance.Load();
             SystemDataManager.Instance.Load();
             StringDataManager.Instance.Load();
@@ -90,7 +83,7 @@ namespace Game.Tests
 
             SpellInfo spell = DataManager.Instance.GetData<SpellInfo>(2002);
             Assert.Equal(2, spell.Type);
-            Assert.Equal(new[] { 10002 }, spell.StateIdArrayList);
+            Assert.Equal(new[] { 201 }, spell.StateIdArrayList);
             Assert.Equal(5f, spell.CastRange);
             Assert.Equal(ExplosionMoveType.EMT_STATIC, DataManager.Instance.GetData<ExplosionInfo>(5001).MoveType);
             Assert.Null(DataManager.Instance.GetData<SpellInfo>(9999));
@@ -102,14 +95,13 @@ namespace Game.Tests
         [Fact]
         public void SpellCastDamagesTheEnemyByTheFormula()
         {
-            SetState("Player", 10002, CharacterStateType.Skill, new AttackCircleAction { type = "AttackCircleAction", time = 0, radius = 3, effectList = new[] { 4001 } });
             var player = StartStage();
             var grunt = SpawnGrunt(2);
 
             Cast(player, 2002);
-            Frame(0.016f);
+            Frame(0.5f);
 
-            // mitigation 20*(20+5)/(20+15+10) = 11.11; effect 4001: 11.11*0.5 + 1 = 6.56; player type 1 restrains monster type 2: *1.3 = 8.52;
+            // skill state 201 hits in a circle at 400 ms; mitigation 20*(20+5)/(20+15+10) = 11.11; effect 4001: 11.11*0.5 + 1 = 6.56; player type 1 restrains monster type 2: *1.3 = 8.52;
             // no crit, no damage bonus; ceil(8.52 * [0.95, 1.05]) = 9
             Assert.Equal(1000f - 9f, grunt.StandaloneCharacterAttribute.Hp);
             Assert.Equal(1000f, player.StandaloneCharacterAttribute.Hp);
@@ -147,8 +139,6 @@ namespace Game.Tests
         [Fact]
         public void PassiveSpellTriggersOnlyOnItsCondition()
         {
-            SetState("Player", 10001, CharacterStateType.Attack);
-            SetState("Player", 10002, CharacterStateType.Skill);
             var player = StartStage();
             var grunt = SpawnGrunt(2);
 

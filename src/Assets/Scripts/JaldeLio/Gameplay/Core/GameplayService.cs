@@ -81,6 +81,11 @@ namespace JaldeLio
                     TeamCharacters.Add(standalone.SpawnPlayer(playerInfo, i));
                 }
                 LocalPlayer = TeamCharacters[0];
+                PlayerCamera camera = EntityFactory.Instance.Create(World, PlayerCameraCreator.NAME, new PlayerCameraCreatorParameter()).GetEntityComponent<PlayerCamera>();
+                camera.TargetPlayer = LocalPlayer;
+                LocalPlayer.Subling<PlayerInput>().Camera = camera;
+                PlayerCameraUtility.SetCameraDefault(camera, 12f, 5f);
+                PlayerCameraUtility.ResetPlayerCamera(camera);
             }
             else {
                 CombatCore = new CombatCoreNetwork() {
