@@ -41,6 +41,10 @@ namespace JaldeLio
                 { typeof(PlayVideoAction), PlayVideoActionHandler },
                 { typeof(BackswingAction), BackswingActionHandler },
                 { typeof(UnlockCameraRotateAction), UnlockCameraRotateActionHandler },
+                { typeof(AttackRectangleAction), AttackRectangleActionHandler },
+                { typeof(AttackSimiCircleAction), AttackSimiCircleActionHandler },
+                { typeof(AttackCircleAction), AttackCircleActionHandler },
+                { typeof(AttackTargetAction), AttackTargetActionHandler },
             };
         }
 
@@ -99,7 +103,7 @@ namespace JaldeLio
             EntityWorld world = csm.Character.Entity.World;
             if (world != null)
             {
-                DamageManager.Instance.GenerateSpellDamageRectangle(world, csm.Character, spellInfo, stateData, actionIndex);
+                DamageSystem.Instance.GenerateSpellDamageRectangle(world, csm.Character, spellInfo, stateData, actionIndex);
             }
 
             return true;
@@ -123,7 +127,7 @@ namespace JaldeLio
             EntityWorld world = csm.Character.Entity.World;
             if (world != null)
             {
-                DamageManager.Instance.GenerateSpellDamageSimiCircle(world, csm.Character, spellInfo, stateData, actionIndex);
+                DamageSystem.Instance.GenerateSpellDamageSimiCircle(world, csm.Character, spellInfo, stateData, actionIndex);
             }
 
             return true;
@@ -148,7 +152,7 @@ namespace JaldeLio
             EntityWorld world = csm.Character.Entity.World;
             if (world != null)
             {
-                DamageManager.Instance.GenerateSpellDamageCircle(world, csm.Character, spellInfo, stateData, actionIndex);
+                DamageSystem.Instance.GenerateSpellDamageCircle(world, csm.Character, spellInfo, stateData, actionIndex);
             }
 
             return true;
@@ -172,7 +176,7 @@ namespace JaldeLio
             EntityWorld world = csm.Character.Entity.World;
             if (world != null)
             {
-                DamageManager.Instance.GenerateSpellDamageTarget(world, csm.Character, spellInfo, stateData, actionIndex, null);
+                DamageSystem.Instance.GenerateSpellDamageTarget(world, csm.Character, spellInfo, stateData, actionIndex, null);
             }
 
             return true;
