@@ -1,3 +1,4 @@
+using GCLogic = JaldeLio;
 using System.Collections.Generic;
 using JaldeLio.Data;
 using UnityEngine;
@@ -526,12 +527,12 @@ namespace JaldeLio.Standalone
 			return HasEffect(self, GaldaTor.EffectType.ET_DEC_HP_REPLACE_ALL) || HasEffect(self, GaldaTor.EffectType.ET_DEC_HP_REPLACE_CAST) || HasEffect(self, GaldaTor.EffectType.ET_DEC_HP_OVERLAP_ALL) || HasEffect(self, GaldaTor.EffectType.ET_DEC_HP_OVERLAP_CAST);
 		}
 
-		public static bool IsControlEffect(Character self, GaldaTor.EffectInfo info)
+		public static bool IsControlEffect(GCLogic.Character self, GaldaTor.EffectInfo info)
         {
 			return _controlEffectType.Contains(info.Type);
 		}
 
-		public static bool IsImmuneControl(Character self, GaldaTor.EffectInfo info)
+		public static bool IsImmuneControl(GCLogic.Character self, GaldaTor.EffectInfo info)
         {
             if (CharacterStatusUtility.SlowDownCheck(info))
             {
@@ -563,14 +564,14 @@ namespace JaldeLio.Standalone
 		// 是否为霸体状态
 		public static bool IsEndureStatus(StandaloneCompontentTuple self)
 		{
-			if (self.Character.GameObjType == GameObjType.PlayerObj)
+			if (self.Character.GameObjType == GCLogic.GameObjType.PlayerObj)
             {
                 if (HasEffect(self, GaldaTor.EffectType.ET_ENDURE))
                 {
                     return true;
                 }
             }
-            else if (self.Character.GameObjType == GameObjType.MonsterObj)
+            else if (self.Character.GameObjType == GCLogic.GameObjType.MonsterObj)
             {
                 if (HasEndureState(self))
                 {
@@ -601,7 +602,7 @@ namespace JaldeLio.Standalone
 
 			CharacterStatusUtility.SetEndure(attr.CharacterStatus, (int)attr.StandaloneCharacterAttribute.Endure);
 
-			Character owner = attr.Character;
+			GCLogic.Character owner = attr.Character;
 			if (owner && CharacterUtility.IsBoss(owner))
 			{
 				TimeService.Instance.ScaleTime(0.7f, 0.2f, 100);
@@ -661,7 +662,7 @@ namespace JaldeLio.Standalone
 		// 霸体状态显示
 		public static void SetEndure(StandaloneCompontentTuple attr, bool isIn)
 		{
-			Character owner = attr.Character;
+			GCLogic.Character owner = attr.Character;
 			if (owner)
 			{
 				CharacterUtility.SetEffectStatus(owner, GaldaTor.EffectType.ET_ENDURE, isIn);
@@ -863,7 +864,7 @@ namespace JaldeLio.Standalone
 			}
 			
 			// 玩家嘲讽处理
-			if (target.Character.GameObjType == GameObjType.PlayerObj)
+			if (target.Character.GameObjType == GCLogic.GameObjType.PlayerObj)
 			{
 				//攻击方存活，被攻击方进入嘲讽状态
 				CharacterStatusUtility.TauntStart(target.Character, caster.Character, effectInfo.Duration  / 1000f); // 毫秒->秒
@@ -881,7 +882,7 @@ namespace JaldeLio.Standalone
 				}
 			}
 			// 野怪嘲讽处理
-			else if (target.Character.GameObjType == GameObjType.MonsterObj)
+			else if (target.Character.GameObjType == GCLogic.GameObjType.MonsterObj)
 			{
 				StandaloneMonsterStatus status = target.StandaloneMonsterStatus;
 				if (status)
@@ -908,7 +909,7 @@ namespace JaldeLio.Standalone
 			}
 
 			// 玩家嘲讽处理
-			if (target.Character.GameObjType == GameObjType.PlayerObj)
+			if (target.Character.GameObjType == GCLogic.GameObjType.PlayerObj)
 			{
 				// called when buff remove
 				CharacterStatusUtility.TauntEnd(target.Character);
@@ -926,7 +927,7 @@ namespace JaldeLio.Standalone
 				}
 			}
 			// 野怪嘲讽处理
-			else if (target.Character.GameObjType == GameObjType.MonsterObj)
+			else if (target.Character.GameObjType == GCLogic.GameObjType.MonsterObj)
 			{
 				//保存当前目标的仇恨值
 				float targetHatred = StandaloneMonsterLockTargetUtility.GetEnmityToTarget(target);
@@ -1049,7 +1050,7 @@ namespace JaldeLio.Standalone
 		}
 		
 		// 对角色添加状态
-		public static int CharacterAddEffect(IList<Character> characterList, uint casterId, uint teamId, int spellId, EvdaNo.common.PickTargetType targetType, 
+		public static int CharacterAddEffect(IList<GCLogic.Character> characterList, uint casterId, uint teamId, int spellId, EvdaNo.common.PickTargetType targetType, 
 			IList<int> effectList, Vector3 disPos, Vector3 addPos = new Vector3(), int maxTarget = -1, float damageFactor = 0)
 		{
 			if (characterList == null || effectList == null)
@@ -1058,7 +1059,7 @@ namespace JaldeLio.Standalone
 			}
 
             List<StandaloneCompontentTuple> tupleList = new List<StandaloneCompontentTuple>();
-			foreach (Character character in characterList)
+			foreach (GCLogic.Character character in characterList)
 			{
 				if (character == null || !character.IsAlive())
 				{
@@ -1188,11 +1189,11 @@ namespace JaldeLio.Standalone
 		        if (effect != null && effect.EffectInfo != null)
 		        {
 			        int hostType = 0;//目标类型ID
-			        if (target.Character.GameObjType == GameObjType.PlayerObj)
+			        if (target.Character.GameObjType == GCLogic.GameObjType.PlayerObj)
 			        {
 				        hostType = (int)(target.Character.RoleInfo as GaldaTor.RoleInfo).Type;
 			        }
-			        else if (target.Character.GameObjType == GameObjType.MonsterObj)
+			        else if (target.Character.GameObjType == GCLogic.GameObjType.MonsterObj)
 			        {
 				        hostType = (int)(target.Character.RoleInfo as GaldaTor.MonsterInfo).Type;
 			        }
