@@ -4,11 +4,8 @@ namespace JaldeLio {
 	{
 		public const string NAME = "AnimationSystem";
 
-		private EntityWorld _world;
-
 		public AnimationSystem(EntityWorld world)
 		{
-			_world = world;
 		}
 
 		public string Name {

@@ -5,8 +5,6 @@ namespace BelreLin {
     // 技能编辑器中的动作数据(与CharacterStateAction对应的JSON侧)
     [Serializable]
     public class EditorCharacterAction {
-        public EditorActionType type;
-        public int time;
     }
 
     [Serializable]

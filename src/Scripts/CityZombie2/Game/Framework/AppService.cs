@@ -45,7 +45,7 @@ namespace JaldeLio
                 GameplayService.Instance.IsStandalone = true;
                 GameplayService.Instance.StartGameplay(StandaloneTestStageId, StandaloneTestRoleName);
                 Debug.LogFormat("[Startup] stage {0} entered, local player {1}, team of {2}", StandaloneTestStageId,
-                    GameplayService.Instance.LocalPlayer, GameplayService.Instance.TeamCharacters.Count);
+                    GameplayService.Instance.LocalPlayer.Entity.transform.name, GameplayService.Instance.TeamCharacters.Count);
             }
 
             SetStartupStatus("启动完成", 1f);

@@ -102,16 +102,16 @@ namespace JaldeLio
             }
         }
 
+        // 结束关卡：玩法停止时与服务关闭时各调用一次，没有进行中的关卡则不做事
         public void Shutdown() {
+            if (CurrentGameStatus == GameStatus.NONE) {
+                return;
+            }
             _spawnQueue.Clear();
             CurrentGameStatus = GameStatus.NONE;
             AIService.Instance.Stop();
-            if (BTGameController) {
-                Object.Destroy(BTGameController.gameObject);
-            }
-            if (Proxy != null) {
-                Proxy.Shutdown();
-            }
+            Object.Destroy(BTGameController.gameObject);
+            Proxy.Shutdown();
         }
 
         public void OnAppPause(bool pause) {
