@@ -102,7 +102,6 @@ namespace JaldeLio
 
         // 关闭所有服务，再从启动界面重新开始
         public void Restart() {
-            Debug.Log("AppService: restart");
             Shutdown();
             Initialize(App);
         }

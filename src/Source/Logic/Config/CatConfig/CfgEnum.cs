@@ -354,7 +354,7 @@ namespace GaldaTor
         PGT_MARK = 2, //印记
         PGT_INVINCIBLE = 3, //无敌
         PGT_REFLECT = 4, //反弹
-        PT_HIT_EFFECT = 5,
+        PT_HIT_EFFECT = PGT_HIT,
         PGT_STUN = 5, //眩晕
         PGT_HEALING = 6, //回血
         PGT_SHIELD = 7, //护盾
