@@ -15,8 +15,6 @@ namespace JaldeLio
         public CharacterStateMachine(Character character, CharacterStateFactory factory) {
             Character = character;
             _factory = factory;
-            MoveSpeedRatio = 1f;
-            Visibility = true;
         }
 
         public Character Character { get; private set; }

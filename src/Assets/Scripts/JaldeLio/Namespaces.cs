@@ -1,5 +1,4 @@
-// Namespaces of the game's own code that the files import but that hold nothing the files use
-// (the code that filled them is not part of this repository).
+// 各文件引用了、但其中没有用到任何内容的游戏自有命名空间(填充它们的代码不在本仓库中)
 namespace JaldeLio.Audio { }
 namespace JaldeLio.Ctrl { }
 namespace JaldeLio.Event { }

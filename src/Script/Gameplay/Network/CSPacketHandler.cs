@@ -12,22 +12,11 @@ namespace JaldeLio
         private Dictionary<int, Action<int, IMessageLite>> _handlers = new Dictionary<int, Action<int, IMessageLite>>();
 
         public void RegisterHandler(int messageId, Action<int, IMessageLite> handler) {
-            Action<int, IMessageLite> handlers;
-            _handlers.TryGetValue(messageId, out handlers);
-            _handlers[messageId] = handlers + handler;
+            _handlers[messageId] = handler;
         }
 
         public void UnregisterHandler(int messageId, Action<int, IMessageLite> handler) {
-            Action<int, IMessageLite> handlers;
-            if (_handlers.TryGetValue(messageId, out handlers)) {
-                handlers -= handler;
-                if (handlers == null) {
-                    _handlers.Remove(messageId);
-                }
-                else {
-                    _handlers[messageId] = handlers;
-                }
-            }
+            _handlers.Remove(messageId);
         }
 
         public bool HasHandler(int messageId) {
@@ -35,9 +24,9 @@ namespace JaldeLio
         }
 
         public void HandleMessage(int messageId, IMessageLite message) {
-            Action<int, IMessageLite> handlers;
-            if (_handlers.TryGetValue(messageId, out handlers)) {
-                handlers(messageId, message);
+            Action<int, IMessageLite> handler;
+            if (_handlers.TryGetValue(messageId, out handler)) {
+                handler(messageId, message);
             }
         }
 

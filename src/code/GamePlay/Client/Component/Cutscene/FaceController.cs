@@ -7,7 +7,6 @@ namespace JaldeLio
     public class FaceSequence
     {
         public string name;
-        public FaceAnimationFrame[] frames;
     }
 
     public class FaceController : MonoBehaviour

@@ -7,13 +7,12 @@ namespace JaldeLio
         public const int CharacterSkill = 1;
     }
 
-    // 时间缩放：优先级不低于当前的请求覆盖当前缩放，到时(真实时间)恢复
+    // 时间缩放：到时(真实时间)恢复
     public class TimeService : Singleton<TimeService>, IGameService
     {
         public const string NAME = "TimeService";
 
         private float _endTime;
-        private int _reason;
         private bool _scaling;
 
         public string name {
@@ -25,11 +24,7 @@ namespace JaldeLio
         }
 
         public void ScaleTime(float duration, float scale, int reason) {
-            if (_scaling && reason < _reason) {
-                return;
-            }
             _scaling = true;
-            _reason = reason;
             _endTime = Time.realtimeSinceStartup + duration;
             Time.timeScale = scale;
         }
