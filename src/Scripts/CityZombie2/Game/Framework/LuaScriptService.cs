@@ -17,13 +17,11 @@ namespace JaldeLio
         // Lua脚本所在目录：由宿主设置，require从这里找脚本
         public string ScriptRoot { get; set; } = ".";
 
-        public string MainScript { get; set; } = "main";
-
         public bool Initialize() {
             LuaEnv = new LuaEnv();
             LuaTable package = LuaEnv.Global.Get<LuaTable>("package");
             package.Set("path", Path.Combine(ScriptRoot, "?.lua") + ";" + package.Get<string>("path"));
-            LuaEnv.DoFile(Path.Combine(ScriptRoot, MainScript + ".lua"));
+            LuaEnv.DoFile(Path.Combine(ScriptRoot, "main.lua"));
 
             GameFacadeService facadeService = GameFacadeService.Instance;
             facadeService.Facade = LuaEnv.Global.Get<IGameFacade>("GameFacade");
