@@ -45,7 +45,7 @@ namespace JaldeLio
                 GameplayService.Instance.IsStandalone = true;
                 GameplayService.Instance.StartGameplay(StandaloneTestStageId, StandaloneTestRoleName);
                 Debug.LogFormat("[Startup] stage {0} entered, local player {1}, team of {2}", StandaloneTestStageId,
-                    GameplayService.Instance.LocalPlayer, GameplayService.Instance.TeamCharacters.Count);
+                    GameplayService.Instance.LocalPlayer.Entity.transform.name, GameplayService.Instance.TeamCharacters.Count);
             }
 
             SetStartupStatus("启动完成", 1f);
@@ -102,7 +102,6 @@ namespace JaldeLio
 
         // 关闭所有服务，再从启动界面重新开始
         public void Restart() {
-            Debug.Log("AppService: restart");
             Shutdown();
             Initialize(App);
         }
