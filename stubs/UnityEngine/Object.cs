@@ -18,7 +18,6 @@ namespace UnityEngine
         internal virtual string GetName() => m_Name ?? "";
         internal virtual void SetName(string value) => m_Name = value;
 
-        public int GetInstanceID() => m_InstanceID;
         public override int GetHashCode() => m_InstanceID;
         public override bool Equals(object other) => other is Object o ? this == o : other == null && !this;
         public override string ToString() => $"{name} ({GetType().FullName})";
@@ -64,7 +63,6 @@ namespace UnityEngine
         public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
         public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Instantiate((Object)original, position, rotation);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Instantiate((Object)original, position, rotation, parent);
 
         static Object CloneObject(Object original, Transform parent, bool worldPositionStays)
         {
@@ -228,14 +226,6 @@ namespace UnityEngine
             return default;
         }
 
-        // Calls the named method on every MonoBehaviour of this object (with value if it takes one argument).
-        public void SendMessage(string methodName, object value = null)
-        {
-            foreach (Component component in m_Components.ToArray())
-                if (component is MonoBehaviour behaviour && !behaviour.m_Destroyed)
-                    behaviour.InvokeMessage(methodName, value);
-        }
-
         internal override void DestroyNow()
         {
             if (m_Destroyed) return;
@@ -331,7 +321,6 @@ namespace UnityEngine
         public T GetComponentInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentInChildren<T>(includeInactive);
         public T[] GetComponentsInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
         public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
-        public void SendMessage(string methodName, object value = null) => m_GameObject.SendMessage(methodName, value);
 
         internal override void DestroyNow()
         {
@@ -403,13 +392,10 @@ namespace UnityEngine
             m_GameObject.m_Components.Remove(this);
         }
 
-        internal object InvokeMessage(string message, object argument = null) => PlayerLoop.InvokeMessage(this, message, argument);
+        internal object InvokeMessage(string message) => PlayerLoop.InvokeMessage(this, message);
     }
 
-    public class ScriptableObject : Object
-    {
-        public static T CreateInstance<T>() where T : ScriptableObject => (T)Activator.CreateInstance(typeof(T), true);
-    }
+    public class ScriptableObject : Object { }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ExecuteInEditMode : Attribute { }

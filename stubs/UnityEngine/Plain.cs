@@ -3,9 +3,9 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
-    public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+    public enum CameraClearFlags { Skybox = 1, SolidColor = 2 }
+    public enum ScaleMode { }
+    public enum CollisionFlags { None = 0, Below = 4 }
 
     public class Camera : Behaviour
     {

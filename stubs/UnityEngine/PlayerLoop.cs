@@ -11,7 +11,7 @@ namespace UnityEngine
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
         static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
-        static readonly Dictionary<(Type, string, int), MethodInfo> s_Messages = new Dictionary<(Type, string, int), MethodInfo>();
+        static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
 
         // Runs one frame: Time advances, Start, FixedUpdate steps, Update, coroutines, LateUpdate, OnGUI, end of frame (destroys, key edges).
         public static void Tick(float deltaTime)
@@ -39,12 +39,6 @@ namespace UnityEngine
             Input.EndFrame();
         }
 
-        // Sends OnApplicationPause(bool) to every active behaviour.
-        public static void SendApplicationPause(bool paused) => Send("OnApplicationPause", b => b.m_Awoken, null, paused);
-
-        // Sends OnApplicationFocus(bool) to every active behaviour.
-        public static void SendApplicationFocus(bool hasFocus) => Send("OnApplicationFocus", b => b.m_Awoken, null, hasFocus);
-
         // Forgets every object, coroutine and pending destroy and resets Time, Input, Screen, Random and Resources (for tests).
         public static void Reset()
         {
@@ -63,25 +57,25 @@ namespace UnityEngine
         internal static void ScheduleDestroy(Object target, float delay) =>
             s_Destroys.Add(new KeyValuePair<Object, float>(target, Time.time + delay));
 
-        static void Send(string message, Func<MonoBehaviour, bool> when, Action<MonoBehaviour> before = null, object argument = null)
+        static void Send(string message, Func<MonoBehaviour, bool> when, Action<MonoBehaviour> before = null)
         {
             foreach (MonoBehaviour behaviour in s_Behaviours.ToArray())
             {
                 if (behaviour.m_Destroyed || !behaviour.enabled || !behaviour.m_GameObject.activeInHierarchy || !when(behaviour)) continue;
                 before?.Invoke(behaviour);
-                object result = InvokeMessage(behaviour, message, argument);
+                object result = InvokeMessage(behaviour, message);
                 if (result is IEnumerator routine) StartCoroutine(behaviour, routine);
             }
         }
 
         // Calls a Unity message (any access level) by reflection; exceptions are logged, as Unity does.
-        internal static object InvokeMessage(MonoBehaviour behaviour, string message, object argument)
+        internal static object InvokeMessage(MonoBehaviour behaviour, string message)
         {
-            MethodInfo method = FindMessage(behaviour.GetType(), message, 1) ?? FindMessage(behaviour.GetType(), message, 0);
+            MethodInfo method = FindMessage(behaviour.GetType(), message);
             if (method == null) return null;
             try
             {
-                return method.Invoke(behaviour, method.GetParameters().Length == 1 ? new[] { argument } : null);
+                return method.Invoke(behaviour, null);
             }
             catch (TargetInvocationException e)
             {
@@ -90,13 +84,13 @@ namespace UnityEngine
             }
         }
 
-        static MethodInfo FindMessage(Type type, string message, int parameterCount)
+        static MethodInfo FindMessage(Type type, string message)
         {
-            if (s_Messages.TryGetValue((type, message, parameterCount), out MethodInfo found)) return found;
+            if (s_Messages.TryGetValue((type, message), out MethodInfo found)) return found;
             for (Type t = type; found == null && t != null && t != typeof(MonoBehaviour); t = t.BaseType)
                 foreach (MethodInfo method in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (method.Name == message && method.GetParameters().Length == parameterCount && !method.IsGenericMethodDefinition) { found = method; break; }
-            return s_Messages[(type, message, parameterCount)] = found;
+                    if (method.Name == message && method.GetParameters().Length == 0 && !method.IsGenericMethodDefinition) { found = method; break; }
+            return s_Messages[(type, message)] = found;
         }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)

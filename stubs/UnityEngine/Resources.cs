@@ -17,7 +17,6 @@ namespace UnityEngine
         internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
 
         public string text => Encoding.UTF8.GetString(m_Bytes);
-        public byte[] bytes => m_Bytes;
     }
 
     public static class Resources
@@ -44,7 +43,6 @@ namespace UnityEngine
 
         internal static void Reset() { s_RootPath = null; s_Loaded.Clear(); }
 
-        public static Object Load(string path) => Load(path, typeof(Object));
         public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
 
         public static Object Load(string path, Type systemTypeInstance)

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Input, KeyCode, Screen, Random, Debug, Application, LayerMask and Gizmos.
-// Host-facing: Input.SetKey/SetAxis, Screen.SetResolution/safeArea, Random.InitState.
+// Host-facing: Input.SetKey, Screen.SetResolution/safeArea, Random.InitState.
 using System;
 using System.Collections.Generic;
 
@@ -7,20 +7,13 @@ namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0, Backspace = 8, Tab = 9, Return = 13, Escape = 27, Space = 32,
-        Alpha0 = 48, Alpha1, Alpha2, Alpha3, Alpha4, Alpha5, Alpha6, Alpha7, Alpha8, Alpha9,
-        A = 97, B, C, D, E, F, G, H, I, J, K, L, M, N, O, P, Q, R, S, T, U, V, W, X, Y, Z,
-        Delete = 127, UpArrow = 273, DownArrow, RightArrow, LeftArrow,
-        F1 = 282, F2, F3, F4, F5, F6, F7, F8, F9, F10, F11, F12,
-        RightShift = 303, LeftShift, RightControl, LeftControl, RightAlt, LeftAlt,
-        Mouse0 = 323, Mouse1, Mouse2,
+        Escape = 27, E = 101, Q = 113, R = 114, T = 116, LeftShift = 304,
     }
 
     public static class Input
     {
         static readonly HashSet<KeyCode> s_Held = new HashSet<KeyCode>();
         static readonly HashSet<KeyCode> s_Down = new HashSet<KeyCode>();
-        static readonly Dictionary<string, float> s_Axes = new Dictionary<string, float>();
 
         // Host: press (true) or release (false) a key before the frame; GetKeyDown holds for that frame only.
         public static void SetKey(KeyCode key, bool pressed)
@@ -29,15 +22,11 @@ namespace UnityEngine
             if (!pressed) s_Held.Remove(key);
         }
 
-        // Host: set an axis value (e.g. "Horizontal") until it is set again.
-        public static void SetAxis(string axisName, float value) => s_Axes[axisName] = value;
-
         public static bool GetKey(KeyCode key) => s_Held.Contains(key);
         public static bool GetKeyDown(KeyCode key) => s_Down.Contains(key);
-        public static float GetAxis(string axisName) => s_Axes.TryGetValue(axisName, out float value) ? value : 0f;
 
         internal static void EndFrame() => s_Down.Clear();
-        internal static void Reset() { s_Held.Clear(); EndFrame(); s_Axes.Clear(); }
+        internal static void Reset() { s_Held.Clear(); EndFrame(); }
     }
 
     public static class Screen

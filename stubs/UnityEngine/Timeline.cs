@@ -43,7 +43,7 @@ namespace UnityEngine.Playables
         public static double GetTime<U>(this U playable) where U : struct, IPlayable => 0d;
     }
 
-    public abstract class PlayableBehaviour : IPlayableBehaviour, ICloneable
+    public abstract class PlayableBehaviour : IPlayableBehaviour
     {
         public virtual void OnBehaviourPlay(Playable playable, FrameData info) { }
         public virtual void OnBehaviourPause(Playable playable, FrameData info) { }
@@ -51,7 +51,6 @@ namespace UnityEngine.Playables
         public virtual void PrepareData(Playable playable, FrameData info) { }
         public virtual void PrepareFrame(Playable playable, FrameData info) { }
         public virtual void ProcessFrame(Playable playable, FrameData info, object playerData) { }
-        public virtual object Clone() => MemberwiseClone();
     }
 
     public abstract class PlayableAsset : ScriptableObject, IPlayableAsset
@@ -66,7 +65,7 @@ namespace UnityEngine.Timeline
     using UnityEngine.Playables;
 
     [Flags]
-    public enum ClipCaps { None = 0, Looping = 1, Extrapolation = 2, ClipIn = 4, SpeedMultiplier = 8, Blending = 16, All = 31 }
+    public enum ClipCaps { None = 0 }
 
     public interface ITimelineClipAsset { ClipCaps clipCaps { get; } }
 
@@ -84,7 +83,7 @@ namespace UnityEngine.Timeline
 
 namespace UnityEngine.AI
 {
-    public enum NavMeshPathStatus { PathComplete, PathPartial, PathInvalid }
+    public enum NavMeshPathStatus { PathComplete, PathInvalid = 2 }
 
     public struct NavMeshHit
     {
@@ -119,11 +118,6 @@ namespace UnityEngine.AI
             path.status = NavMeshPathStatus.PathComplete;
             return true;
         }
-    }
-
-    public class NavMeshAgent : Behaviour
-    {
-        public bool isStopped { get; set; }
     }
 }
 

@@ -23,7 +23,6 @@ namespace UnityEngine.Events
     public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
     {
         public void AddListener(UnityAction<T0, T1, T2> call) => m_Listeners.Add(call);
-        public void Invoke(T0 arg0, T1 arg1, T2 arg2) { foreach (UnityAction<T0, T1, T2> call in m_Listeners.ToArray()) call(arg0, arg1, arg2); }
     }
 }
 
@@ -41,15 +40,8 @@ namespace UnityEngine.EventSystems
     public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
     public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
 
-    public class BaseEventData
+    public class PointerEventData
     {
-        public BaseEventData(EventSystem eventSystem) { }
-    }
-
-    public class PointerEventData : BaseEventData
-    {
-        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
-
         public Vector2 position { get; set; }
         public Vector2 delta { get; set; }
         public Camera enterEventCamera { get; set; }
