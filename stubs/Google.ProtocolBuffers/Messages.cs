@@ -12,9 +12,6 @@ namespace Google.ProtocolBuffers {
     IBuilderLite WeakCreateBuilderForType();
     // For a sender that holds only an IMessageLite.
     byte[] ToByteArray();
-    ByteString ToByteString();
-    void WriteTo(Stream output);
-    void WriteDelimitedTo(Stream output);
   }
 
   public interface IMessageLite<TMessage, TBuilder> : IMessageLite
@@ -25,9 +22,6 @@ namespace Google.ProtocolBuffers {
   public interface IBuilderLite {
     IBuilderLite WeakMergeFrom(ICodedInputStream input, ExtensionRegistry registry);
     IMessageLite WeakBuildPartial();
-    // For a receiver that parses through a prototype's WeakCreateBuilderForType().
-    IMessageLite WeakBuild();
-    IBuilderLite WeakMergeFrom(ByteString data);
   }
 
   public interface IBuilderLite<TMessage, TBuilder> : IBuilderLite
@@ -56,23 +50,6 @@ namespace Google.ProtocolBuffers {
       WriteTo(output);
       output.CheckNoSpaceLeft();
       return data;
-    }
-
-    public ByteString ToByteString() {
-      return new ByteString(ToByteArray());
-    }
-
-    public void WriteTo(Stream output) {
-      CodedOutputStream codedOutput = new CodedOutputStream(output);
-      WriteTo(codedOutput);
-      codedOutput.Flush();
-    }
-
-    public void WriteDelimitedTo(Stream output) {
-      CodedOutputStream codedOutput = new CodedOutputStream(output);
-      codedOutput.WriteLength(SerializedSize);
-      WriteTo(codedOutput);
-      codedOutput.Flush();
     }
 
     public override string ToString() {
@@ -134,14 +111,6 @@ namespace Google.ProtocolBuffers {
 
     IMessageLite IBuilderLite.WeakBuildPartial() {
       return BuildPartial();
-    }
-
-    IMessageLite IBuilderLite.WeakBuild() {
-      return Build();
-    }
-
-    IBuilderLite IBuilderLite.WeakMergeFrom(ByteString data) {
-      return MergeFrom(data);
     }
 
     public TBuilder MergeFrom(ByteString data) {

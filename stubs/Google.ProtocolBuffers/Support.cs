@@ -15,16 +15,8 @@ namespace Google.ProtocolBuffers {
 
     public static ByteString Empty { get; } = new ByteString(new byte[0]);
 
-    public static ByteString CopyFrom(byte[] bytes) {
-      return new ByteString((byte[]) bytes.Clone());
-    }
-
     public int Length {
       get { return bytes.Length; }
-    }
-
-    public byte[] ToByteArray() {
-      return (byte[]) bytes.Clone();
     }
 
     public bool Equals(ByteString other) {

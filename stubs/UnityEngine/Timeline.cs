@@ -4,35 +4,24 @@ using System;
 
 namespace UnityEngine.Playables
 {
-    public interface IPlayable { PlayableHandle GetHandle(); }
+    public interface IPlayable { }
     public interface IPlayableBehaviour { }
     public interface IPlayableAsset { }
 
-    // A playable's behaviour; no graph runs it, so its local time stays 0.
-    public struct PlayableHandle
-    {
-        internal object m_Behaviour;
-    }
-
     public struct Playable : IPlayable
     {
-        readonly PlayableHandle m_Handle;
-        internal Playable(PlayableHandle handle) { m_Handle = handle; }
         public static Playable Null => default;
-        public PlayableHandle GetHandle() => m_Handle;
     }
 
+    // A playable's behaviour; no graph runs it, so its local time stays 0.
     public struct ScriptPlayable<T> : IPlayable where T : class, IPlayableBehaviour, new()
     {
-        readonly PlayableHandle m_Handle;
-        ScriptPlayable(PlayableHandle handle) { m_Handle = handle; }
+        T m_Behaviour;
 
-        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) =>
-            new ScriptPlayable<T>(new PlayableHandle { m_Behaviour = new T() });
+        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) => new ScriptPlayable<T> { m_Behaviour = new T() };
 
-        public PlayableHandle GetHandle() => m_Handle;
-        public T GetBehaviour() => m_Handle.m_Behaviour as T;
-        public static implicit operator Playable(ScriptPlayable<T> playable) => new Playable(playable.m_Handle);
+        public T GetBehaviour() => m_Behaviour;
+        public static implicit operator Playable(ScriptPlayable<T> playable) => Playable.Null;
     }
 
     public struct PlayableGraph { }
@@ -67,7 +56,7 @@ namespace UnityEngine.Timeline
     [Flags]
     public enum ClipCaps { None = 0 }
 
-    public interface ITimelineClipAsset { ClipCaps clipCaps { get; } }
+    public interface ITimelineClipAsset { }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class TrackClipTypeAttribute : Attribute { public TrackClipTypeAttribute(Type clipClass) { } }

@@ -30,15 +30,14 @@ namespace UnityEngine.EventSystems
 {
     public abstract class UIBehaviour : MonoBehaviour { }
 
-    public class EventSystem : UIBehaviour { }
-
+    // Nothing sends pointer events: the handlers are only implemented.
     public interface IEventSystemHandler { }
-    public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
-    public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
-    public interface IPointerClickHandler : IEventSystemHandler { void OnPointerClick(PointerEventData eventData); }
-    public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
-    public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
-    public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
+    public interface IPointerDownHandler : IEventSystemHandler { }
+    public interface IPointerUpHandler : IEventSystemHandler { }
+    public interface IPointerClickHandler : IEventSystemHandler { }
+    public interface IBeginDragHandler : IEventSystemHandler { }
+    public interface IDragHandler : IEventSystemHandler { }
+    public interface IEndDragHandler : IEventSystemHandler { }
 
     public class PointerEventData
     {
@@ -86,16 +85,10 @@ namespace UnityEngine.UI
 
     public class Selectable : UIBehaviour { }
 
-    // A click (OnPointerClick, called by the host) invokes onClick when the button is active and enabled.
-    public class Button : Selectable, IPointerClickHandler
+    public class Button : Selectable
     {
         public class ButtonClickedEvent : UnityEvent { }
 
         public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
-
-        public virtual void OnPointerClick(PointerEventData eventData)
-        {
-            if (isActiveAndEnabled) onClick.Invoke();
-        }
     }
 }

@@ -22,10 +22,7 @@ namespace XLua
         {
             if (disposed) return;
             disposed = true;
-            lock (luaEnv.luaEnvLock)
-            {
-                if (luaEnv.L != IntPtr.Zero) LuaAPI.luaL_unref(luaEnv.L, LuaAPI.LUA_REGISTRYINDEX, luaReference);
-            }
+            if (luaEnv.L != IntPtr.Zero) LuaAPI.luaL_unref(luaEnv.L, LuaAPI.LUA_REGISTRYINDEX, luaReference);
         }
 
         internal void Push(IntPtr L)
@@ -40,31 +37,25 @@ namespace XLua
 
         public void Set<TKey, TValue>(TKey key, TValue value)
         {
-            lock (luaEnv.luaEnvLock)
-            {
-                IntPtr L = luaEnv.L;
-                int oldTop = LuaAPI.lua_gettop(L);
-                LuaAPI.lua_getref(L, luaEnv.translator.psettableRef);
-                Push(L);
-                luaEnv.translator.Push(L, key);
-                luaEnv.translator.Push(L, value);
-                if (LuaAPI.lua_pcall(L, 3, 0, 0) != 0) luaEnv.ThrowExceptionFromError(oldTop);
-            }
+            IntPtr L = luaEnv.L;
+            int oldTop = LuaAPI.lua_gettop(L);
+            LuaAPI.lua_getref(L, luaEnv.translator.psettableRef);
+            Push(L);
+            luaEnv.translator.Push(L, key);
+            luaEnv.translator.Push(L, value);
+            if (LuaAPI.lua_pcall(L, 3, 0, 0) != 0) luaEnv.ThrowExceptionFromError(oldTop);
         }
 
         public TValue Get<TKey, TValue>(TKey key)
         {
-            lock (luaEnv.luaEnvLock)
-            {
-                IntPtr L = luaEnv.L;
-                int oldTop = LuaAPI.lua_gettop(L);
-                Push(L);
-                luaEnv.translator.Push(L, key);
-                if (LuaAPI.xlua_pgettable(L, -2) != 0) luaEnv.ThrowExceptionFromError(oldTop);
-                TValue value = (TValue)luaEnv.translator.GetObject(L, -1, typeof(TValue));
-                LuaAPI.lua_settop(L, oldTop);
-                return value;
-            }
+            IntPtr L = luaEnv.L;
+            int oldTop = LuaAPI.lua_gettop(L);
+            Push(L);
+            luaEnv.translator.Push(L, key);
+            if (LuaAPI.xlua_pgettable(L, -2) != 0) luaEnv.ThrowExceptionFromError(oldTop);
+            TValue value = (TValue)luaEnv.translator.GetObject(L, -1, typeof(TValue));
+            LuaAPI.lua_settop(L, oldTop);
+            return value;
         }
 
         public TValue Get<TValue>(string key)
@@ -75,14 +66,11 @@ namespace XLua
         // This table as a [CSharpCallLua] interface (through its bridge), a collection or a struct.
         public T Cast<T>()
         {
-            lock (luaEnv.luaEnvLock)
-            {
-                IntPtr L = luaEnv.L;
-                Push(L);
-                T value = (T)luaEnv.translator.GetObject(L, -1, typeof(T));
-                LuaAPI.lua_settop(L, -2);
-                return value;
-            }
+            IntPtr L = luaEnv.L;
+            Push(L);
+            T value = (T)luaEnv.translator.GetObject(L, -1, typeof(T));
+            LuaAPI.lua_settop(L, -2);
+            return value;
         }
     }
 
@@ -98,14 +86,11 @@ namespace XLua
         // returnTypes: the results wanted and their types (null: all results, as plain values).
         internal object[] Call(object[] args, Type[] returnTypes)
         {
-            lock (luaEnv.luaEnvLock)
-            {
-                IntPtr L = luaEnv.L;
-                int errFunc = LuaAPI.load_error_func(L, luaEnv.errorFuncRef);
-                Push(L);
-                foreach (object arg in args ?? Array.Empty<object>()) luaEnv.translator.Push(L, arg);
-                return luaEnv.PCall(errFunc, args?.Length ?? 0, returnTypes);
-            }
+            IntPtr L = luaEnv.L;
+            int errFunc = LuaAPI.load_error_func(L, luaEnv.errorFuncRef);
+            Push(L);
+            foreach (object arg in args ?? Array.Empty<object>()) luaEnv.translator.Push(L, arg);
+            return luaEnv.PCall(errFunc, args?.Length ?? 0, returnTypes);
         }
     }
 

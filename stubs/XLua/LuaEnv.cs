@@ -17,7 +17,7 @@ namespace XLua
         public IntPtr L;
         public readonly ObjectTranslator translator;
         public readonly int errorFuncRef;
-        public readonly object luaEnvLock = new object();
+        public readonly object luaEnvLock = new object();   // the generated bridges lock it
         public LuaTable Global { get; }
 
         // Called by the registration file (type -> wrap, interface -> bridge) for every new LuaEnv.
@@ -43,20 +43,12 @@ namespace XLua
             foreach (Action<LuaEnv, ObjectTranslator> initer in initers.ToArray()) initer(this, translator);
         }
 
-        public object[] DoString(string chunk, string chunkName = "chunk", LuaTable env = null)
+        public object[] DoString(string chunk, string chunkName = "chunk")
         {
-            lock (luaEnvLock)
-            {
-                int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-                byte[] code = Encoding.UTF8.GetBytes(chunk);
-                if (LuaAPI.luaL_loadbufferx(L, code, (UIntPtr)code.Length, chunkName, IntPtr.Zero) != 0) ThrowExceptionFromError(errFunc - 1);
-                if (env != null)
-                {
-                    env.Push(L);
-                    LuaAPI.lua_setupvalue(L, -2, 1);
-                }
-                return PCall(errFunc, 0, null);
-            }
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
+            byte[] code = Encoding.UTF8.GetBytes(chunk);
+            if (LuaAPI.luaL_loadbufferx(L, code, (UIntPtr)code.Length, chunkName, IntPtr.Zero) != 0) ThrowExceptionFromError(errFunc - 1);
+            return PCall(errFunc, 0, null);
         }
 
         // Runs a Lua script file (e.g. the host's main.lua).
@@ -67,11 +59,8 @@ namespace XLua
 
         public LuaTable NewTable()
         {
-            lock (luaEnvLock)
-            {
-                LuaAPI.lua_createtable(L, 0, 0);
-                return new LuaTable(LuaAPI.luaL_ref(L, LuaAPI.LUA_REGISTRYINDEX), this);
-            }
+            LuaAPI.lua_createtable(L, 0, 0);
+            return new LuaTable(LuaAPI.luaL_ref(L, LuaAPI.LUA_REGISTRYINDEX), this);
         }
 
         // Calls the function below its nargs arguments, the error handler sitting at errFunc;
@@ -100,13 +89,10 @@ namespace XLua
 
         public void Dispose()
         {
-            lock (luaEnvLock)
-            {
-                if (L == IntPtr.Zero) return;
-                LuaAPI.lua_close(L);
-                ObjectTranslatorPool.Instance.Remove(L);
-                L = IntPtr.Zero;
-            }
+            if (L == IntPtr.Zero) return;
+            LuaAPI.lua_close(L);
+            ObjectTranslatorPool.Instance.Remove(L);
+            L = IntPtr.Zero;
         }
     }
 }

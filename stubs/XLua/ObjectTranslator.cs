@@ -27,31 +27,30 @@ namespace XLua
 
         internal void Add(IntPtr L, ObjectTranslator translator)
         {
-            lock (translators) translators[L] = translator;
+            translators[L] = translator;
         }
 
         internal void Remove(IntPtr L)
         {
-            lock (translators) { translators.Remove(L); lastL = IntPtr.Zero; last = null; }
+            translators.Remove(L);
+            lastL = IntPtr.Zero;
+            last = null;
         }
 
         public ObjectTranslator Find(IntPtr L)
         {
-            lock (translators)
+            if (L == lastL) return last;
+            if (!translators.TryGetValue(L, out ObjectTranslator translator))
             {
-                if (L == lastL) return last;
-                if (!translators.TryGetValue(L, out ObjectTranslator translator))
-                {
-                    // a coroutine: its translator is its main thread's
-                    LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, LuaAPI.LUA_RIDX_MAINTHREAD);
-                    IntPtr main = LuaAPI.lua_tothread(L, -1);
-                    LuaAPI.lua_settop(L, -2);
-                    translators.TryGetValue(main, out translator);
-                }
-                lastL = L;
-                last = translator;
-                return translator;
+                // a coroutine: its translator is its main thread's
+                LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, LuaAPI.LUA_RIDX_MAINTHREAD);
+                IntPtr main = LuaAPI.lua_tothread(L, -1);
+                LuaAPI.lua_settop(L, -2);
+                translators.TryGetValue(main, out translator);
             }
+            lastL = L;
+            last = translator;
+            return translator;
         }
     }
 

@@ -5,8 +5,8 @@ namespace XLua
 {
     public enum LuaTypes
     {
-        LUA_TNONE = -1, LUA_TNIL = 0, LUA_TBOOLEAN = 1, LUA_TLIGHTUSERDATA = 2, LUA_TNUMBER = 3,
-        LUA_TSTRING = 4, LUA_TTABLE = 5, LUA_TFUNCTION = 6, LUA_TUSERDATA = 7, LUA_TTHREAD = 8,
+        LUA_TNONE = -1, LUA_TNIL = 0, LUA_TBOOLEAN = 1, LUA_TNUMBER = 3,
+        LUA_TSTRING = 4, LUA_TTABLE = 5, LUA_TFUNCTION = 6, LUA_TUSERDATA = 7,
     }
 
     public class LuaException : Exception
@@ -14,7 +14,7 @@ namespace XLua
         public LuaException(string message) : base(message) { }
     }
 
-    public enum GenFlag { No = 0, GCOptimize = 1 }
+    public enum GenFlag { No = 0 }
 
     [AttributeUsage(AttributeTargets.All)]
     public class LuaCallCSharpAttribute : Attribute

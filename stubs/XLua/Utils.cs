@@ -15,7 +15,6 @@ namespace XLua
         public const int SETTER_IDX = -1;
         public const int CLS_IDX = -4;
         public const int CLS_GETTER_IDX = -2;
-        public const int CLS_SETTER_IDX = -1;
 
         public static void BeginObjectRegister(Type type, IntPtr L, ObjectTranslator translator, int meta_count, int method_count, int getter_count, int setter_count, int type_id = -1)
         {
