@@ -15,7 +15,6 @@ namespace XLua.LuaDLL
         const string LIB = "lua54";
         internal const int LUA_REGISTRYINDEX = -1001000;
         internal const int LUA_MULTRET = -1;
-        internal const int LUA_RIDX_MAINTHREAD = 1;
         internal const int LUA_RIDX_GLOBALS = 2;
 
         // Set by luaL_error: a C# function must not long-jump out of managed code, so the error is
@@ -112,7 +111,6 @@ namespace XLua.LuaDLL
         [DllImport(LIB, CallingConvention = CallingConvention.Cdecl, EntryPoint = "lua_toboolean")] static extern int lua_toboolean_native(IntPtr L, int idx);
         [DllImport(LIB, CallingConvention = CallingConvention.Cdecl)] internal static extern IntPtr lua_tolstring(IntPtr L, int idx, out UIntPtr len);
         [DllImport(LIB, CallingConvention = CallingConvention.Cdecl)] internal static extern IntPtr lua_touserdata(IntPtr L, int idx);
-        [DllImport(LIB, CallingConvention = CallingConvention.Cdecl)] internal static extern IntPtr lua_tothread(IntPtr L, int idx);
         [DllImport(LIB, CallingConvention = CallingConvention.Cdecl)] internal static extern void lua_pushnil(IntPtr L);
         [DllImport(LIB, CallingConvention = CallingConvention.Cdecl)] internal static extern void lua_pushinteger(IntPtr L, long v);
         [DllImport(LIB, CallingConvention = CallingConvention.Cdecl)] internal static extern IntPtr lua_pushlstring(IntPtr L, byte[] s, UIntPtr len);

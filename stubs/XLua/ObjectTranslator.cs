@@ -22,8 +22,6 @@ namespace XLua
         public static ObjectTranslatorPool Instance { get; } = new ObjectTranslatorPool();
 
         readonly Dictionary<IntPtr, ObjectTranslator> translators = new Dictionary<IntPtr, ObjectTranslator>();
-        IntPtr lastL;
-        ObjectTranslator last;
 
         internal void Add(IntPtr L, ObjectTranslator translator)
         {
@@ -33,24 +31,12 @@ namespace XLua
         internal void Remove(IntPtr L)
         {
             translators.Remove(L);
-            lastL = IntPtr.Zero;
-            last = null;
         }
 
+        // No script runs coroutines: every call comes on the state a LuaEnv opened.
         public ObjectTranslator Find(IntPtr L)
         {
-            if (L == lastL) return last;
-            if (!translators.TryGetValue(L, out ObjectTranslator translator))
-            {
-                // a coroutine: its translator is its main thread's
-                LuaAPI.lua_rawgeti(L, LuaAPI.LUA_REGISTRYINDEX, LuaAPI.LUA_RIDX_MAINTHREAD);
-                IntPtr main = LuaAPI.lua_tothread(L, -1);
-                LuaAPI.lua_settop(L, -2);
-                translators.TryGetValue(main, out translator);
-            }
-            lastL = L;
-            last = translator;
-            return translator;
+            return translators[L];
         }
     }
 

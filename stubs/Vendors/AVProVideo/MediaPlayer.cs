@@ -7,7 +7,6 @@ namespace RenderHeads.Media.AVProVideo
 {
     public enum ErrorCode
     {
-        None,
     }
 
     public class MediaPlayerEvent : UnityEvent<MediaPlayer, MediaPlayerEvent.EventType, ErrorCode>
@@ -33,8 +32,6 @@ namespace RenderHeads.Media.AVProVideo
     {
         public enum AudioOutputMode
         {
-            Single,
-            Multiple,
         }
 
         public AudioOutputMode _audioOutputMode;

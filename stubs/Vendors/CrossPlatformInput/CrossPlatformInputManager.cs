@@ -13,10 +13,7 @@ namespace UnityStandardAssets.CrossPlatformInput
 
         public static void RegisterVirtualAxis(VirtualAxis axis)
         {
-            if (s_VirtualAxes.ContainsKey(axis.name))
-                Debug.LogError("There is already a virtual axis named " + axis.name + " registered.");
-            else
-                s_VirtualAxes.Add(axis.name, axis);
+            s_VirtualAxes.Add(axis.name, axis);
         }
 
         public static void UnRegisterVirtualAxis(string name)

@@ -19,9 +19,9 @@ namespace DG.Tweening
                 t => target.localScale = Vector3.Lerp(start, end, t));
         }
 
-        public static TweenerCore<Vector3, Path, PathOptions> DOPath(this Transform target, Vector3[] path, float duration, PathType pathType = PathType.Linear, PathMode pathMode = PathMode.Full3D, int resolution = 10)
+        public static TweenerCore<Vector3, Path, PathOptions> DOPath(this Transform target, Vector3[] path, float duration, PathType pathType, PathMode pathMode, int resolution)
         {
-            var walk = new Path(pathType, path, resolution);
+            var walk = new Path(path, resolution);
             var tween = new TweenerCore<Vector3, Path, PathOptions>();
             return TweenManager.Add(tween, target, duration,
                 () => walk.Build(target.position),
@@ -38,7 +38,7 @@ namespace DG.Tweening
         }
 
         // Shakes around the start position: vibrato * duration random offsets within strength, fading out, back to the start.
-        public static Tweener DOShakePosition(this Transform target, float duration, Vector3 strength, int vibrato = 10)
+        public static Tweener DOShakePosition(this Transform target, float duration, Vector3 strength, int vibrato)
         {
             int shakes = Math.Max(1, (int)(vibrato * duration));
             var offsets = new Vector3[shakes + 1];
@@ -98,20 +98,18 @@ namespace DG.Tweening
 namespace DG.Tweening.Plugins.Core.PathCore
 {
     // A path from the target's start position through the waypoints, walked at constant speed:
-    // straight lines (Linear) or a Catmull-Rom spline sampled in `resolution` steps per segment.
+    // a Catmull-Rom spline sampled in `resolution` steps per segment.
     public class Path
     {
-        readonly PathType type;
         readonly Vector3[] waypoints;
         readonly int resolution;
         readonly List<Vector3> points = new List<Vector3>();
         readonly List<float> distances = new List<float>();
 
-        internal Path(PathType type, Vector3[] waypoints, int resolution)
+        internal Path(Vector3[] waypoints, int resolution)
         {
-            this.type = type;
             this.waypoints = waypoints;
-            this.resolution = Math.Max(1, resolution);
+            this.resolution = resolution;
         }
 
         internal void Build(Vector3 start)
@@ -121,11 +119,6 @@ namespace DG.Tweening.Plugins.Core.PathCore
             points.Add(start);
             for (int i = 0; i < all.Count - 1; i++)
             {
-                if (type == PathType.Linear)
-                {
-                    points.Add(all[i + 1]);
-                    continue;
-                }
                 Vector3 p0 = all[Math.Max(i - 1, 0)], p1 = all[i], p2 = all[i + 1], p3 = all[Math.Min(i + 2, all.Count - 1)];
                 for (int s = 1; s <= resolution; s++)
                 {

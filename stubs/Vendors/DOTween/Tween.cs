@@ -9,9 +9,9 @@ namespace DG.Tweening
 {
     public delegate void TweenCallback();
 
-    public enum Ease { Linear, OutQuad, InCubic, OutCubic }
+    public enum Ease { OutQuad, InCubic, OutCubic }
 
-    public enum PathType { Linear, CatmullRom }
+    public enum PathType { CatmullRom }
 
     public enum PathMode { Full3D }
 
@@ -46,7 +46,6 @@ namespace DG.Tweening
         {
             switch (easeType)
             {
-                case Ease.Linear: return t;
                 case Ease.InCubic: return t * t * t;
                 case Ease.OutCubic: t -= 1f; return t * t * t + 1f;
                 default: return -t * (t - 2f);

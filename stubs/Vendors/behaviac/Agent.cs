@@ -13,7 +13,6 @@ namespace behaviac
         BT_INVALID,
         BT_SUCCESS,
         BT_FAILURE,
-        BT_RUNNING,
     }
 
     public class Agent : MonoBehaviour

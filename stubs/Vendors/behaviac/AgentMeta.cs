@@ -16,7 +16,7 @@ namespace behaviac
         // The registered methods, by the agent method each calls.
         readonly Dictionary<MethodInfo, IMethod> _namedMethods = new Dictionary<MethodInfo, IMethod>();
 
-        public AgentMeta(uint signature = 0)
+        public AgentMeta(uint signature)
         {
         }
 

@@ -5,11 +5,7 @@ using System;
 
 namespace behaviac
 {
-    public interface IValue
-    {
-    }
-
-    public class CValue<T> : IValue
+    public class CValue<T>
     {
         public T value;
 
@@ -29,8 +25,6 @@ namespace behaviac
         IMethod Clone();
 
         void Load(string instance, string[] paramStrs);
-
-        void Run(Agent self);
     }
 
     // A method that calls a function pointer (AgentMeta reads the pointer to know the method by name).
@@ -57,7 +51,7 @@ namespace behaviac
     public abstract class CAgentMethodBase<T> : IMethod
     {
         protected CValue<T> _returnValue = new CValue<T>(default(T));
-        protected string _instance = "Self";
+        protected string _instance;   // register.cs sets it; only the agent itself is ever the instance
 
         protected CAgentMethodBase()
         {
@@ -65,7 +59,6 @@ namespace behaviac
 
         protected CAgentMethodBase(CAgentMethodBase<T> rhs)
         {
-            _instance = rhs._instance;
         }
 
         public abstract IMethod Clone();
@@ -83,7 +76,7 @@ namespace behaviac
 
     public abstract class CAgentMethodVoidBase : IMethod
     {
-        protected string _instance = "Self";
+        protected string _instance;   // register.cs sets it; only the agent itself is ever the instance
 
         protected CAgentMethodVoidBase()
         {
@@ -91,7 +84,6 @@ namespace behaviac
 
         protected CAgentMethodVoidBase(CAgentMethodVoidBase rhs)
         {
-            _instance = rhs._instance;
         }
 
         public abstract IMethod Clone();
