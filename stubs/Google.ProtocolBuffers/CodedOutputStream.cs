@@ -3,7 +3,6 @@
 // values are written by Google.Protobuf's CodedOutputStream; repeated fields are written unpacked.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using gpb = global::Google.Protobuf;
 using WireType = global::Google.Protobuf.WireFormat.WireType;
 
@@ -36,13 +35,7 @@ namespace Google.ProtocolBuffers {
       output = new gpb::CodedOutputStream(data);
     }
 
-    internal CodedOutputStream(Stream stream) {
-      output = new gpb::CodedOutputStream(stream, true);
-    }
-
-    internal void Flush() { output.Flush(); }
     internal void CheckNoSpaceLeft() { output.CheckNoSpaceLeft(); }
-    internal void WriteLength(int length) { output.WriteLength(length); }
 
     public void WriteUInt32(int fieldNumber, string fieldName, uint value) { output.WriteTag(fieldNumber, WireType.Varint); output.WriteUInt32(value); }
     public void WriteInt32(int fieldNumber, string fieldName, int value) { output.WriteTag(fieldNumber, WireType.Varint); output.WriteInt32(value); }

@@ -340,8 +340,6 @@ namespace UnityEngine
             set { if (m_Enabled != value) { m_Enabled = value; OnEnabledChanged(); } }
         }
 
-        public bool isActiveAndEnabled => m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy;
-
         internal virtual void OnEnabledChanged() { }
     }
 

@@ -1,7 +1,5 @@
-// Stand-in for UnityEngine.Events, UnityEngine.EventSystems and UnityEngine.UI: events really call their listeners;
-// graphics keep their state, nothing is drawn; pointer events are delivered by whoever calls the handlers.
-using System;
-using System.Collections.Generic;
+// Stand-in for UnityEngine.Events, UnityEngine.EventSystems and UnityEngine.UI. Plain: nothing raises events
+// (no pointer events are sent), so listeners are not kept; graphics keep their state, nothing is drawn.
 
 namespace UnityEngine.Events
 {
@@ -10,19 +8,17 @@ namespace UnityEngine.Events
 
     public abstract class UnityEventBase
     {
-        internal readonly List<Delegate> m_Listeners = new List<Delegate>();
-        public void RemoveAllListeners() => m_Listeners.Clear();
+        public void RemoveAllListeners() { }
     }
 
     public class UnityEvent : UnityEventBase
     {
-        public void AddListener(UnityAction call) => m_Listeners.Add(call);
-        public void Invoke() { foreach (UnityAction call in m_Listeners.ToArray()) call(); }
+        public void AddListener(UnityAction call) { }
     }
 
     public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
     {
-        public void AddListener(UnityAction<T0, T1, T2> call) => m_Listeners.Add(call);
+        public void AddListener(UnityAction<T0, T1, T2> call) { }
     }
 }
 
@@ -30,7 +26,6 @@ namespace UnityEngine.EventSystems
 {
     public abstract class UIBehaviour : MonoBehaviour { }
 
-    // Nothing sends pointer events: the handlers are only implemented.
     public interface IEventSystemHandler { }
     public interface IPointerDownHandler : IEventSystemHandler { }
     public interface IPointerUpHandler : IEventSystemHandler { }
@@ -52,17 +47,16 @@ namespace UnityEngine.UI
     using UnityEngine.Events;
     using UnityEngine.EventSystems;
 
-    public class VertexHelper : IDisposable
+    public class VertexHelper
     {
         public void Clear() { }
-        public void Dispose() { }
     }
 
     public abstract class Graphic : UIBehaviour
     {
         public RectTransform rectTransform => transform as RectTransform;
-        protected bool useLegacyMeshGeneration { get; set; } = true;
-        protected virtual void OnPopulateMesh(VertexHelper vh) => vh.Clear();
+        protected bool useLegacyMeshGeneration { get; set; }
+        protected virtual void OnPopulateMesh(VertexHelper vh) { }
     }
 
     public abstract class MaskableGraphic : Graphic { }
