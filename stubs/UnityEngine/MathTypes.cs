@@ -85,8 +85,8 @@ namespace UnityEngine
         public float y { get => m_YMin; set => m_YMin = value; }
         public float width { get => m_Width; set => m_Width = value; }
         public float height { get => m_Height; set => m_Height = value; }
-        public Vector2 position { get => new Vector2(m_XMin, m_YMin); set { m_XMin = value.x; m_YMin = value.y; } }
-        public Vector2 size { get => new Vector2(m_Width, m_Height); set { m_Width = value.x; m_Height = value.y; } }
+        public Vector2 position => new Vector2(m_XMin, m_YMin);
+        public Vector2 size => new Vector2(m_Width, m_Height);
 
         public static bool operator ==(Rect a, Rect b) => a.Equals(b);
         public static bool operator !=(Rect a, Rect b) => !a.Equals(b);
@@ -121,16 +121,14 @@ namespace UnityEngine
         public static implicit operator Color(Color32 c) => new Color(c.r / 255f, c.g / 255f, c.b / 255f, c.a / 255f);
     }
 
+    // No colliders exist (see Physics), so a ray keeps nothing.
     public struct Ray
     {
-        public Ray(Vector3 origin, Vector3 direction) { this.origin = origin; this.direction = direction.normalized; }
-
-        public Vector3 origin { get; }
-        public Vector3 direction { get; }
+        public Ray(Vector3 origin, Vector3 direction) { }
     }
 
     public struct RaycastHit
     {
-        public Vector3 point { get; set; }
+        public Vector3 point { get; }
     }
 }

@@ -3,17 +3,17 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum CameraClearFlags { Skybox = 1, SolidColor = 2 }
+    public enum CameraClearFlags { SolidColor = 2 }
     public enum ScaleMode { }
     public enum CollisionFlags { None = 0, Below = 4 }
 
     public class Camera : Behaviour
     {
         public float fieldOfView { get; set; } = 60f;
-        public float orthographicSize { get; set; } = 5f;
+        public float orthographicSize { get; set; }
         public RenderTexture targetTexture { get; set; }
-        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
-        public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
+        public CameraClearFlags clearFlags { get; set; }
+        public Color backgroundColor { get; set; }
         public int pixelWidth => targetTexture ? targetTexture.width : Screen.width;
         public int pixelHeight => targetTexture ? targetTexture.height : Screen.height;
 
@@ -32,7 +32,7 @@ namespace UnityEngine
 
     public class Canvas : Behaviour
     {
-        public Camera worldCamera { get; set; }
+        public Camera worldCamera { get; }
     }
 
     public class CanvasGroup : Behaviour
@@ -55,7 +55,7 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material m_Material;
-        public Material material { get => m_Material ? m_Material : (m_Material = new Material()); set => m_Material = value; }
+        public Material material => m_Material ? m_Material : (m_Material = new Material());
     }
 
     public class MeshRenderer : Renderer { }
@@ -168,7 +168,7 @@ namespace UnityEngine
     public class CapsuleCollider : Collider
     {
         public float height { get; set; } = 2f;
-        public float radius { get; set; } = 0.5f;
+        public float radius { get; set; }
         public Vector3 center { get; set; }
     }
 
@@ -176,7 +176,7 @@ namespace UnityEngine
     public class CharacterController : Collider
     {
         public float height { get; set; } = 2f;
-        public float radius { get; set; } = 0.5f;
+        public float radius { get; set; }
         public float skinWidth { get; set; } = 0.08f;
         public Vector3 center { get; set; }
 

@@ -48,7 +48,7 @@ namespace UnityEngine
             Time.Reset();
             Input.Reset();
             Screen.Reset();
-            Random.InitState(0);
+            Random.Reset();
             Resources.Reset();
         }
 
@@ -179,17 +179,15 @@ namespace UnityEngine
 
         public static float time { get; private set; }
         public static float deltaTime => s_DeltaTime;
-        public static float unscaledDeltaTime { get; private set; }
         public static float realtimeSinceStartup { get; private set; }
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float fixedDeltaTime => 0.02f;
         public static float fixedTime { get; private set; }
 
         internal static void BeginFrame(float delta)
         {
             frameCount++;
-            unscaledDeltaTime = delta;
             realtimeSinceStartup += delta;
             s_DeltaTime = delta * timeScale;
             time += s_DeltaTime;
@@ -206,10 +204,9 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            time = unscaledDeltaTime = realtimeSinceStartup = fixedTime = s_DeltaTime = 0f;
+            time = realtimeSinceStartup = fixedTime = s_DeltaTime = 0f;
             frameCount = 0;
             timeScale = 1f;
-            fixedDeltaTime = 0.02f;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Resources and TextAsset: assets are files under a root folder set by the host.
+// Stand-in for UnityEngine.Resources and TextAsset: assets are files under the first "Resources" folder above the current directory.
 // A TextAsset is any file (text, bytes); a GameObject prefab is a "<path>.prefab" node list: one line per node,
 // "child/path" or "child/path:Component1,Component2" (":Components" alone for the root); a missing asset is a blank placeholder.
 using System;
@@ -24,12 +24,8 @@ namespace UnityEngine
         static string s_RootPath;
         static readonly Dictionary<(string, Type), Object> s_Loaded = new Dictionary<(string, Type), Object>();
 
-        // Host: the folder assets are read from; by default the first "Resources" folder found walking up from the current directory.
-        public static string RootPath
-        {
-            get => s_RootPath ?? (s_RootPath = FindRoot());
-            set { s_RootPath = value; s_Loaded.Clear(); }
-        }
+        // The folder assets are read from: the first "Resources" folder found walking up from the current directory.
+        public static string RootPath => s_RootPath ?? (s_RootPath = FindRoot());
 
         static string FindRoot()
         {
@@ -41,7 +37,7 @@ namespace UnityEngine
             return Path.Combine(Directory.GetCurrentDirectory(), "Resources");
         }
 
-        internal static void Reset() { s_RootPath = null; s_Loaded.Clear(); }
+        internal static void Reset() => s_Loaded.Clear();
 
         public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
 

@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Input, KeyCode, Screen, Random, Debug, Application, LayerMask and Gizmos.
-// Host-facing: Input.SetKey, Screen.SetResolution/safeArea, Random.InitState.
+// Host-facing: Input.SetKey, Screen.SetResolution/safeArea.
 using System;
 using System.Collections.Generic;
 
@@ -56,7 +56,7 @@ namespace UnityEngine
     {
         static System.Random s_Random = new System.Random(0);
 
-        public static void InitState(int seed) => s_Random = new System.Random(seed);
+        internal static void Reset() => s_Random = new System.Random(0);
 
         public static float value => (float)s_Random.NextDouble();
         public static float Range(float minInclusive, float maxInclusive) => minInclusive + (maxInclusive - minInclusive) * value;
@@ -129,8 +129,8 @@ namespace UnityEngine
     // Nothing is drawn.
     public static class Gizmos
     {
-        public static Color color { get; set; } = Color.white;
-        public static Matrix4x4 matrix { get; set; } = Matrix4x4.identity;
+        public static Color color { get; set; }
+        public static Matrix4x4 matrix { get; set; }
         public static void DrawWireCube(Vector3 center, Vector3 size) { }
     }
 }

@@ -36,9 +36,9 @@ namespace UnityEngine.EventSystems
 
     public class PointerEventData
     {
-        public Vector2 position { get; set; }
-        public Vector2 delta { get; set; }
-        public Camera enterEventCamera { get; set; }
+        public Vector2 position { get; }
+        public Vector2 delta { get; }
+        public Camera enterEventCamera { get; }
     }
 }
 
@@ -63,18 +63,18 @@ namespace UnityEngine.UI
 
     public class Text : MaskableGraphic
     {
-        public virtual string text { get; set; } = "";
+        public virtual string text { get; set; }
     }
 
     public class Image : MaskableGraphic
     {
         public Sprite sprite { get; set; }
-        public float fillAmount { get; set; } = 1f;
+        public float fillAmount { get; set; }
     }
 
     public class RawImage : MaskableGraphic
     {
-        public Texture texture { get; set; }
+        public Texture texture { get; }
     }
 
     public class Selectable : UIBehaviour { }
@@ -83,6 +83,6 @@ namespace UnityEngine.UI
     {
         public class ButtonClickedEvent : UnityEvent { }
 
-        public ButtonClickedEvent onClick { get; set; } = new ButtonClickedEvent();
+        public ButtonClickedEvent onClick { get; } = new ButtonClickedEvent();
     }
 }
