@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -48,36 +47,18 @@ namespace UnityEngine
 
         internal virtual void DestroyNow() => m_Destroyed = true;
 
-        public static Object Instantiate(Object original) => CloneObject(original, null, true);
-        public static Object Instantiate(Object original, Transform parent) => CloneObject(original, parent, false);
-        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace) => CloneObject(original, parent, instantiateInWorldSpace);
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Instantiate(original, position, rotation, null);
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
+        // The game instantiates prefab GameObjects only.
+        public static T Instantiate<T>(T original) where T : Object => (T)(Object)Clone(original, null, true);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)(Object)Clone(original, parent, false);
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)(Object)Clone(original, parent, worldPositionStays);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            Object clone = CloneObject(original, parent, true);
-            Transform t = clone is GameObject go ? go.transform : (clone as Component)?.transform;
-            t?.SetPositionAndRotation(position, rotation);
-            return clone;
+            GameObject clone = Clone(original, null, true);
+            clone.transform.SetPositionAndRotation(position, rotation);
+            return (T)(Object)clone;
         }
-        public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original);
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Instantiate((Object)original, position, rotation);
 
-        static Object CloneObject(Object original, Transform parent, bool worldPositionStays)
-        {
-            if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
-            if (original is GameObject go) return GameObject.CloneHierarchy(go, parent, worldPositionStays, null);
-            if (original is Component component)
-            {
-                var map = new Dictionary<Object, Object>();
-                GameObject.CloneHierarchy(component.gameObject, parent, worldPositionStays, map);
-                return map[component];
-            }
-            Object copy = original.ShallowCopy();
-            copy.name = original.name + "(Clone)";
-            return copy;
-        }
+        static GameObject Clone(Object original, Transform parent, bool worldPositionStays) => GameObject.CloneHierarchy((GameObject)original, parent, worldPositionStays);
 
         internal Object ShallowCopy()
         {
@@ -245,15 +226,12 @@ namespace UnityEngine
             m_Destroyed = true;
         }
 
-        // Copies the hierarchy and its components (shallow field copy); references into the copied hierarchy are redirected to the copies.
-        internal static GameObject CloneHierarchy(GameObject original, Transform parent, bool worldPositionStays, Dictionary<Object, Object> map)
+        // Copies the hierarchy and its components (shallow field copy: a prefab's components hold no references yet).
+        internal static GameObject CloneHierarchy(GameObject original, Transform parent, bool worldPositionStays)
         {
-            map = map ?? new Dictionary<Object, Object>();
-            GameObject clone = CopyTree(original, map);
+            GameObject clone = CopyTree(original);
             clone.m_NotInScene = true;
             clone.name = original.name + "(Clone)";
-            foreach (Object copy in map.Values)
-                if (copy is Component component && !(copy is Transform)) Redirect(component, map);
             Transform t = clone.m_Transform, source = original.m_Transform;
             if (parent != null) t.SetParent(parent, false);
             if (worldPositionStays && (parent != null || source.m_Parent != null)) t.SetPositionAndRotation(source.position, source.rotation);
@@ -263,10 +241,9 @@ namespace UnityEngine
             return clone;
         }
 
-        static GameObject CopyTree(GameObject original, Dictionary<Object, Object> map)
+        static GameObject CopyTree(GameObject original)
         {
             var clone = (GameObject)original.ShallowCopy();
-            map[original] = clone;
             clone.m_Components = new List<Component>();
             clone.m_NotInScene = false;
             clone.m_ActiveApplied = false;
@@ -278,33 +255,14 @@ namespace UnityEngine
                 if (copy is MonoBehaviour behaviour) { behaviour.ResetLifecycle(); PlayerLoop.Register(behaviour); }
                 if (copy is Transform transform) { transform.m_Parent = null; transform.ResetChildren(); clone.m_Transform = transform; }
                 clone.m_Components.Add(copy);
-                map[component] = copy;
             }
             foreach (Transform child in original.m_Transform.m_Children)
             {
-                GameObject childClone = CopyTree(child.m_GameObject, map);
+                GameObject childClone = CopyTree(child.m_GameObject);
                 childClone.m_Transform.m_Parent = clone.m_Transform;
                 clone.m_Transform.m_Children.Add(childClone.m_Transform);
             }
             return clone;
-        }
-
-        static void Redirect(Component component, Dictionary<Object, Object> map)
-        {
-            for (Type type = component.GetType(); type != typeof(Object); type = type.BaseType)
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    object value = field.GetValue(component);
-                    if (value is Object reference && map.TryGetValue(reference, out Object copy))
-                        field.SetValue(component, copy);
-                    else if (value is Object[] array && Array.Exists(array, item => item != null && map.ContainsKey(item)))
-                    {
-                        var redirected = (Object[])array.Clone();
-                        for (int i = 0; i < redirected.Length; i++)
-                            if (redirected[i] != null && map.TryGetValue(redirected[i], out Object itemCopy)) redirected[i] = itemCopy;
-                        field.SetValue(component, redirected);
-                    }
-                }
         }
     }
 

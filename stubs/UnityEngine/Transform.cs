@@ -62,8 +62,6 @@ namespace UnityEngine
 
         public void SetParent(Transform parent, bool worldPositionStays)
         {
-            for (Transform t = parent; t != null; t = t.m_Parent)
-                if (t == this) { Debug.LogError("Cannot make a transform a child of itself or its children."); return; }
             Vector3 worldPosition = position, worldScale = lossyScale;
             Quaternion worldRotation = rotation;
             m_Parent?.m_Children.Remove(this);
