@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Resources and TextAsset: assets are files under the first "Resources" folder above the current directory.
-// A TextAsset is any file (text, bytes); a GameObject prefab is a "<path>.prefab" node list: one line per node,
+// A TextAsset is any file; a GameObject prefab is a "<path>.prefab" node list: one line per node,
 // "child/path" or "child/path:Component1,Component2" (":Components" alone for the root); a missing asset is a blank placeholder.
 using System;
 using System.Collections.Generic;
@@ -10,11 +10,7 @@ namespace UnityEngine
 {
     public class TextAsset : Object
     {
-        byte[] m_Bytes;
-
-        public TextAsset() : this("") { }
-        public TextAsset(string text) { m_Bytes = Encoding.UTF8.GetBytes(text); }
-        internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
+        internal byte[] m_Bytes = new byte[0];
 
         public string text => Encoding.UTF8.GetString(m_Bytes);
     }
@@ -39,32 +35,30 @@ namespace UnityEngine
 
         internal static void Reset() => s_Loaded.Clear();
 
-        public static T Load<T>(string path) where T : Object => (T)Load(path, typeof(T));
-
-        public static Object Load(string path, Type systemTypeInstance)
+        public static T Load<T>(string path) where T : Object
         {
-            if (s_Loaded.TryGetValue((path, systemTypeInstance), out Object loaded) && loaded) return loaded;
-            return s_Loaded[(path, systemTypeInstance)] = LoadFile(path, systemTypeInstance);
+            if (s_Loaded.TryGetValue((path, typeof(T)), out Object loaded) && loaded) return (T)loaded;
+            return (T)(s_Loaded[(path, typeof(T))] = LoadFile(path, typeof(T)));
         }
 
         public static AsyncOperation UnloadUnusedAssets() => new AsyncOperation();
 
+        // The game loads GameObject prefabs, TextAssets and (blank) shaders.
         static Object LoadFile(string path, Type type)
         {
-            string prefab = Path.Combine(RootPath, path + ".prefab");
-            if (type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type) || type == typeof(Object) && File.Exists(prefab))
+            if (type == typeof(GameObject))
             {
-                GameObject root = File.Exists(prefab) ? LoadPrefab(path, File.ReadAllLines(prefab)) : null;
-                if (root == null) { root = new GameObject(path); root.SetActive(false); }
-                if (type == typeof(GameObject) || type == typeof(Object)) return root;
-                return root.GetComponent(type) ?? root.AddComponent(type);
+                string prefab = Path.Combine(RootPath, path + ".prefab");
+                if (File.Exists(prefab)) return LoadPrefab(path, File.ReadAllLines(prefab));
+                var placeholder = new GameObject(path);
+                placeholder.SetActive(false);
+                return placeholder;
             }
-            string file = FindFile(path);
-            if (typeof(TextAsset).IsAssignableFrom(type) || type == typeof(Object) && file != null)
-                return file != null ? new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) } : new TextAsset { name = Path.GetFileName(path) };
-            var blank = (Object)Activator.CreateInstance(type, true);
-            blank.name = Path.GetFileName(path);
-            return blank;
+            string file = type == typeof(TextAsset) ? FindFile(path) : null;
+            var asset = (Object)Activator.CreateInstance(type, true);
+            if (file != null) ((TextAsset)asset).m_Bytes = File.ReadAllBytes(file);
+            asset.name = Path.GetFileName(path);
+            return asset;
         }
 
         static string FindFile(string path)
@@ -79,22 +73,16 @@ namespace UnityEngine
         static GameObject LoadPrefab(string path, string[] lines)
         {
             var root = new GameObject(Path.GetFileName(path)) { m_NotInScene = true, m_ActiveApplied = false };
-            foreach (string raw in lines)
+            foreach (string line in lines)
             {
-                string line = raw.Trim();
-                if (line.Length == 0 || line.StartsWith("#")) continue;
                 int colon = line.IndexOf(':');
                 string nodePath = colon < 0 ? line : line.Substring(0, colon);
                 Transform node = root.transform;
                 foreach (string part in nodePath.Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
                     node = node.Find(part) ?? NewChild(node, part);
                 if (colon < 0) continue;
-                foreach (string typeName in line.Substring(colon + 1).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
-                {
-                    Type componentType = FindType(typeName.Trim());
-                    if (componentType == null) Debug.LogError($"Resources.Load(\"{path}\"): no component type {typeName}");
-                    else node.gameObject.AddComponent(componentType);
-                }
+                foreach (string typeName in line.Substring(colon + 1).Split(','))
+                    node.gameObject.AddComponent(FindType(typeName));
             }
             return root;
         }
