@@ -348,7 +348,7 @@ namespace UnityEngine
             m_GameObject.m_Components.Remove(this);
         }
 
-        internal object InvokeMessage(string message) => PlayerLoop.InvokeMessage(this, message);
+        internal void InvokeMessage(string message) => PlayerLoop.InvokeMessage(this, message);
     }
 
     public class ScriptableObject : Object { }

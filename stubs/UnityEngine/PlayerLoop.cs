@@ -63,24 +63,22 @@ namespace UnityEngine
             {
                 if (behaviour.m_Destroyed || !behaviour.enabled || !behaviour.m_GameObject.activeInHierarchy || !when(behaviour)) continue;
                 before?.Invoke(behaviour);
-                object result = InvokeMessage(behaviour, message);
-                if (result is IEnumerator routine) StartCoroutine(behaviour, routine);
+                InvokeMessage(behaviour, message);
             }
         }
 
         // Calls a Unity message (any access level) by reflection; exceptions are logged, as Unity does.
-        internal static object InvokeMessage(MonoBehaviour behaviour, string message)
+        internal static void InvokeMessage(MonoBehaviour behaviour, string message)
         {
             MethodInfo method = FindMessage(behaviour.GetType(), message);
-            if (method == null) return null;
+            if (method == null) return;
             try
             {
-                return method.Invoke(behaviour, null);
+                method.Invoke(behaviour, null);
             }
             catch (TargetInvocationException e)
             {
                 Debug.LogException(e.InnerException);
-                return null;
             }
         }
 
@@ -123,53 +121,36 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
     }
 
-    public class AsyncOperation : YieldInstruction
-    {
-        public bool isDone => true;
-    }
+    public class AsyncOperation : YieldInstruction { }
 
-    // A running coroutine: a stack of nested enumerators and what the top one waits for.
+    // A running coroutine: it waits a frame, or the seconds of a WaitForSeconds (the only wait the game yields).
     public sealed class Coroutine : YieldInstruction
     {
         internal readonly MonoBehaviour m_Owner;
-        internal readonly Stack<IEnumerator> m_Routines = new Stack<IEnumerator>();
+        readonly IEnumerator m_Routine;
         internal bool m_Done;
-        object m_Wait;
         int m_WaitFrame;
         float m_WaitUntil;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
             m_Owner = owner;
-            m_Routines.Push(routine);
+            m_Routine = routine;
         }
 
         internal bool IsReady()
         {
             if (!m_Owner || !m_Owner.m_GameObject.activeInHierarchy) { m_Done = true; return false; }
-            if (Time.frameCount <= m_WaitFrame) return false;
-            if (m_Wait is WaitForSeconds) return Time.time >= m_WaitUntil;
-            if (m_Wait is Coroutine other) return other.m_Done;
-            if (m_Wait is AsyncOperation operation) return operation.isDone;
-            return true;
+            return Time.frameCount > m_WaitFrame && Time.time >= m_WaitUntil;
         }
 
         internal void Step()
         {
-            while (m_Routines.Count > 0 && !m_Done)
-            {
-                IEnumerator top = m_Routines.Peek();
-                bool moved;
-                try { moved = top.MoveNext(); }
-                catch (Exception e) { Debug.LogException(e); m_Done = true; return; }
-                if (!moved) { m_Routines.Pop(); continue; }
-                if (top.Current is IEnumerator nested) { m_Routines.Push(nested); continue; }
-                m_Wait = top.Current;
-                m_WaitFrame = Time.frameCount;
-                if (m_Wait is WaitForSeconds wait) m_WaitUntil = Time.time + wait.m_Seconds;
-                return;
-            }
-            m_Done = true;
+            try { m_Done = !m_Routine.MoveNext(); }
+            catch (Exception e) { Debug.LogException(e); m_Done = true; }
+            if (m_Done) return;
+            m_WaitFrame = Time.frameCount;
+            m_WaitUntil = m_Routine.Current is WaitForSeconds wait ? Time.time + wait.m_Seconds : 0f;
         }
     }
 
