@@ -32,10 +32,10 @@ namespace UnityEngine
 
         public static bool operator !=(Object x, Object y) => !(x == y);
 
-        // Destroyed at the end of the frame (after t seconds), as in Unity.
-        public static void Destroy(Object obj, float t = 0f)
+        // Destroyed at the end of the frame, as in Unity.
+        public static void Destroy(Object obj)
         {
-            if (obj) PlayerLoop.ScheduleDestroy(obj, t);
+            if (obj) PlayerLoop.ScheduleDestroy(obj);
         }
 
         public static void DestroyImmediate(Object obj)
@@ -177,24 +177,25 @@ namespace UnityEngine
             return result.ToArray();
         }
 
-        public T GetComponentInChildren<T>(bool includeInactive = false)
+        public T GetComponentInChildren<T>()
         {
-            T[] all = GetComponentsInChildren<T>(includeInactive);
+            T[] all = GetComponentsInChildren<T>();
             return all.Length > 0 ? all[0] : default;
         }
 
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+        // Inactive objects are skipped.
+        public T[] GetComponentsInChildren<T>()
         {
             var result = new List<T>();
-            CollectInChildren(result, includeInactive);
+            CollectInChildren(result);
             return result.ToArray();
         }
 
-        void CollectInChildren<T>(List<T> result, bool includeInactive)
+        void CollectInChildren<T>(List<T> result)
         {
-            if (!includeInactive && !m_ActiveSelf) return;
+            if (!m_ActiveSelf) return;
             result.AddRange(GetComponents<T>());
-            foreach (Transform child in m_Transform.m_Children) child.m_GameObject.CollectInChildren(result, includeInactive);
+            foreach (Transform child in m_Transform.m_Children) child.m_GameObject.CollectInChildren(result);
         }
 
         public T GetComponentInParent<T>()
@@ -276,8 +277,8 @@ namespace UnityEngine
         internal override void SetName(string value) { if (m_GameObject != null) m_GameObject.name = value; else base.SetName(value); }
 
         public T GetComponent<T>() => m_GameObject.GetComponent<T>();
-        public T GetComponentInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentInChildren<T>(includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+        public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
+        public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
         public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
 
         internal override void DestroyNow()

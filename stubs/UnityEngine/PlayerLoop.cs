@@ -10,7 +10,7 @@ namespace UnityEngine
     {
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
-        static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
+        static readonly List<Object> s_Destroys = new List<Object>();
         static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
 
         // Runs one frame: Time advances, Start, FixedUpdate steps, Update, coroutines, LateUpdate, OnGUI, end of frame (destroys, key edges).
@@ -28,13 +28,8 @@ namespace UnityEngine
             ResumeCoroutines();
             Send("LateUpdate", b => b.m_Started);
             Send("OnGUI", b => b.m_Started);
-            for (int i = 0; i < s_Destroys.Count; i++)
-                if (s_Destroys[i].Value <= Time.time)
-                {
-                    Object target = s_Destroys[i].Key;
-                    s_Destroys.RemoveAt(i--);
-                    Object.DestroyImmediate(target);
-                }
+            for (int i = 0; i < s_Destroys.Count; i++) Object.DestroyImmediate(s_Destroys[i]);
+            s_Destroys.Clear();
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
             Input.EndFrame();
         }
@@ -54,8 +49,7 @@ namespace UnityEngine
 
         internal static void Register(MonoBehaviour behaviour) => s_Behaviours.Add(behaviour);
 
-        internal static void ScheduleDestroy(Object target, float delay) =>
-            s_Destroys.Add(new KeyValuePair<Object, float>(target, Time.time + delay));
+        internal static void ScheduleDestroy(Object target) => s_Destroys.Add(target);
 
         static void Send(string message, Func<MonoBehaviour, bool> when, Action<MonoBehaviour> before = null)
         {
