@@ -89,13 +89,11 @@ namespace UnityEngine
             return angle >= 360f ? 0f : angle;
         }
 
-        public static Quaternion LookRotation(Vector3 forward) => LookRotation(forward, Vector3.up);
-
-        public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
+        public static Quaternion LookRotation(Vector3 forward)
         {
             forward = forward.normalized;
             if (forward.sqrMagnitude == 0f) return identity;
-            Vector3 right = Vector3.Cross(upwards, forward);
+            Vector3 right = Vector3.Cross(Vector3.up, forward);
             if (right.sqrMagnitude < 1E-10f) return FromToRotation(Vector3.forward, forward);
             right = right.normalized;
             Vector3 up = Vector3.Cross(forward, right);
