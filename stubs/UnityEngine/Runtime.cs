@@ -102,14 +102,13 @@ namespace UnityEngine
 
     public struct LayerMask
     {
-        static readonly List<string> s_Layers = new List<string> { "Default", "TransparentFX", "Ignore Raycast", null, "Water", "UI", null, null };
+        static readonly List<string> s_Layers = new List<string> { "Default" };
 
-        // Unity's built-in layers; a project layer gets the next free number the first time it is asked for.
+        // Default is layer 0; any other layer gets the next number the first time it is asked for.
         public static int NameToLayer(string layerName)
         {
             int index = s_Layers.IndexOf(layerName);
             if (index >= 0) return index;
-            if (s_Layers.Count >= 32) return -1;
             s_Layers.Add(layerName);
             return s_Layers.Count - 1;
         }
@@ -117,11 +116,7 @@ namespace UnityEngine
         public static int GetMask(params string[] layerNames)
         {
             int mask = 0;
-            foreach (string layerName in layerNames)
-            {
-                int layer = NameToLayer(layerName);
-                if (layer >= 0) mask |= 1 << layer;
-            }
+            foreach (string layerName in layerNames) mask |= 1 << NameToLayer(layerName);
             return mask;
         }
     }
