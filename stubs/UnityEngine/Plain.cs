@@ -89,16 +89,13 @@ namespace UnityEngine
     public class ParticleSystem : Component
     {
         bool m_Playing, m_Paused;
-        float m_Duration = 5f;
 
         public struct MainModule
         {
-            readonly ParticleSystem m_Owner;
-            internal MainModule(ParticleSystem owner) { m_Owner = owner; }
-            public float duration => m_Owner.m_Duration;
+            public float duration => 5f;   // Unity's default
         }
 
-        public MainModule main => new MainModule(this);
+        public MainModule main => new MainModule();
         public bool isPlaying => m_Playing && !m_Paused;
         public bool isStopped => !m_Playing;
 
@@ -106,29 +103,17 @@ namespace UnityEngine
         public void Pause() { if (m_Playing) m_Paused = true; }
     }
 
-    // No animation clips: the Animator keeps its parameters and the last state it was asked to play.
+    // No animation clips: the Animator keeps the last state it was asked to play; every state exists.
     public class Animator : Behaviour
     {
-        readonly Dictionary<int, float> m_Floats = new Dictionary<int, float>();
-
         string m_State;
 
-        // Unity's hash: CRC-32 of the name.
-        public static int StringToHash(string name)
-        {
-            uint crc = 0xFFFFFFFF;
-            foreach (byte b in System.Text.Encoding.UTF8.GetBytes(name))
-            {
-                crc ^= b;
-                for (int k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
-            }
-            return (int)~crc;
-        }
+        // Only ever handed to HasState, which asks nothing of it.
+        public static int StringToHash(string name) => name.GetHashCode();
 
-        public void SetFloat(string name, float value) => m_Floats[StringToHash(name)] = value;
-        public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
+        public void SetFloat(string name, float value, float dampTime, float deltaTime) { }
         public bool HasState(int layerIndex, int stateID) => true;
-        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => m_State = stateName;
+        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) => m_State = stateName;
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(m_State);
     }
 

@@ -18,7 +18,7 @@ namespace UnityEngine.Playables
     {
         T m_Behaviour;
 
-        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) => new ScriptPlayable<T> { m_Behaviour = new T() };
+        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount) => new ScriptPlayable<T> { m_Behaviour = new T() };
 
         public T GetBehaviour() => m_Behaviour;
         public static implicit operator Playable(ScriptPlayable<T> playable) => Playable.Null;

@@ -19,7 +19,7 @@ namespace XLua
     [AttributeUsage(AttributeTargets.All)]
     public class LuaCallCSharpAttribute : Attribute
     {
-        public LuaCallCSharpAttribute(GenFlag flag = GenFlag.No) { }
+        public LuaCallCSharpAttribute(GenFlag flag) { }
     }
 
     [AttributeUsage(AttributeTargets.All)]
