@@ -3,7 +3,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -18,7 +17,6 @@ namespace UnityEngine
         internal virtual string GetName() => m_Name ?? "";
         internal virtual void SetName(string value) => m_Name = value;
 
-        public int GetInstanceID() => m_InstanceID;
         public override int GetHashCode() => m_InstanceID;
         public override bool Equals(object other) => other is Object o ? this == o : other == null && !this;
         public override string ToString() => $"{name} ({GetType().FullName})";
@@ -34,10 +32,10 @@ namespace UnityEngine
 
         public static bool operator !=(Object x, Object y) => !(x == y);
 
-        // Destroyed at the end of the frame (after t seconds), as in Unity.
-        public static void Destroy(Object obj, float t = 0f)
+        // Destroyed at the end of the frame, as in Unity.
+        public static void Destroy(Object obj)
         {
-            if (obj) PlayerLoop.ScheduleDestroy(obj, t);
+            if (obj) PlayerLoop.ScheduleDestroy(obj);
         }
 
         public static void DestroyImmediate(Object obj)
@@ -49,37 +47,18 @@ namespace UnityEngine
 
         internal virtual void DestroyNow() => m_Destroyed = true;
 
-        public static Object Instantiate(Object original) => CloneObject(original, null, true);
-        public static Object Instantiate(Object original, Transform parent) => CloneObject(original, parent, false);
-        public static Object Instantiate(Object original, Transform parent, bool instantiateInWorldSpace) => CloneObject(original, parent, instantiateInWorldSpace);
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Instantiate(original, position, rotation, null);
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent)
+        // The game instantiates prefab GameObjects only.
+        public static T Instantiate<T>(T original) where T : Object => (T)(Object)Clone(original, null, true);
+        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)(Object)Clone(original, parent, false);
+        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)(Object)Clone(original, parent, worldPositionStays);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
-            Object clone = CloneObject(original, parent, true);
-            Transform t = clone is GameObject go ? go.transform : (clone as Component)?.transform;
-            t?.SetPositionAndRotation(position, rotation);
-            return clone;
+            GameObject clone = Clone(original, null, true);
+            clone.transform.SetPositionAndRotation(position, rotation);
+            return (T)(Object)clone;
         }
-        public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original);
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Instantiate((Object)original, parent);
-        public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Instantiate((Object)original, parent, worldPositionStays);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Instantiate((Object)original, position, rotation);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Instantiate((Object)original, position, rotation, parent);
 
-        static Object CloneObject(Object original, Transform parent, bool worldPositionStays)
-        {
-            if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
-            if (original is GameObject go) return GameObject.CloneHierarchy(go, parent, worldPositionStays, null);
-            if (original is Component component)
-            {
-                var map = new Dictionary<Object, Object>();
-                GameObject.CloneHierarchy(component.gameObject, parent, worldPositionStays, map);
-                return map[component];
-            }
-            Object copy = original.ShallowCopy();
-            copy.name = original.name + "(Clone)";
-            return copy;
-        }
+        static GameObject Clone(Object original, Transform parent, bool worldPositionStays) => GameObject.CloneHierarchy((GameObject)original, parent, worldPositionStays);
 
         internal Object ShallowCopy()
         {
@@ -198,24 +177,25 @@ namespace UnityEngine
             return result.ToArray();
         }
 
-        public T GetComponentInChildren<T>(bool includeInactive = false)
+        public T GetComponentInChildren<T>()
         {
-            T[] all = GetComponentsInChildren<T>(includeInactive);
+            T[] all = GetComponentsInChildren<T>();
             return all.Length > 0 ? all[0] : default;
         }
 
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
+        // Inactive objects are skipped.
+        public T[] GetComponentsInChildren<T>()
         {
             var result = new List<T>();
-            CollectInChildren(result, includeInactive);
+            CollectInChildren(result);
             return result.ToArray();
         }
 
-        void CollectInChildren<T>(List<T> result, bool includeInactive)
+        void CollectInChildren<T>(List<T> result)
         {
-            if (!includeInactive && !m_ActiveSelf) return;
+            if (!m_ActiveSelf) return;
             result.AddRange(GetComponents<T>());
-            foreach (Transform child in m_Transform.m_Children) child.m_GameObject.CollectInChildren(result, includeInactive);
+            foreach (Transform child in m_Transform.m_Children) child.m_GameObject.CollectInChildren(result);
         }
 
         public T GetComponentInParent<T>()
@@ -226,14 +206,6 @@ namespace UnityEngine
                 if (found != null) return found;
             }
             return default;
-        }
-
-        // Calls the named method on every MonoBehaviour of this object (with value if it takes one argument).
-        public void SendMessage(string methodName, object value = null)
-        {
-            foreach (Component component in m_Components.ToArray())
-                if (component is MonoBehaviour behaviour && !behaviour.m_Destroyed)
-                    behaviour.InvokeMessage(methodName, value);
         }
 
         internal override void DestroyNow()
@@ -255,15 +227,12 @@ namespace UnityEngine
             m_Destroyed = true;
         }
 
-        // Copies the hierarchy and its components (shallow field copy); references into the copied hierarchy are redirected to the copies.
-        internal static GameObject CloneHierarchy(GameObject original, Transform parent, bool worldPositionStays, Dictionary<Object, Object> map)
+        // Copies the hierarchy and its components (shallow field copy: a prefab's components hold no references yet).
+        internal static GameObject CloneHierarchy(GameObject original, Transform parent, bool worldPositionStays)
         {
-            map = map ?? new Dictionary<Object, Object>();
-            GameObject clone = CopyTree(original, map);
+            GameObject clone = CopyTree(original);
             clone.m_NotInScene = true;
             clone.name = original.name + "(Clone)";
-            foreach (Object copy in map.Values)
-                if (copy is Component component && !(copy is Transform)) Redirect(component, map);
             Transform t = clone.m_Transform, source = original.m_Transform;
             if (parent != null) t.SetParent(parent, false);
             if (worldPositionStays && (parent != null || source.m_Parent != null)) t.SetPositionAndRotation(source.position, source.rotation);
@@ -273,10 +242,9 @@ namespace UnityEngine
             return clone;
         }
 
-        static GameObject CopyTree(GameObject original, Dictionary<Object, Object> map)
+        static GameObject CopyTree(GameObject original)
         {
             var clone = (GameObject)original.ShallowCopy();
-            map[original] = clone;
             clone.m_Components = new List<Component>();
             clone.m_NotInScene = false;
             clone.m_ActiveApplied = false;
@@ -288,33 +256,14 @@ namespace UnityEngine
                 if (copy is MonoBehaviour behaviour) { behaviour.ResetLifecycle(); PlayerLoop.Register(behaviour); }
                 if (copy is Transform transform) { transform.m_Parent = null; transform.ResetChildren(); clone.m_Transform = transform; }
                 clone.m_Components.Add(copy);
-                map[component] = copy;
             }
             foreach (Transform child in original.m_Transform.m_Children)
             {
-                GameObject childClone = CopyTree(child.m_GameObject, map);
+                GameObject childClone = CopyTree(child.m_GameObject);
                 childClone.m_Transform.m_Parent = clone.m_Transform;
                 clone.m_Transform.m_Children.Add(childClone.m_Transform);
             }
             return clone;
-        }
-
-        static void Redirect(Component component, Dictionary<Object, Object> map)
-        {
-            for (Type type = component.GetType(); type != typeof(Object); type = type.BaseType)
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    object value = field.GetValue(component);
-                    if (value is Object reference && map.TryGetValue(reference, out Object copy))
-                        field.SetValue(component, copy);
-                    else if (value is Object[] array && Array.Exists(array, item => item != null && map.ContainsKey(item)))
-                    {
-                        var redirected = (Object[])array.Clone();
-                        for (int i = 0; i < redirected.Length; i++)
-                            if (redirected[i] != null && map.TryGetValue(redirected[i], out Object itemCopy)) redirected[i] = itemCopy;
-                        field.SetValue(component, redirected);
-                    }
-                }
         }
     }
 
@@ -328,10 +277,9 @@ namespace UnityEngine
         internal override void SetName(string value) { if (m_GameObject != null) m_GameObject.name = value; else base.SetName(value); }
 
         public T GetComponent<T>() => m_GameObject.GetComponent<T>();
-        public T GetComponentInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentInChildren<T>(includeInactive);
-        public T[] GetComponentsInChildren<T>(bool includeInactive = false) => m_GameObject.GetComponentsInChildren<T>(includeInactive);
+        public T GetComponentInChildren<T>() => m_GameObject.GetComponentInChildren<T>();
+        public T[] GetComponentsInChildren<T>() => m_GameObject.GetComponentsInChildren<T>();
         public T GetComponentInParent<T>() => m_GameObject.GetComponentInParent<T>();
-        public void SendMessage(string methodName, object value = null) => m_GameObject.SendMessage(methodName, value);
 
         internal override void DestroyNow()
         {
@@ -350,8 +298,6 @@ namespace UnityEngine
             get => m_Enabled;
             set { if (m_Enabled != value) { m_Enabled = value; OnEnabledChanged(); } }
         }
-
-        public bool isActiveAndEnabled => m_Enabled && m_GameObject != null && m_GameObject.activeInHierarchy;
 
         internal virtual void OnEnabledChanged() { }
     }
@@ -403,13 +349,10 @@ namespace UnityEngine
             m_GameObject.m_Components.Remove(this);
         }
 
-        internal object InvokeMessage(string message, object argument = null) => PlayerLoop.InvokeMessage(this, message, argument);
+        internal void InvokeMessage(string message) => PlayerLoop.InvokeMessage(this, message);
     }
 
-    public class ScriptableObject : Object
-    {
-        public static T CreateInstance<T>() where T : ScriptableObject => (T)Activator.CreateInstance(typeof(T), true);
-    }
+    public class ScriptableObject : Object { }
 
     [AttributeUsage(AttributeTargets.Class)]
     public sealed class ExecuteInEditMode : Attribute { }

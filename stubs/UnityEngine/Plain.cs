@@ -3,17 +3,17 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
-    public enum ScaleMode { StretchToFill, ScaleAndCrop, ScaleToFit }
-    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+    public enum CameraClearFlags { SolidColor = 2 }
+    public enum ScaleMode { }
+    public enum CollisionFlags { None = 0, Below = 4 }
 
     public class Camera : Behaviour
     {
         public float fieldOfView { get; set; } = 60f;
-        public float orthographicSize { get; set; } = 5f;
+        public float orthographicSize { get; set; }
         public RenderTexture targetTexture { get; set; }
-        public CameraClearFlags clearFlags { get; set; } = CameraClearFlags.Skybox;
-        public Color backgroundColor { get; set; } = new Color(0.19f, 0.3f, 0.47f, 0f);
+        public CameraClearFlags clearFlags { get; set; }
+        public Color backgroundColor { get; set; }
         public int pixelWidth => targetTexture ? targetTexture.width : Screen.width;
         public int pixelHeight => targetTexture ? targetTexture.height : Screen.height;
 
@@ -32,7 +32,7 @@ namespace UnityEngine
 
     public class Canvas : Behaviour
     {
-        public Camera worldCamera { get; set; }
+        public Camera worldCamera { get; }
     }
 
     public class CanvasGroup : Behaviour
@@ -55,7 +55,7 @@ namespace UnityEngine
     public class Renderer : Component
     {
         Material m_Material;
-        public Material material { get => m_Material ? m_Material : (m_Material = new Material()); set => m_Material = value; }
+        public Material material => m_Material ? m_Material : (m_Material = new Material());
     }
 
     public class MeshRenderer : Renderer { }
@@ -89,16 +89,13 @@ namespace UnityEngine
     public class ParticleSystem : Component
     {
         bool m_Playing, m_Paused;
-        float m_Duration = 5f;
 
         public struct MainModule
         {
-            readonly ParticleSystem m_Owner;
-            internal MainModule(ParticleSystem owner) { m_Owner = owner; }
-            public float duration => m_Owner.m_Duration;
+            public float duration => 5f;   // Unity's default
         }
 
-        public MainModule main => new MainModule(this);
+        public MainModule main => new MainModule();
         public bool isPlaying => m_Playing && !m_Paused;
         public bool isStopped => !m_Playing;
 
@@ -106,29 +103,17 @@ namespace UnityEngine
         public void Pause() { if (m_Playing) m_Paused = true; }
     }
 
-    // No animation clips: the Animator keeps its parameters and the last state it was asked to play.
+    // No animation clips: the Animator keeps the last state it was asked to play; every state exists.
     public class Animator : Behaviour
     {
-        readonly Dictionary<int, float> m_Floats = new Dictionary<int, float>();
-
         string m_State;
 
-        // Unity's hash: CRC-32 of the name.
-        public static int StringToHash(string name)
-        {
-            uint crc = 0xFFFFFFFF;
-            foreach (byte b in System.Text.Encoding.UTF8.GetBytes(name))
-            {
-                crc ^= b;
-                for (int k = 0; k < 8; k++) crc = (crc >> 1) ^ (0xEDB88320 & (uint)-(int)(crc & 1));
-            }
-            return (int)~crc;
-        }
+        // Only ever handed to HasState, which asks nothing of it.
+        public static int StringToHash(string name) => name.GetHashCode();
 
-        public void SetFloat(string name, float value) => m_Floats[StringToHash(name)] = value;
-        public void SetFloat(string name, float value, float dampTime, float deltaTime) => SetFloat(name, value);
+        public void SetFloat(string name, float value, float dampTime, float deltaTime) { }
         public bool HasState(int layerIndex, int stateID) => true;
-        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer = -1, float fixedTimeOffset = 0f) => m_State = stateName;
+        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) => m_State = stateName;
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(m_State);
     }
 
@@ -168,7 +153,7 @@ namespace UnityEngine
     public class CapsuleCollider : Collider
     {
         public float height { get; set; } = 2f;
-        public float radius { get; set; } = 0.5f;
+        public float radius { get; set; }
         public Vector3 center { get; set; }
     }
 
@@ -176,7 +161,7 @@ namespace UnityEngine
     public class CharacterController : Collider
     {
         public float height { get; set; } = 2f;
-        public float radius { get; set; } = 0.5f;
+        public float radius { get; set; }
         public float skinWidth { get; set; } = 0.08f;
         public Vector3 center { get; set; }
 

@@ -10,8 +10,8 @@ namespace UnityEngine
     {
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
         static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
-        static readonly List<KeyValuePair<Object, float>> s_Destroys = new List<KeyValuePair<Object, float>>();
-        static readonly Dictionary<(Type, string, int), MethodInfo> s_Messages = new Dictionary<(Type, string, int), MethodInfo>();
+        static readonly List<Object> s_Destroys = new List<Object>();
+        static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
 
         // Runs one frame: Time advances, Start, FixedUpdate steps, Update, coroutines, LateUpdate, OnGUI, end of frame (destroys, key edges).
         public static void Tick(float deltaTime)
@@ -28,22 +28,11 @@ namespace UnityEngine
             ResumeCoroutines();
             Send("LateUpdate", b => b.m_Started);
             Send("OnGUI", b => b.m_Started);
-            for (int i = 0; i < s_Destroys.Count; i++)
-                if (s_Destroys[i].Value <= Time.time)
-                {
-                    Object target = s_Destroys[i].Key;
-                    s_Destroys.RemoveAt(i--);
-                    Object.DestroyImmediate(target);
-                }
+            for (int i = 0; i < s_Destroys.Count; i++) Object.DestroyImmediate(s_Destroys[i]);
+            s_Destroys.Clear();
             s_Behaviours.RemoveAll(b => b.m_Destroyed);
             Input.EndFrame();
         }
-
-        // Sends OnApplicationPause(bool) to every active behaviour.
-        public static void SendApplicationPause(bool paused) => Send("OnApplicationPause", b => b.m_Awoken, null, paused);
-
-        // Sends OnApplicationFocus(bool) to every active behaviour.
-        public static void SendApplicationFocus(bool hasFocus) => Send("OnApplicationFocus", b => b.m_Awoken, null, hasFocus);
 
         // Forgets every object, coroutine and pending destroy and resets Time, Input, Screen, Random and Resources (for tests).
         public static void Reset()
@@ -54,49 +43,46 @@ namespace UnityEngine
             Time.Reset();
             Input.Reset();
             Screen.Reset();
-            Random.InitState(0);
+            Random.Reset();
             Resources.Reset();
         }
 
         internal static void Register(MonoBehaviour behaviour) => s_Behaviours.Add(behaviour);
 
-        internal static void ScheduleDestroy(Object target, float delay) =>
-            s_Destroys.Add(new KeyValuePair<Object, float>(target, Time.time + delay));
+        internal static void ScheduleDestroy(Object target) => s_Destroys.Add(target);
 
-        static void Send(string message, Func<MonoBehaviour, bool> when, Action<MonoBehaviour> before = null, object argument = null)
+        static void Send(string message, Func<MonoBehaviour, bool> when, Action<MonoBehaviour> before = null)
         {
             foreach (MonoBehaviour behaviour in s_Behaviours.ToArray())
             {
                 if (behaviour.m_Destroyed || !behaviour.enabled || !behaviour.m_GameObject.activeInHierarchy || !when(behaviour)) continue;
                 before?.Invoke(behaviour);
-                object result = InvokeMessage(behaviour, message, argument);
-                if (result is IEnumerator routine) StartCoroutine(behaviour, routine);
+                InvokeMessage(behaviour, message);
             }
         }
 
         // Calls a Unity message (any access level) by reflection; exceptions are logged, as Unity does.
-        internal static object InvokeMessage(MonoBehaviour behaviour, string message, object argument)
+        internal static void InvokeMessage(MonoBehaviour behaviour, string message)
         {
-            MethodInfo method = FindMessage(behaviour.GetType(), message, 1) ?? FindMessage(behaviour.GetType(), message, 0);
-            if (method == null) return null;
+            MethodInfo method = FindMessage(behaviour.GetType(), message);
+            if (method == null) return;
             try
             {
-                return method.Invoke(behaviour, method.GetParameters().Length == 1 ? new[] { argument } : null);
+                method.Invoke(behaviour, null);
             }
             catch (TargetInvocationException e)
             {
                 Debug.LogException(e.InnerException);
-                return null;
             }
         }
 
-        static MethodInfo FindMessage(Type type, string message, int parameterCount)
+        static MethodInfo FindMessage(Type type, string message)
         {
-            if (s_Messages.TryGetValue((type, message, parameterCount), out MethodInfo found)) return found;
+            if (s_Messages.TryGetValue((type, message), out MethodInfo found)) return found;
             for (Type t = type; found == null && t != null && t != typeof(MonoBehaviour); t = t.BaseType)
                 foreach (MethodInfo method in t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    if (method.Name == message && method.GetParameters().Length == parameterCount && !method.IsGenericMethodDefinition) { found = method; break; }
-            return s_Messages[(type, message, parameterCount)] = found;
+                    if (method.Name == message && method.GetParameters().Length == 0 && !method.IsGenericMethodDefinition) { found = method; break; }
+            return s_Messages[(type, message)] = found;
         }
 
         internal static Coroutine StartCoroutine(MonoBehaviour owner, IEnumerator routine)
@@ -129,53 +115,36 @@ namespace UnityEngine
         public WaitForSeconds(float seconds) { m_Seconds = seconds; }
     }
 
-    public class AsyncOperation : YieldInstruction
-    {
-        public bool isDone => true;
-    }
+    public class AsyncOperation : YieldInstruction { }
 
-    // A running coroutine: a stack of nested enumerators and what the top one waits for.
+    // A running coroutine: it waits a frame, or the seconds of a WaitForSeconds (the only wait the game yields).
     public sealed class Coroutine : YieldInstruction
     {
         internal readonly MonoBehaviour m_Owner;
-        internal readonly Stack<IEnumerator> m_Routines = new Stack<IEnumerator>();
+        readonly IEnumerator m_Routine;
         internal bool m_Done;
-        object m_Wait;
         int m_WaitFrame;
         float m_WaitUntil;
 
         internal Coroutine(MonoBehaviour owner, IEnumerator routine)
         {
             m_Owner = owner;
-            m_Routines.Push(routine);
+            m_Routine = routine;
         }
 
         internal bool IsReady()
         {
             if (!m_Owner || !m_Owner.m_GameObject.activeInHierarchy) { m_Done = true; return false; }
-            if (Time.frameCount <= m_WaitFrame) return false;
-            if (m_Wait is WaitForSeconds) return Time.time >= m_WaitUntil;
-            if (m_Wait is Coroutine other) return other.m_Done;
-            if (m_Wait is AsyncOperation operation) return operation.isDone;
-            return true;
+            return Time.frameCount > m_WaitFrame && Time.time >= m_WaitUntil;
         }
 
         internal void Step()
         {
-            while (m_Routines.Count > 0 && !m_Done)
-            {
-                IEnumerator top = m_Routines.Peek();
-                bool moved;
-                try { moved = top.MoveNext(); }
-                catch (Exception e) { Debug.LogException(e); m_Done = true; return; }
-                if (!moved) { m_Routines.Pop(); continue; }
-                if (top.Current is IEnumerator nested) { m_Routines.Push(nested); continue; }
-                m_Wait = top.Current;
-                m_WaitFrame = Time.frameCount;
-                if (m_Wait is WaitForSeconds wait) m_WaitUntil = Time.time + wait.m_Seconds;
-                return;
-            }
-            m_Done = true;
+            try { m_Done = !m_Routine.MoveNext(); }
+            catch (Exception e) { Debug.LogException(e); m_Done = true; }
+            if (m_Done) return;
+            m_WaitFrame = Time.frameCount;
+            m_WaitUntil = m_Routine.Current is WaitForSeconds wait ? Time.time + wait.m_Seconds : 0f;
         }
     }
 
@@ -185,17 +154,15 @@ namespace UnityEngine
 
         public static float time { get; private set; }
         public static float deltaTime => s_DeltaTime;
-        public static float unscaledDeltaTime { get; private set; }
         public static float realtimeSinceStartup { get; private set; }
         public static float timeScale { get; set; } = 1f;
         public static int frameCount { get; private set; }
-        public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float fixedDeltaTime => 0.02f;
         public static float fixedTime { get; private set; }
 
         internal static void BeginFrame(float delta)
         {
             frameCount++;
-            unscaledDeltaTime = delta;
             realtimeSinceStartup += delta;
             s_DeltaTime = delta * timeScale;
             time += s_DeltaTime;
@@ -212,10 +179,9 @@ namespace UnityEngine
 
         internal static void Reset()
         {
-            time = unscaledDeltaTime = realtimeSinceStartup = fixedTime = s_DeltaTime = 0f;
+            time = realtimeSinceStartup = fixedTime = s_DeltaTime = 0f;
             frameCount = 0;
             timeScale = 1f;
-            fixedDeltaTime = 0.02f;
         }
     }
 }

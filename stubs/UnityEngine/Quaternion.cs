@@ -89,13 +89,11 @@ namespace UnityEngine
             return angle >= 360f ? 0f : angle;
         }
 
-        public static Quaternion LookRotation(Vector3 forward) => LookRotation(forward, Vector3.up);
-
-        public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
+        public static Quaternion LookRotation(Vector3 forward)
         {
             forward = forward.normalized;
             if (forward.sqrMagnitude == 0f) return identity;
-            Vector3 right = Vector3.Cross(upwards, forward);
+            Vector3 right = Vector3.Cross(Vector3.up, forward);
             if (right.sqrMagnitude < 1E-10f) return FromToRotation(Vector3.forward, forward);
             right = right.normalized;
             Vector3 up = Vector3.Cross(forward, right);
@@ -197,8 +195,6 @@ namespace UnityEngine
                 }
             }
         }
-
-        public static Matrix4x4 identity => new Matrix4x4 { m00 = 1f, m11 = 1f, m22 = 1f, m33 = 1f };
 
         public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
         {

@@ -4,35 +4,24 @@ using System;
 
 namespace UnityEngine.Playables
 {
-    public interface IPlayable { PlayableHandle GetHandle(); }
+    public interface IPlayable { }
     public interface IPlayableBehaviour { }
     public interface IPlayableAsset { }
 
-    // A playable's behaviour; no graph runs it, so its local time stays 0.
-    public struct PlayableHandle
-    {
-        internal object m_Behaviour;
-    }
-
     public struct Playable : IPlayable
     {
-        readonly PlayableHandle m_Handle;
-        internal Playable(PlayableHandle handle) { m_Handle = handle; }
         public static Playable Null => default;
-        public PlayableHandle GetHandle() => m_Handle;
     }
 
+    // A playable's behaviour; no graph runs it, so its local time stays 0.
     public struct ScriptPlayable<T> : IPlayable where T : class, IPlayableBehaviour, new()
     {
-        readonly PlayableHandle m_Handle;
-        ScriptPlayable(PlayableHandle handle) { m_Handle = handle; }
+        T m_Behaviour;
 
-        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount = 0) =>
-            new ScriptPlayable<T>(new PlayableHandle { m_Behaviour = new T() });
+        public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount) => new ScriptPlayable<T> { m_Behaviour = new T() };
 
-        public PlayableHandle GetHandle() => m_Handle;
-        public T GetBehaviour() => m_Handle.m_Behaviour as T;
-        public static implicit operator Playable(ScriptPlayable<T> playable) => new Playable(playable.m_Handle);
+        public T GetBehaviour() => m_Behaviour;
+        public static implicit operator Playable(ScriptPlayable<T> playable) => Playable.Null;
     }
 
     public struct PlayableGraph { }
@@ -43,7 +32,7 @@ namespace UnityEngine.Playables
         public static double GetTime<U>(this U playable) where U : struct, IPlayable => 0d;
     }
 
-    public abstract class PlayableBehaviour : IPlayableBehaviour, ICloneable
+    public abstract class PlayableBehaviour : IPlayableBehaviour
     {
         public virtual void OnBehaviourPlay(Playable playable, FrameData info) { }
         public virtual void OnBehaviourPause(Playable playable, FrameData info) { }
@@ -51,7 +40,6 @@ namespace UnityEngine.Playables
         public virtual void PrepareData(Playable playable, FrameData info) { }
         public virtual void PrepareFrame(Playable playable, FrameData info) { }
         public virtual void ProcessFrame(Playable playable, FrameData info, object playerData) { }
-        public virtual object Clone() => MemberwiseClone();
     }
 
     public abstract class PlayableAsset : ScriptableObject, IPlayableAsset
@@ -66,9 +54,9 @@ namespace UnityEngine.Timeline
     using UnityEngine.Playables;
 
     [Flags]
-    public enum ClipCaps { None = 0, Looping = 1, Extrapolation = 2, ClipIn = 4, SpeedMultiplier = 8, Blending = 16, All = 31 }
+    public enum ClipCaps { None = 0 }
 
-    public interface ITimelineClipAsset { ClipCaps clipCaps { get; } }
+    public interface ITimelineClipAsset { }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class TrackClipTypeAttribute : Attribute { public TrackClipTypeAttribute(Type clipClass) { } }
@@ -84,7 +72,7 @@ namespace UnityEngine.Timeline
 
 namespace UnityEngine.AI
 {
-    public enum NavMeshPathStatus { PathComplete, PathPartial, PathInvalid }
+    public enum NavMeshPathStatus { PathComplete, PathInvalid = 2 }
 
     public struct NavMeshHit
     {
@@ -119,11 +107,6 @@ namespace UnityEngine.AI
             path.status = NavMeshPathStatus.PathComplete;
             return true;
         }
-    }
-
-    public class NavMeshAgent : Behaviour
-    {
-        public bool isStopped { get; set; }
     }
 }
 

@@ -29,7 +29,7 @@ namespace UnityEngine
             set => m_LocalRotation = m_Parent == null ? value : Quaternion.Inverse(m_Parent.rotation) * value;
         }
 
-        public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
+        public Vector3 eulerAngles => rotation.eulerAngles;
 
         public Vector3 lossyScale => m_Parent == null ? m_LocalScale : Vector3.Scale(m_Parent.lossyScale, m_LocalScale);
 
@@ -62,8 +62,6 @@ namespace UnityEngine
 
         public void SetParent(Transform parent, bool worldPositionStays)
         {
-            for (Transform t = parent; t != null; t = t.m_Parent)
-                if (t == this) { Debug.LogError("Cannot make a transform a child of itself or its children."); return; }
             Vector3 worldPosition = position, worldScale = lossyScale;
             Quaternion worldRotation = rotation;
             m_Parent?.m_Children.Remove(this);
