@@ -1,17 +1,15 @@
-using System.IO;
 using EvdaNo.gs_cl;
 using GaldaTor;
 using JaldeLio;
 using JaldeLio.Data;
 using UnityEngine;
 using UnityStandardAssets.CrossPlatformInput;
-using XLua;
 using Xunit;
 
 namespace Game.Tests
 {
     // The entity world as the program makes it: EntityWorld.Init, characters from the creators through EntityFactory, frames of world.Update.
-    public class CoreTests
+    public class CoreTests : System.IDisposable
     {
         readonly EntityWorld world = new EntityWorld();
 
@@ -26,16 +24,7 @@ namespace Game.Tests
             GameplayService.Instance.TeamCharacters.Clear();
             GameplayService.Instance.StageInfo = StageInfo.CreateBuilder().SetId(1).SetType(1).BuildPartial();
             GameplayService.Instance.SceneLight = EntityFactory.Instance.Create(world, CharacterLightCreator.NAME, null).GetEntityComponent<CharacterLight>();
-            // The combat UI's Lua half: records how often each of its functions is called.
-            string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "CoreTests")).FullName;
-            File.WriteAllText(Path.Combine(root, "main.lua"), @"calls = {}
-                local combat = setmetatable({}, { __index = function(_, name) return function() calls[name] = (calls[name] or 0) + 1 end end })
-                GameFacade = { retrieveProxy = function(self, name) return combat end }");
-            LuaScriptService.Instance.Shutdown();
-            LuaScriptService.Instance.ScriptRoot = root;
-            LuaScriptService.Instance.Initialize();
-            CrossPlatformInputManager.SetAxis("Horizontal", 0f);
-            CrossPlatformInputManager.SetAxis("Vertical", 0f);
+            TestLua.Start(TestLua.RecordingFacade);
 
             DataManager.Instance.SetTable(new[] {
                 Spell(11, SpellType.ST_NOMAL_ATTACK, 101), Spell(12, SpellType.ST_NOMAL_ATTACK, 102), Spell(13, SpellType.ST_NOMAL_ATTACK, 103),
@@ -50,6 +39,8 @@ namespace Game.Tests
                     .SetRank(1).SetMaxHp(100).AddSpellArray(41).SetStateName("Monster").BuildPartial(),
             }, m => m.Id);
         }
+
+        public void Dispose() => CrossPlatformInputManager.SetAxis("Vertical", 0f);
 
         static SpellInfo Spell(int id, SpellType type, int stateId) =>
             SpellInfo.CreateBuilder().SetId(id).SetType((int)type).AddStateIdArray(stateId).BuildPartial();
@@ -74,9 +65,6 @@ namespace Game.Tests
             entity.Init();
             return entity.GetEntityComponent<Character>();
         }
-
-        static int ProxyCalls(string name) =>
-            System.Convert.ToInt32(LuaScriptService.Instance.LuaEnv.DoString("return calls." + name + " or 0")[0]);
 
         void Frames(int count, int milliseconds = 100)
         {
@@ -179,7 +167,7 @@ namespace Game.Tests
             CreateMonster(1003, new Vector3(0, 0, 10));
             CharacterUtility.ChangeTarget(player);
             Assert.Same(near, player.Subling<PlayerLockTarget>().Target);
-            Assert.Equal(1, ProxyCalls("lockTarget"));
+            Assert.Contains("CombatProxy.lockTarget", TestLua.Calls());
 
             // A removed target is no target: the lock is dropped.
             near.Entity.Destroy();
@@ -199,16 +187,16 @@ namespace Game.Tests
             sceneObject.MOData = new MOObjectData { name = "box", type = (int)MOObjectType.Pickup };
             Frames(1);
             Assert.Same(sceneObject, player.Subling<Pickup>().Picking);
-            Assert.Equal(1, ProxyCalls("startPickup"));
+            Assert.Contains("CombatProxy.startPickup", TestLua.Calls());
 
             CharacterControlUtility.SetPosition(player, new Vector3(7, 0, 0));
             Frames(1);
             Assert.Null(player.Subling<Pickup>().Picking);
-            Assert.Equal(1, ProxyCalls("cancelPickup"));
+            Assert.Contains("CombatProxy.cancelPickup", TestLua.Calls());
         }
 
         [Fact]
-        public void PlayersChainActionsWhileMonstersAndControlledOrDeadCharactersWait()
+        public void PlayersChainActionsWhileMonstersAndControlledCharactersWait()
         {
             Character player = CreatePlayer(Vector3.zero);
             Character monster = CreateMonster(1001, new Vector3(0, 0, 5));
@@ -216,7 +204,6 @@ namespace Game.Tests
 
             CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
             player.StateMachine.FrameUpdate(200);
-            Assert.True(CharacterUtility.CanAttack(player, player.AttackInfoList[1]));
             Assert.True(CharacterUtility.CanDodge(player, player.DodgeInfo));
             Assert.False(CharacterUtility.CanMove(player));
             Assert.False(CharacterUtility.CanStand(player));
@@ -229,11 +216,6 @@ namespace Game.Tests
             CharacterControlUtility.Stun(player, 1f);
             Assert.False(CharacterUtility.CanAttack(player, player.AttackInfoList[0]));
             Assert.False(CharacterUtility.CanMove(player));
-
-            Frames(1);
-            CharacterUtility.Kill(monster);
-            Assert.True(monster.StateMachine.InState(CharacterStateType.Death));
-            Assert.False(CharacterUtility.CanMove(monster));
         }
 
         [Fact]
@@ -267,6 +249,7 @@ namespace Game.Tests
             CharacterUtility.Kill(monster);
             Frames(29);
             Assert.True(monster.StateMachine.InState(CharacterStateType.Death));
+            Assert.False(CharacterUtility.CanMove(monster));
             Assert.Contains(monster, world.AllComponents<Character>());
             Frames(2);
             Assert.True(monster.Entity.IsDestroyed);

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using GaldaTor;
@@ -10,8 +9,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // Each test writes a main.lua (and the facade module it requires) into a temp folder and starts LuaScriptService on it.
-    public class LuaTests : IDisposable
+    // Each test starts LuaScriptService on its main.lua, which requires the facade module beside it.
+    public class LuaTests
     {
         const string Facade = @"
 local facade = {proxies = {}, notifications = {}}
@@ -20,22 +19,10 @@ function facade:retrieveProxy(name) return self.proxies[name] end
 function facade:retrieveMediator(name) return nil end
 return facade";
 
-        readonly string root = Path.Combine(Path.GetTempPath(), "LuaTests-" + Guid.NewGuid().ToString("N"));
-
-        LuaEnv Start(string main)
+        static LuaEnv Start(string main)
         {
-            Directory.CreateDirectory(root);
-            File.WriteAllText(Path.Combine(root, "facade.lua"), Facade);
-            File.WriteAllText(Path.Combine(root, "main.lua"), "GameFacade = require 'facade'\n" + main);
-            LuaScriptService.Instance.ScriptRoot = root;
-            LuaScriptService.Instance.Initialize();
-            return LuaScriptService.Instance.LuaEnv;
-        }
-
-        public void Dispose()
-        {
-            LuaScriptService.Instance.Shutdown();
-            Directory.Delete(root, true);
+            File.WriteAllText(Path.Combine(TestLua.Root, "facade.lua"), Facade);
+            return TestLua.Start("GameFacade = require 'facade'\n" + main);
         }
 
         [Fact]

@@ -132,17 +132,19 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void HitReportNamesTheOtherCharactersInTheCircle()
+        public void LocalPlayersAttackReportsTheCharactersInFrontOfIt()
         {
-            Character attacker = CreatePlayer(5, true).GetEntityComponent<Character>();
+            Character player = CreatePlayer(5, true).GetEntityComponent<Character>();
             CreateMonster(7, new Vector3(1f, 0f, 0f));
-            CreateMonster(8, new Vector3(10f, 0f, 0f));
-            var stateData = new CharacterStateData { actions = new CharacterStateAction[] { new AttackCircleAction { radius = 2f } } };
+            CreateMonster(8, new Vector3(-1f, 0f, 0f));
+            CreateMonster(9, new Vector3(10f, 0f, 0f));
 
-            DamageSystem.Instance.GenerateSpellDamageCircle(_world, attacker, SpellInfo.CreateBuilder().SetId(33).Build(), stateData, 0);
+            // attack1 (Resources/StateData/Player.json): a half circle of 2.5 m ahead of the player (facing +x) at 200 ms
+            CharacterControlUtility.Attack(player, SpellInfo.CreateBuilder().SetId(33).AddStateIdArray(101).Build());
+            Frames(5, () => false);
 
             PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
-            Assert.Equal((5u, 33u, 0u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
+            Assert.Equal((5u, 33u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
             Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);
         }
 
@@ -193,7 +195,7 @@ namespace Game.Tests
             LuaTable received = env.Global.Get<LuaTable>("received");
             Assert.True(Frames(100, () => received.Get<int, byte[]>(1) != null));
             Assert.Equal(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER, ShowTipNtf.ParseFrom(received.Get<int, byte[]>(1)).Type);
-            Assert.Equal(0, _server.Receive(2000, 25002).Item2.Length);
+            Assert.Empty(_server.Receive(2000, 25002).Item2);
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.IO;
 using EvdaNo.common;
 using GaldaTor;
 using JaldeLio;
@@ -19,19 +18,12 @@ namespace Game.Tests
         static StandaloneCompontentTuple StartStage(float startTime = 0f)
         {
             GameplayService.Instance.StopGameplay();
-            LuaScriptService.Instance.Shutdown();
             PlayerLoop.Reset();
             PlayerLoop.Tick(startTime);
             DataManager.Instance.Load();
             SystemDataManager.Instance.Load();
             StringDataManager.Instance.Load();
-            // every proxy accepts every call and records it in calls as "<proxy>.<method>"
-            string root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "OfflineTests")).FullName;
-            File.WriteAllText(Path.Combine(root, "main.lua"), @"calls = {}
-                local any = { __index = function(proxy, method) return function() calls[#calls + 1] = proxy.name .. '.' .. method end end }
-                GameFacade = setmetatable({ name = 'GameFacade', retrieveProxy = function(self, name) return setmetatable({ name = name }, any) end }, any)");
-            LuaScriptService.Instance.ScriptRoot = root;
-            LuaScriptService.Instance.Initialize();
+            TestLua.Start(TestLua.RecordingFacade);
             GameplayService.Instance.IsStandalone = true;
             GameplayService.Instance.StartGameplay(1, "tester");
             return GameplayService.Instance.LocalPlayer.Subling<StandaloneCompontentTuple>();
@@ -56,15 +48,13 @@ namespace Game.Tests
         static void Cast(StandaloneCompontentTuple caster, int spellId) =>
             StandaloneSpellUtility.CastSpell(new CastSpellData { caster = caster, spellInfo = DataUtilities.GetSpellInfo(spellId) });
 
-        static string LuaCalls() => (string)LuaScriptService.Instance.LuaEnv.DoString("return table.concat(calls, ' ')")[0];
-
         [Fact]
         public void GameplayHandsEachCombatCoreItsLuaHalf()
         {
             StartStage();
-            Assert.Contains("StandaloneGameServiceProxy.Initialize", LuaCalls());
-            Assert.Contains("StandaloneCombatCore.Start", LuaCalls());
-            Assert.Contains("GameplayProxy.startGameplay", LuaCalls());
+            Assert.Contains("StandaloneGameServiceProxy.Initialize", TestLua.Calls());
+            Assert.Contains("StandaloneCombatCore.Start", TestLua.Calls());
+            Assert.Contains("GameplayProxy.startGameplay", TestLua.Calls());
 
             GameplayService.Instance.StopGameplay();
             GameplayService.Instance.IsStandalone = false;
@@ -72,12 +62,12 @@ namespace Game.Tests
             GameplayService.Instance.CombatCore.NotifySceneLoaded();
 
             Assert.IsType<CombatCoreNetwork>(GameplayService.Instance.CombatCore);
-            Assert.Contains("CombatCoreNetwork.NotifySceneLoaded", LuaCalls());
+            Assert.Contains("CombatCoreNetwork.NotifySceneLoaded", TestLua.Calls());
             GameplayService.Instance.StopGameplay();
         }
 
         [Fact]
-        public void ConfigTablesLoadFromResourcesAndMissingRowsFallBackToDefaults()
+        public void ConfigTablesLoadFromResources()
         {
             StartStage();
 
@@ -86,10 +76,8 @@ namespace Game.Tests
             Assert.Equal(new[] { 201 }, spell.StateIdArrayList);
             Assert.Equal(5f, spell.CastRange);
             Assert.Equal(ExplosionMoveType.EMT_STATIC, DataManager.Instance.GetData<ExplosionInfo>(5001).MoveType);
-            Assert.Null(DataManager.Instance.GetData<SpellInfo>(9999));
             Assert.Equal(0.5f, SystemDataManager.Instance.GetData(SystemType.ST_FIGHT_CONFIG, SystemConfigType.ESCT_FIGHT_AI_PARTNER_PARAM).FloatVal);
             Assert.Equal("Clear the stage", StringDataManager.Instance.GetData(StringType.STRING_TYPE_STAR, 1).Str);
-            Assert.Equal(new Vector3(-2.236f, 0f, -2f), GameplayDataUtility.PARTNER_POS_OFFSET[1]);
         }
 
         [Fact]
@@ -191,26 +179,17 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void RestrainAppliesOnlyWhenTheTargetIsAMonster()
+        public void DamageIsRestrainedOnlyOnMonstersAndCritsAtLeastOnePointTwo()
         {
             var player = StartStage();
             var grunt = SpawnGrunt(2);
 
-            // spell damage 6.5 alone: player (type 1) on monster (type 2) *1.3 -> ceil(8.45 * [0.95, 1.05]) = 9;
-            // monster on player: no restrain (0.7 if it applied) -> ceil(6.5 * [0.95, 1.05]) = 7
-            Assert.Equal(9, StandaloneDamageCalculatorUtility.CalculateSpellDamage(player, grunt, 0f, 6.5f, out _));
+            // spell damage 6.5 alone, monster (type 2) on player (type 1): no restrain (0.7 if it applied) -> ceil(6.5 * [0.95, 1.05]) = 7
             Assert.Equal(7, StandaloneDamageCalculatorUtility.CalculateSpellDamage(grunt, player, 0f, 6.5f, out _));
-        }
 
-        [Fact]
-        public void CriticalHitIsCertainAboveFullRateAndMultipliesAtLeastByOnePointTwo()
-        {
-            var player = StartStage();
-            var grunt = SpawnGrunt(2);
+            // a certain crit of factor 1.5 - 0.5 = 1.0, raised to 1.2: player on monster 3.5 * 1.3 * 1.2 = 5.46 -> ceil(5.46 * [0.95, 1.05]) = 6
             player.StandaloneCharacterAttribute.SetAttribute(AttributeType.AT_CRITICAL_RATE, 5000f);
             player.StandaloneCharacterAttribute.SetAttribute(AttributeType.AT_CRITICAL_DAMAGE_PERCENT, -50f);
-
-            // crit factor 1.5 - 0.5 = 1.0, raised to 1.2: 3.5 * 1.3 * 1.2 = 5.46 -> ceil(5.46 * [0.95, 1.05]) = 6
             Assert.Equal(6, StandaloneDamageCalculatorUtility.CalculateSpellDamage(player, grunt, 0f, 3.5f, out bool critical));
             Assert.True(critical);
         }

@@ -3,55 +3,58 @@ using JaldeLio;
 using UnityEngine;
 using Xunit;
 
-// The start: App created as the example host creates it, driven by the engine's player loop.
-public class StartTests
+namespace Game.Tests
 {
-    static GameObject StartApp()
+    // The start: App created as the example host creates it, driven by the engine's player loop.
+    public class StartTests
     {
-        AppService.Instance.Shutdown();
-        PlayerLoop.Reset();
-        LuaScriptService.Instance.ScriptRoot = Path.Combine(Resources.RootPath, "..", "examples", "Player");
-        var go = new GameObject("App");
-        go.SetActive(false);
-        go.AddComponent<App>().IsStandaloneStartTestScene = true;
-        go.SetActive(true);
-        return go;
-    }
+        static GameObject StartApp()
+        {
+            AppService.Instance.Shutdown();
+            PlayerLoop.Reset();
+            LuaScriptService.Instance.ScriptRoot = Path.Combine(Resources.RootPath, "..", "examples", "Player");
+            var go = new GameObject("App");
+            go.SetActive(false);
+            go.AddComponent<App>().IsStandaloneStartTestScene = true;
+            go.SetActive(true);
+            return go;
+        }
 
-    static void Tick(int frames)
-    {
-        for (int i = 0; i < frames; i++) PlayerLoop.Tick(1 / 30f);
-    }
+        static void Tick(int frames)
+        {
+            for (int i = 0; i < frames; i++) PlayerLoop.Tick(1 / 30f);
+        }
 
-    [Fact]
-    public void StandaloneTestSceneEntersTheOfflineStage()
-    {
-        GameObject app = StartApp();
-        Tick(60);
+        [Fact]
+        public void StandaloneTestSceneEntersTheOfflineStage()
+        {
+            GameObject app = StartApp();
+            Tick(60);
 
-        GameplayService gameplay = GameplayService.Instance;
-        Assert.True(gameplay.LocalPlayer);
-        Assert.Contains(gameplay.LocalPlayer.Entity, gameplay.World.Entities);
-        Assert.NotNull(gameplay.World.AnyComponent<MonsterMark>());
-        Assert.True(gameplay.FrameTime >= 1900);
-        Object.DestroyImmediate(app);
-    }
+            GameplayService gameplay = GameplayService.Instance;
+            Assert.True(gameplay.LocalPlayer);
+            Assert.Contains(gameplay.LocalPlayer.Entity, gameplay.World.Entities);
+            Assert.NotNull(gameplay.World.AnyComponent<MonsterMark>());
+            Assert.True(gameplay.FrameTime >= 1900);
+            Object.DestroyImmediate(app);
+        }
 
-    [Fact]
-    public void ShiftRRestartsTheServices()
-    {
-        GameObject app = StartApp();
-        Tick(2);
-        EntityWorld world = GameplayService.Instance.World;
-        XLua.LuaEnv luaEnv = LuaScriptService.Instance.LuaEnv;
+        [Fact]
+        public void ShiftRRestartsTheServices()
+        {
+            GameObject app = StartApp();
+            Tick(2);
+            EntityWorld world = GameplayService.Instance.World;
+            XLua.LuaEnv luaEnv = LuaScriptService.Instance.LuaEnv;
 
-        Input.SetKey(KeyCode.LeftShift, true);
-        Input.SetKey(KeyCode.R, true);
-        Tick(1);
+            Input.SetKey(KeyCode.LeftShift, true);
+            Input.SetKey(KeyCode.R, true);
+            Tick(1);
 
-        Assert.NotSame(world, GameplayService.Instance.World);
-        Assert.NotSame(luaEnv, LuaScriptService.Instance.LuaEnv);
-        Assert.True(GameplayService.Instance.LocalPlayer);
-        Object.DestroyImmediate(app);
+            Assert.NotSame(world, GameplayService.Instance.World);
+            Assert.NotSame(luaEnv, LuaScriptService.Instance.LuaEnv);
+            Assert.True(GameplayService.Instance.LocalPlayer);
+            Object.DestroyImmediate(app);
+        }
     }
 }

@@ -6,8 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // The UnityEngine stand-in's player loop is static: tests that tick it share this collection.
-    [Collection("UnityEngine player loop")]
+    // The first commit's UI widgets over frames of the engine stand-in's player loop.
     public class WidgetTests
     {
         public WidgetTests() => PlayerLoop.Reset();
