@@ -43,13 +43,14 @@ teamId = tuple.TeamInfo.TeamId");
         [Fact]
         public void OverloadIsChosenByArgumentCountAndWrongCallIsLuaError()
         {
+            StringDataManager.Instance.Load();
             LuaEnv env = Start(@"
 local strings = CS.JaldeLio.StringDataManager.Instance
-all, one = strings:GetData(1), strings:GetData(1, 5)
+all, one = strings:GetData(1), strings:GetData(1, 2)
 ok, message = pcall(strings.GetData, strings, 1, 2, 3)");
 
             Assert.Equal(StringDataManager.Instance.GetData(1), env.Global.Get<List<StringInfo>>("all"));
-            Assert.Same(StringDataManager.Instance.GetData(1, 5), env.Global.Get<object>("one"));
+            Assert.Equal("Clear the stage within {0} seconds", env.Global.Get<StringInfo>("one").Str);
             Assert.False(env.Global.Get<bool>("ok"));
             Assert.StartsWith("invalid arguments to JaldeLio.StringDataManager.GetData", env.Global.Get<string>("message"));
         }

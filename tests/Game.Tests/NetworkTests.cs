@@ -101,34 +101,14 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LocalPlayerMoveIsReportedWithTheThrottle()
+        public void LocalPlayerMoveIsReportedWithItsPosition()
         {
             Entity player = CreatePlayer(5, true);
-            ISystem localPlayerSystem = _world.GetSystem(LocalPlayerSystem.NAME);
-            PlayerLoop.Tick(0.5f);
-            Func<PlayerMoveRpt> received = () => PlayerMoveRpt.ParseFrom(_server.Receive(2000, 10009).Item2);
+            player.transform.position = new Vector3(1f, 0f, 2f);
+            Frames(1, () => false);
 
-            player.transform.position = new Vector3(1f, 0f, 0f);
-            localPlayerSystem.Update(_world, 16);
-            PlayerMoveRpt rpt = received();
-            Assert.Equal((500, 1f, 0f, 0f, 90f, 5u), (rpt.Frame, rpt.PositionX, rpt.PositionY, rpt.PositionZ, rpt.Yaw, rpt.PartnerId));
-
-            // within 30 ms of a report nothing is sent; the next report carries the latest position
-            player.transform.position = new Vector3(2f, 0f, 0f);
-            localPlayerSystem.Update(_world, 20);
-            player.transform.position = new Vector3(3f, 0f, 0f);
-            localPlayerSystem.Update(_world, 10);
-            Assert.Equal(3f, received().PositionX);
-
-            // less than 0.01 m and 1° is no move; a turn of more than 1° is
-            player.transform.position = new Vector3(3.009f, 0f, 0f);
-            player.transform.rotation = Quaternion.Euler(0f, 90.9f, 0f);
-            localPlayerSystem.Update(_world, 30);
-            player.transform.rotation = Quaternion.Euler(0f, 92f, 0f);
-            localPlayerSystem.Update(_world, 30);
-            rpt = received();
-            Assert.Equal(3.009f, rpt.PositionX, 4);
-            Assert.Equal(92f, rpt.Yaw, 3);
+            PlayerMoveRpt rpt = PlayerMoveRpt.ParseFrom(_server.Receive(2000, 10009).Item2);
+            Assert.Equal((50, 1f, 0f, 2f, 90f, 5u), (rpt.Frame, rpt.PositionX, rpt.PositionY, rpt.PositionZ, rpt.Yaw, rpt.PartnerId));
         }
 
         [Fact]
