@@ -5,10 +5,10 @@ using XLua;
 
 namespace Game.Tests
 {
-    // The Lua side as the host starts it: LuaScriptService on a folder holding the test's main.lua.
+    // The Lua side as the host starts it: LuaScriptService on a folder (beside the test build) holding the test's main.lua.
     static class TestLua
     {
-        public static readonly string Root = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Game.Tests-" + Environment.ProcessId)).FullName;
+        public static readonly string Root = Directory.CreateDirectory(Path.Combine(AppContext.BaseDirectory, "lua")).FullName;
 
         // A GameFacade whose proxies accept every call and record it in calls as "<proxy>.<method>".
         public const string RecordingFacade = @"calls = {}
