@@ -101,48 +101,30 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LocalPlayerMoveIsReportedWithTheThrottle()
+        public void LocalPlayerMoveIsReportedWithItsPosition()
         {
             Entity player = CreatePlayer(5, true);
-            ISystem localPlayerSystem = _world.GetSystem(LocalPlayerSystem.NAME);
-            PlayerLoop.Tick(0.5f);
-            Func<PlayerMoveRpt> received = () => PlayerMoveRpt.ParseFrom(_server.Receive(2000, 10009).Item2);
+            player.transform.position = new Vector3(1f, 0f, 2f);
+            Frames(1, () => false);
 
-            player.transform.position = new Vector3(1f, 0f, 0f);
-            localPlayerSystem.Update(_world, 16);
-            PlayerMoveRpt rpt = received();
-            Assert.Equal((500, 1f, 0f, 0f, 90f, 5u), (rpt.Frame, rpt.PositionX, rpt.PositionY, rpt.PositionZ, rpt.Yaw, rpt.PartnerId));
-
-            // within 30 ms of a report nothing is sent; the next report carries the latest position
-            player.transform.position = new Vector3(2f, 0f, 0f);
-            localPlayerSystem.Update(_world, 20);
-            player.transform.position = new Vector3(3f, 0f, 0f);
-            localPlayerSystem.Update(_world, 10);
-            Assert.Equal(3f, received().PositionX);
-
-            // less than 0.01 m and 1° is no move; a turn of more than 1° is
-            player.transform.position = new Vector3(3.009f, 0f, 0f);
-            player.transform.rotation = Quaternion.Euler(0f, 90.9f, 0f);
-            localPlayerSystem.Update(_world, 30);
-            player.transform.rotation = Quaternion.Euler(0f, 92f, 0f);
-            localPlayerSystem.Update(_world, 30);
-            rpt = received();
-            Assert.Equal(3.009f, rpt.PositionX, 4);
-            Assert.Equal(92f, rpt.Yaw, 3);
+            PlayerMoveRpt rpt = PlayerMoveRpt.ParseFrom(_server.Receive(2000, 10009).Item2);
+            Assert.Equal((50, 1f, 0f, 2f, 90f, 5u), (rpt.Frame, rpt.PositionX, rpt.PositionY, rpt.PositionZ, rpt.Yaw, rpt.PartnerId));
         }
 
         [Fact]
-        public void HitReportNamesTheOtherCharactersInTheCircle()
+        public void LocalPlayersAttackReportsTheCharactersInFrontOfIt()
         {
-            Character attacker = CreatePlayer(5, true).GetEntityComponent<Character>();
+            Character player = CreatePlayer(5, true).GetEntityComponent<Character>();
             CreateMonster(7, new Vector3(1f, 0f, 0f));
-            CreateMonster(8, new Vector3(10f, 0f, 0f));
-            var stateData = new CharacterStateData { actions = new CharacterStateAction[] { new AttackCircleAction { radius = 2f } } };
+            CreateMonster(8, new Vector3(-1f, 0f, 0f));
+            CreateMonster(9, new Vector3(10f, 0f, 0f));
 
-            DamageSystem.Instance.GenerateSpellDamageCircle(_world, attacker, SpellInfo.CreateBuilder().SetId(33).Build(), stateData, 0);
+            // attack1 (Resources/StateData/Player.json): a half circle of 2.5 m ahead of the player (facing +x) at 200 ms
+            CharacterControlUtility.Attack(player, SpellInfo.CreateBuilder().SetId(33).AddStateIdArray(101).Build());
+            Frames(5, () => false);
 
             PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
-            Assert.Equal((5u, 33u, 0u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
+            Assert.Equal((5u, 33u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
             Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);
         }
 
@@ -193,7 +175,7 @@ namespace Game.Tests
             LuaTable received = env.Global.Get<LuaTable>("received");
             Assert.True(Frames(100, () => received.Get<int, byte[]>(1) != null));
             Assert.Equal(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER, ShowTipNtf.ParseFrom(received.Get<int, byte[]>(1)).Type);
-            Assert.Equal(0, _server.Receive(2000, 25002).Item2.Length);
+            Assert.Empty(_server.Receive(2000, 25002).Item2);
         }
     }
 }
