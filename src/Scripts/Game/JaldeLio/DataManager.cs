@@ -39,6 +39,7 @@ namespace JaldeLio
                     }
                 }
             }
+            Debug.LogFormat("[Data] {0} tables loaded: {1}", _tables.Count, string.Join(", ", _tables.Select(t => t.Key.Name + "(" + t.Value.Count + ")")));
         }
 
         public void Unload() {
