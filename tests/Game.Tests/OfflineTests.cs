@@ -85,7 +85,7 @@ namespace Game.Tests
         public void SpellCastDamagesTheEnemyByTheFormula()
         {
             var player = StartStage();
-            var grunt = SpawnGrunt(2);
+            var grunt = SpawnGrunt(3.8f); // in the skill's circle (4 m), out of the player's standing-still blast (3 m and its 0.5 m radius)
 
             Cast(player, 2002);
             Frame(0.5f);
