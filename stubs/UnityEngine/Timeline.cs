@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Playables, UnityEngine.Timeline, UnityEngine.AI and the UnityEngine.SceneManagement / UnityEngine.Video namespaces.
-// No graph or timeline runs the playables; the NavMesh covers everything: a sampled position is the position asked, rays are free, a path is the straight line.
+// No graph or timeline runs the playables (the host plays a behaviour); the NavMesh covers everything: a sampled position is the position asked, rays are free, a path is the straight line.
 using System;
 
 namespace UnityEngine.Playables
@@ -8,8 +8,11 @@ namespace UnityEngine.Playables
     public interface IPlayableBehaviour { }
     public interface IPlayableAsset { }
 
+    // The handle of a playable: here, its behaviour.
     public struct Playable : IPlayable
     {
+        internal IPlayableBehaviour m_Behaviour;
+
         public static Playable Null => default;
     }
 
@@ -21,7 +24,8 @@ namespace UnityEngine.Playables
         public static ScriptPlayable<T> Create(PlayableGraph graph, int inputCount) => new ScriptPlayable<T> { m_Behaviour = new T() };
 
         public T GetBehaviour() => m_Behaviour;
-        public static implicit operator Playable(ScriptPlayable<T> playable) => Playable.Null;
+        public static implicit operator Playable(ScriptPlayable<T> playable) => new Playable { m_Behaviour = playable.m_Behaviour };
+        public static explicit operator ScriptPlayable<T>(Playable playable) => new ScriptPlayable<T> { m_Behaviour = (T)playable.m_Behaviour };
     }
 
     public struct PlayableGraph { }

@@ -1,5 +1,6 @@
-// Stand-in for UnityEngine.Events, UnityEngine.EventSystems and UnityEngine.UI. Plain: nothing raises events
-// (no pointer events are sent), so listeners are not kept; graphics keep their state, nothing is drawn.
+// Stand-in for UnityEngine.Events, UnityEngine.EventSystems and UnityEngine.UI. No EventSystem sends pointer events:
+// the host hands PointerEventData to a widget's handlers. UnityEvent<T0, T1, T2> keeps its listeners and Invoke calls them;
+// the argument-less UnityEvent is not raised, so it keeps none. Graphics keep their state, nothing is drawn.
 
 namespace UnityEngine.Events
 {
@@ -18,7 +19,11 @@ namespace UnityEngine.Events
 
     public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
     {
-        public void AddListener(UnityAction<T0, T1, T2> call) { }
+        UnityAction<T0, T1, T2> m_Calls;
+
+        public void AddListener(UnityAction<T0, T1, T2> call) => m_Calls += call;
+
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2) => m_Calls?.Invoke(arg0, arg1, arg2);
     }
 }
 
@@ -36,8 +41,8 @@ namespace UnityEngine.EventSystems
 
     public class PointerEventData
     {
-        public Vector2 position { get; }
-        public Vector2 delta { get; }
+        public Vector2 position { get; set; }
+        public Vector2 delta { get; set; }
         public Camera enterEventCamera { get; }
     }
 }

@@ -133,6 +133,33 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void JoystickDragWalksThePlayerAndReleasingItStops()
+        {
+            Character player = CreatePlayer(Vector3.zero);
+            CreateCamera(player);
+            var canvas = new GameObject("canvas", typeof(RectTransform), typeof(Canvas));
+            var stick = new GameObject("joystick", typeof(RectTransform));
+            stick.SetActive(false);
+            stick.transform.SetParent(canvas.transform, false);
+            var joystick = stick.AddComponent<CombatJoystick>();
+            joystick._defaultImage = new GameObject("default", typeof(RectTransform)).transform;
+            joystick._pressedImage = new GameObject("pressed", typeof(RectTransform)).transform;
+            stick.SetActive(true);
+            PlayerLoop.Tick(0f);
+
+            joystick.OnPointerDown(new UnityEngine.EventSystems.PointerEventData { position = new Vector2(960, 540) });
+            joystick.OnDrag(new UnityEngine.EventSystems.PointerEventData { position = new Vector2(1160, 540) });
+            Frames(2);
+            Assert.Equal(1f, CrossPlatformInputManager.GetAxis("Horizontal"));
+            Assert.True(player.StateMachine.InState(CharacterStateType.Walk));
+            Assert.Equal(new Vector3(1, 0, 0), player.RequestMoveDirection);
+
+            joystick.OnPointerUp(new UnityEngine.EventSystems.PointerEventData());
+            Frames(2);
+            Assert.True(player.StateMachine.InState(CharacterStateType.Idle));
+        }
+
+        [Fact]
         public void WalkingPlayerIsStoppedByAnEnemyButNotByATeammate()
         {
             Character player = CreatePlayer(Vector3.zero);

@@ -1,12 +1,14 @@
 using System.Collections.Generic;
 using JaldeLio;
+using RenderHeads.Media.AVProVideo;
 using UnityEngine;
+using UnityEngine.Playables;
 using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
 {
-    // The first commit's UI widgets over frames of the engine stand-in's player loop.
+    // The first commit's UI widgets over frames of the engine stand-in's player loop, its cutscene playables and video helper.
     public class WidgetTests
     {
         public WidgetTests() => PlayerLoop.Reset();
@@ -67,6 +69,39 @@ namespace Game.Tests
             var rect = (RectTransform)go.transform;
             Assert.Equal(new Vector2(width, height), rect.sizeDelta);
             Assert.Equal(new Vector2(0.5f, 0.5f), rect.anchorMin);
+        }
+    
+
+        [Fact]
+        public void UIFadeClipPlayedFadesInThroughTheCombatProxyOnce()
+        {
+            TestLua.Start(@"fades = {}
+                local combat = {fadeIn = function(self, color, fadeIn, fadeTime, duration) fades[#fades + 1] = {color, fadeIn, fadeTime} end}
+                GameFacade = {retrieveProxy = function(self, name) if name == 'CombatProxy' then return combat end end}");
+            var clip = new UIFadePlayableAsset { fadeInTime = 0.5f };
+
+            var playable = (ScriptPlayable<UIFadePlayableBehaviour>)clip.CreatePlayable(default, null);
+            playable.GetBehaviour().OnBehaviourPlay(playable, default);
+
+            object[] fade = LuaScriptService.Instance.LuaEnv.DoString("return #fades, fades[1][1], fades[1][2], fades[1][3]");
+            Assert.Equal(new object[] { 1L, Color.black, true, 0.5 }, fade);
+        }
+
+        [Fact]
+        public void MediaPlayerHelperCallsBackOnceWhenPlayingFinishesAndForgetsOnDestroy()
+        {
+            var go = new GameObject("video", typeof(MediaPlayer), typeof(MediaPlayerEventHelper));
+            var player = go.GetComponent<MediaPlayer>();
+            var helper = go.GetComponent<MediaPlayerEventHelper>();
+            int finished = 0, started = 0;
+            helper.FinishedPlaying = () => finished++;
+            helper.Started = () => started++;
+
+            player.Events.Invoke(player, MediaPlayerEvent.EventType.FinishedPlaying, default);
+            Object.DestroyImmediate(go);
+
+            Assert.Equal((1, 0), (finished, started));
+            Assert.Null(helper.FinishedPlaying);
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for RenderHeads AVPro Video's MediaPlayer, MediaPlayerEvent, ErrorCode and AudioOutput:
-// the components and the event the game listens to. Plain: no video is decoded, so no event is ever raised.
+// the components and the event the game listens to. Plain: no video is decoded, so the player raises no event
+// itself; an event invoked on its Events reaches the listeners.
 using UnityEngine;
 using UnityEngine.Events;
 
