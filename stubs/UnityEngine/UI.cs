@@ -42,7 +42,7 @@ namespace UnityEngine.EventSystems
     public class PointerEventData
     {
         public Vector2 position { get; set; }
-        public Vector2 delta { get; set; }
+        public Vector2 delta { get; }
         public Camera enterEventCamera { get; }
     }
 }
