@@ -13,5 +13,12 @@ namespace JaldeLio
         public bool Flashing;
         public float FlashFactor;
         public float FlashDuration;
+
+        // 边缘光与受击闪白作用于角色模型上所有渲染器的材质
+        public override void SetupComponent() {
+            foreach (Renderer renderer in Subling<Character>().ModelRoot.GetComponentsInChildren<Renderer>()) {
+                rimLightMaterials.Add(renderer.material);
+            }
+        }
     }
 }
