@@ -126,6 +126,26 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void HitFlashesTheTargetsMaterialAndTheFlashFades()
+        {
+            StartStage();
+            var grunt = SpawnGrunt(2);
+            CharacterMaterial flash = grunt.Character.Subling<CharacterMaterial>();
+            var material = grunt.Character.ModelRoot.GetComponentInChildren<Renderer>().material;
+
+            // the player's standing-still passive (6002) sets off its blast (5001) on the first frame: the grunt is hit
+            // and flashes for 0.2 s on the materials of its model's renderers
+            Frame(0.05f);
+            Frame(0.05f);
+            Assert.True(material.HasProperty("_FlashFactor"));
+            Assert.Equal(0.75f, flash.FlashFactor, 3);
+
+            Frame(0.2f);
+            Assert.False(flash.Flashing);
+            Assert.Equal(0f, flash.FlashFactor);
+        }
+
+        [Fact]
         public void PassiveSpellTriggersOnlyOnItsCondition()
         {
             var player = StartStage();
