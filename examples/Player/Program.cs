@@ -1,6 +1,6 @@
 // The host: plays Unity's part. It loads the start scene as Unity would (a GameObject with App,
 // IsStandaloneStartTestScene set as the test scene sets it), gives Lua its main.lua, ticks the frames
-// asked on the command line (default 600), then destroys App (AppService.Shutdown).
+// asked on the command line (default 600) or until the game is over, then destroys App (AppService.Shutdown).
 using System;
 using JaldeLio;
 using UnityEngine;
@@ -21,7 +21,7 @@ for (int frame = 0; frame < frames; frame++)
     CrossPlatformInputManager.SetAxis("Vertical", frame >= 60 && frame < 128 ? 1f : 0f);
     if (frame >= 128 && frame % 20 == 0) CrossPlatformInputManager.SetButtonDown("Attack");
     PlayerLoop.Tick(1 / 30f);
-    if (frame % 30 == 29 && GameplayService.Instance.World != null)
+    if ((frame % 30 == 29 || GameplayService.Instance.GameOver) && GameplayService.Instance.World != null)
     {
         foreach (Character character in GameplayService.Instance.World.AllComponents<Character>())
         {
@@ -30,6 +30,7 @@ for (int frame = 0; frame < frames; frame++)
                 character.Entity.transform.position, character.StateMachine?.CurrentStateData?.name, status?.HP, status?.TotalHP);
         }
     }
+    if (GameplayService.Instance.GameOver) break;
 }
 
 UnityEngine.Object.DestroyImmediate(go);

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using EvdaNo.common;
 using GaldaTor;
 using JaldeLio;
@@ -141,8 +143,9 @@ namespace Game.Tests
         [Fact]
         public void SpawnerPushesWavesAtItsIntervalUpToItsTotal()
         {
-            // the stage opens spawner "wave" (interval 1000 ms, 2 per wave, 3 in all, skip at 5) at start, here at t = 10 s
+            // the level tree opens spawner "wave" (interval 1000 ms, 2 per wave, 3 in all, skip at 5) at its first run, here at t = 10 s
             StartStage(10f);
+            AIService.Instance.Update();
             Standalone.Update();
             var wave = GameplayService.Instance.FindCharactersWithGroupName("wave");
             Assert.Equal(2, wave.Count);
@@ -164,19 +167,56 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void BehaviacMethodsCalledByNameReachTheirImpl()
+        public void GruntsTreeWalksItToThePlayerAndItsSpellHurtsThePlayer()
         {
-            StartStage();
-            var grunt = SpawnGrunt(4, "ai");
-            var agent = (behaviac.Agent)grunt.AIComponent.AIBehavTree;
+            var player = StartStage();
+            var grunt = SpawnGrunt(6);
 
-            Standalone.BTGameController.InvokeMethod("ActAddBuffToMonster", "ai", 4002);
+            for (int i = 0; i < 30; i++) Frame(0.1f);
 
-            Assert.Equal(true, agent.InvokeMethod("ConHasBuffById", 4002));
-            Assert.Equal(false, agent.InvokeMethod("ConHasBuffById", 4003));
-            // auto-fight: the player at the origin, the stage's first check point at (0, 0, 8)
-            var auto = AIUtility.AddAutoController(GameplayService.Instance.LocalPlayer, "hero");
-            Assert.Equal(8f, auto.InvokeMethod("ConDistanceToCheckPoint", 0));
+            Assert.True(grunt.Entity.transform.position.z < 2f);
+            Assert.True(player.StandaloneCharacterAttribute.Hp < 1000f);
+        }
+
+        [Fact]
+        public void LevelTreeEndsTheStageWhenTheLastWaveIsDead()
+        {
+            StartStage(10f);
+            for (int wave = 0; wave < 2; wave++)
+            {
+                Assert.False(GameplayService.Instance.GameOver);
+                AIService.Instance.Update();
+                Standalone.Update();
+                foreach (Character grunt in GameplayService.Instance.FindCharactersWithGroupName("wave"))
+                    if (grunt.IsAlive()) Standalone.KillCharacter(grunt.Subling<StandaloneCompontentTuple>());
+                Frame(1.1f);
+            }
+            AIService.Instance.Update();
+
+            Assert.True(GameplayService.Instance.GameOver);
+            Assert.Equal(3, GameplayService.Instance.FindCharactersWithGroupName("wave").Count);
+            Assert.Contains("StandaloneGameServiceProxy.GameOver", TestLua.Calls());
+        }
+
+        [Fact]
+        public void AutoFightWalksThePlayerToAnEnemyAndATreePathWithNoFileLeavesItIdle()
+        {
+            var player = StartStage();
+            SpawnGrunt(8).AIComponent.InBreak = true;
+            var log = new StringWriter();
+            TextWriter error = Console.Error;
+            Console.SetError(log);
+            AIUtility.AddAutoController(player.Character, "none");
+            Console.SetError(error);
+
+            for (int i = 0; i < 10; i++) Frame(0.1f);
+            Assert.Contains("AutoFight/none", log.ToString());
+            Assert.Equal(Vector3.zero, player.Entity.transform.position);
+
+            AIUtility.RemoveAutoController(player.Character);
+            AIUtility.ActivateAutoFight(player.Character, true); // role 1001's auto-fight tree, "hero"
+            for (int i = 0; i < 20; i++) Frame(0.1f);
+            Assert.True(player.Entity.transform.position.z > 4f);
         }
 
         [Fact]

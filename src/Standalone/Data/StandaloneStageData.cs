@@ -40,7 +40,7 @@ namespace JaldeLio.Data
         public PosPointData[] spawn_point;
     }
 
-    // 单机关卡数据(Resources/Stage/<关卡id>.json)：位置点、出生组、刷怪组、评星条件、自动战斗路径点、参战角色与关卡脚本的开场动作
+    // 单机关卡数据(Resources/Stage/<关卡id>.json)：位置点、出生组、刷怪组、评星条件、自动战斗路径点与参战角色
     public class StandaloneStageData
     {
         public Dictionary<string, PosPointData> location_points = new Dictionary<string, PosPointData>();
@@ -49,7 +49,6 @@ namespace JaldeLio.Data
         public List<CombatStarInfo> stars = new List<CombatStarInfo>();
         public List<PosPointData> check_points = new List<PosPointData>();
         public List<NpcSpawnInfo> players = new List<NpcSpawnInfo>();
-        public List<string[]> start_actions = new List<string[]>();
     }
 
     // 单机模式下参战的伙伴

@@ -1,6 +1,6 @@
 // Stand-in for behaviac (Tencent's behaviour-tree runtime): Agent, EBTStatus, Workspace and BehaviorLoader.
-// No behaviour-tree files exist, so no tree runs; a method that the generated register.cs registered
-// is called by its name through Agent.InvokeMethod.
+// An agent's current tree (btsetcurrent) is loaded from its file under Resources/ and run once by each btexec
+// (BehaviorTree.cs); a method that the generated register.cs registered is called by its name through Agent.InvokeMethod.
 using System;
 using System.Collections;
 using System.Globalization;
@@ -13,10 +13,25 @@ namespace behaviac
         BT_INVALID,
         BT_SUCCESS,
         BT_FAILURE,
+        BT_RUNNING,
     }
 
     public class Agent : MonoBehaviour
     {
+        BehaviorTree _currentTree;
+
+        // Makes the tree of relativePath current; a path with no file is logged and leaves the agent without a tree.
+        public void btsetcurrent(string relativePath)
+        {
+            _currentTree = BehaviorTree.Load(relativePath);
+        }
+
+        // Runs the current tree once; an agent without a tree does nothing.
+        public EBTStatus btexec()
+        {
+            return _currentTree != null ? _currentTree.Exec(this) : EBTStatus.BT_INVALID;
+        }
+
         // Runs the method registered for this agent's type under methodName, with the given arguments
         // (handed over as parameter texts, as a tree file would); returns its result (null for a void method).
         public object InvokeMethod(string methodName, params object[] args)

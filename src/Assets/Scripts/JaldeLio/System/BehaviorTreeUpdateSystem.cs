@@ -1,5 +1,5 @@
 namespace JaldeLio {
-	// 按各自的更新周期驱动怪物与自动战斗的Agent(此处没有行为树文件，只推进各自的事件与状态)
+	// 按各自的更新周期驱动怪物与自动战斗的Agent：推进各自的事件与状态，再执行其行为树
 	public class BehaviorTreeUpdateSystem : ISystem
 	{
 		public const string NAME = "BehaviorTreeUpdateSystem";
@@ -24,6 +24,7 @@ namespace JaldeLio {
 				else if (ai.AIBehavTree is AutoController) {
 					(ai.AIBehavTree as AutoController).EventCenter.UpdateDelayEvent();
 				}
+				ai.AIBehavTree.btexec();
 			}
 		}
 	}

@@ -13,6 +13,7 @@ namespace JaldeLio
 
         public void InitBT(string path) {
             TreePath = path;
+            btsetcurrent(path);
         }
 
         public behaviac.EBTStatus ActAddBuffToPlayerIndex(int player_index, int buff_id) {
@@ -36,6 +37,11 @@ namespace JaldeLio
         // 单机模式下只有本地玩家
         public bool ConIsAllPlayersLoadComplete() {
             return true;
+        }
+
+        // 参战角色全部阵亡
+        public bool ConIsAllPlayersDead() {
+            return !GameplayService.Instance.TeamCharacters.Exists(character => character.IsAlive());
         }
 
         public behaviac.EBTStatus ActAddBuffToMonster(string group_name, int buff_id) {

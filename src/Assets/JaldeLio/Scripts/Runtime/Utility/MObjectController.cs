@@ -9,6 +9,7 @@ namespace JaldeLio
 
         public void InitBT(string path, SceneObject sceneObject) {
             TreePath = path;
+            btsetcurrent(path);
             Impl.InitMObjectControllerImpl(sceneObject);
         }
 

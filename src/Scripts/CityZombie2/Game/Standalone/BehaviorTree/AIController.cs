@@ -11,6 +11,7 @@ namespace JaldeLio
 
         public void InitBT(string path, StandaloneCompontentTuple ai) {
             TreePath = path;
+            btsetcurrent(path);
             Impl.InitAIControllerImpl(ai);
         }
 

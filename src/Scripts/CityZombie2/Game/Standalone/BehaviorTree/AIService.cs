@@ -30,6 +30,7 @@ namespace JaldeLio
 
         public void Start() {
             IsStartAI = true;
+            _nextGameControllerTime = 0;
         }
 
         public void Stop() {
@@ -44,6 +45,7 @@ namespace JaldeLio
             }
             _nextGameControllerTime = now + GameControllerUpdateCycle;
             gameController.Impl.EventCenter.UpdateDelayEvent();
+            gameController.btexec();
             gameController.Impl.UpdateGameControllerImpl();
         }
 

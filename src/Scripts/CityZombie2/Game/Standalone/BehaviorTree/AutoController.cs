@@ -17,6 +17,7 @@ namespace JaldeLio
 
         public void InitBT(string path, Character character) {
             TreePath = path;
+            btsetcurrent(path);
             _character = character;
             _navigation = character.Subling<PlayerAutoNavigation>();
             _lockTarget = character.Subling<PlayerLockTarget>();

@@ -68,7 +68,7 @@ namespace JaldeLio
             return true;
         }
 
-        // 进入单机关卡：取Lua半边，读Resources/Stage/<关卡id>.json，创建关卡脚本的Agent并执行其开场动作
+        // 进入单机关卡：取Lua半边，读Resources/Stage/<关卡id>.json，创建关卡脚本的Agent(其行为树由AIService驱动)
         public void StartStage(int stageId) {
             IGameFacade facade = GameFacadeService.Instance.Facade;
             Proxy = facade.retrieveProxy("StandaloneGameServiceProxy").Cast<IStandaloneGameServiceProxy>();
@@ -90,10 +90,6 @@ namespace JaldeLio
             BTGameController.InitBT(GameplayService.Instance.StageInfo.BehavicName);
             BTGameController.Impl.SetEntityWorld(GameplayService.Instance.World);
             AIService.Instance.Start();
-            // 没有行为树文件：关卡数据给出关卡脚本开场时调用的GameController方法及其参数
-            foreach (string[] action in _stage.start_actions) {
-                BTGameController.InvokeMethod(action[0], action.Skip(1).ToArray());
-            }
         }
 
         public void Update() {
@@ -164,6 +160,8 @@ namespace JaldeLio
             status.SpawnPosition = info.Position;
             status.InPatrolState = true;
             tuple.StandaloneMonsterStatus = status;
+            tuple.StandaloneMove.WalkSpeed = monsterInfo.WalkSpeed;
+            tuple.StandaloneMove.RunSpeed = monsterInfo.RunSpeed;
 
             tuple.AIComponent = entity.AddEntityComponent<AIComponent>();
             tuple.AIComponent.UpdateCycle = AIService.Instance.AIControllerUpdateCycle;
@@ -276,6 +274,7 @@ namespace JaldeLio
         public void GameOver(GameResult result) {
             CurrentGameStatus = GameStatus.GAME_END;
             GameplayService.Instance.GameOver = true;
+            AIService.Instance.Stop();
             Proxy.GameOver(result);
         }
 
