@@ -12,7 +12,7 @@ namespace Game.Tests
 {
     // The offline (standalone) stage as the program starts it: shipped tables, Resources/Stage/1.json,
     // a Lua facade whose proxies accept and record every call. The player (role 1001, type 1, damage 20, defence 10) stands at the origin;
-    // grunts (monster 7001, type 2, damage 10, defence 15, 1000 hp) are spawned where a test needs them.
+    // grunts (monster 7001, type 2, damage 10, defence 15, here with 1000 hp) are spawned where a test needs them.
     public class OfflineTests : System.IDisposable
     {
         static StandaloneGameService Standalone => StandaloneGameService.Instance;
@@ -184,8 +184,8 @@ namespace Game.Tests
             StartStage(10f);
             for (int wave = 0; wave < 2; wave++)
             {
-                Assert.False(GameplayService.Instance.GameOver);
                 AIService.Instance.Update();
+                Assert.False(GameplayService.Instance.GameOver);
                 Standalone.Update();
                 foreach (Character grunt in GameplayService.Instance.FindCharactersWithGroupName("wave"))
                     if (grunt.IsAlive()) Standalone.KillCharacter(grunt.Subling<StandaloneCompontentTuple>());

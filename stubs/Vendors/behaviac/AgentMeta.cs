@@ -83,7 +83,7 @@ namespace behaviac
         }
     }
 
-    // Plain: comparers serve conditions in behaviour trees, and none exist.
+    // Plain: the trees' conditions compare through .NET's default comparer.
     public static class ComparerRegister
     {
         public static void RegisterType<T, TCOMPARER>() where TCOMPARER : ICompareValue, new()

@@ -1,7 +1,7 @@
 // Stand-in for behaviac's behaviour-tree runtime (BehaviorTree, BehaviorTask): a tree is the file Resources/<path>.json,
-// one JSON object per node, {kind, method, args, op, value, children}. The kinds the shipped trees use:
-// sequence (goes on while its children succeed), selector (goes on while they fail), loop (runs its child at each exec,
-// forever running), condition (method's result op value, op Equal or GreaterEqual) and action (the method's EBTStatus,
+// one JSON object per node, {kind, method, args, op, value, children}. The kinds the shipped trees use: sequence (goes on
+// while its children succeed), selector (goes on while they fail), loop (runs its child at each exec, forever running),
+// condition (the method's result compared with value by op: Equal, or GreaterEqual) and action (the method's EBTStatus,
 // success for any other result). Methods are the agent's registered ones, called by name with the texts in args.
 // A composite whose child is running resumes at that child on the next exec, as behaviac's tasks do.
 using System;
@@ -72,8 +72,8 @@ namespace behaviac
                 case "condition":
                     object result = agent.InvokeMethod(node.method, node.args);
                     int order = Comparer.Default.Compare(result, Convert.ChangeType(node.value, result.GetType(), CultureInfo.InvariantCulture));
-                    return (node.op == "Equal" ? order == 0 : node.op == "GreaterEqual" ? order >= 0 : throw new InvalidDataException("unknown operator " + node.op))
-                        ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
+                    bool holds = node.op == "GreaterEqual" ? order >= 0 : order == 0;
+                    return holds ? EBTStatus.BT_SUCCESS : EBTStatus.BT_FAILURE;
                 case "action":
                     return agent.InvokeMethod(node.method, node.args) is EBTStatus actionStatus ? actionStatus : EBTStatus.BT_SUCCESS;
             }
