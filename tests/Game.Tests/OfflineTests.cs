@@ -134,6 +134,7 @@ namespace Game.Tests
             var grunt = SpawnGrunt(2);
             CharacterMaterial flash = grunt.Character.Subling<CharacterMaterial>();
             var material = grunt.Character.ModelRoot.GetComponentInChildren<Renderer>().material;
+            AIService.Instance.Update(); // the level tree starts the game
 
             // the player's standing-still passive (6002) sets off its blast (5001) on the first frame: the grunt is hit
             // and flashes for 0.2 s on the materials of its model's renderers
