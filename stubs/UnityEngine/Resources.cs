@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.Resources and TextAsset: assets are files under the first "Resources" folder above the current directory.
 // A TextAsset is any file; a GameObject prefab is a "<path>.prefab" node list: one line per node,
-// "child/path" or "child/path:Component1,Component2" (":Components" alone for the root); a missing asset is a blank placeholder.
+// "child/path" or "child/path:Component1,Component2" (":Components" alone for the root); a missing asset is a blank placeholder,
+// and an empty path names nothing: it loads null, as in Unity.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -37,6 +38,7 @@ namespace UnityEngine
 
         public static T Load<T>(string path) where T : Object
         {
+            if (string.IsNullOrEmpty(path)) return null;
             if (s_Loaded.TryGetValue((path, typeof(T)), out Object loaded) && loaded) return (T)loaded;
             return (T)(s_Loaded[(path, typeof(T))] = LoadFile(path, typeof(T)));
         }

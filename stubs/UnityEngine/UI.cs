@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine.Events, UnityEngine.EventSystems and UnityEngine.UI. No EventSystem sends pointer events:
-// the host hands PointerEventData to a widget's handlers. UnityEvent<T0, T1, T2> keeps its listeners and Invoke calls them;
-// the argument-less UnityEvent is not raised, so it keeps none. Graphics keep their state, nothing is drawn.
+// the host hands PointerEventData (position, delta, enterEventCamera set as the EventSystem sets them) to a widget's handlers.
+// A UnityEvent keeps its listeners and Invoke calls them: the host clicks a Button by invoking its onClick.
+// Graphics keep their state, nothing is drawn.
 
 namespace UnityEngine.Events
 {
@@ -9,21 +10,23 @@ namespace UnityEngine.Events
 
     public abstract class UnityEventBase
     {
-        public void RemoveAllListeners() { }
+        protected System.Delegate m_Calls;
+
+        public void RemoveAllListeners() => m_Calls = null;
     }
 
     public class UnityEvent : UnityEventBase
     {
-        public void AddListener(UnityAction call) { }
+        public void AddListener(UnityAction call) => m_Calls = System.Delegate.Combine(m_Calls, call);
+
+        public void Invoke() => ((UnityAction)m_Calls)?.Invoke();
     }
 
     public abstract class UnityEvent<T0, T1, T2> : UnityEventBase
     {
-        UnityAction<T0, T1, T2> m_Calls;
+        public void AddListener(UnityAction<T0, T1, T2> call) => m_Calls = System.Delegate.Combine(m_Calls, call);
 
-        public void AddListener(UnityAction<T0, T1, T2> call) => m_Calls += call;
-
-        public void Invoke(T0 arg0, T1 arg1, T2 arg2) => m_Calls?.Invoke(arg0, arg1, arg2);
+        public void Invoke(T0 arg0, T1 arg1, T2 arg2) => ((UnityAction<T0, T1, T2>)m_Calls)?.Invoke(arg0, arg1, arg2);
     }
 }
 
@@ -42,8 +45,8 @@ namespace UnityEngine.EventSystems
     public class PointerEventData
     {
         public Vector2 position { get; set; }
-        public Vector2 delta { get; }
-        public Camera enterEventCamera { get; }
+        public Vector2 delta { get; set; }
+        public Camera enterEventCamera { get; set; }
     }
 }
 
@@ -88,6 +91,9 @@ namespace UnityEngine.UI
     {
         public class ButtonClickedEvent : UnityEvent { }
 
-        public ButtonClickedEvent onClick { get; } = new ButtonClickedEvent();
+        ButtonClickedEvent m_OnClick;
+
+        // Made on first use, so a prefab's Button holds none and each instantiated Button gets its own listeners.
+        public ButtonClickedEvent onClick => m_OnClick ?? (m_OnClick = new ButtonClickedEvent());
     }
 }

@@ -38,6 +38,8 @@ namespace Game.Tests
                 MonsterInfo.CreateBuilder().SetId(100).SetModelName("Characters/Monster").SetScale(1f).SetHeight(2f).SetRadius(0.6f)
                     .SetRank(1).SetMaxHp(100).AddSpellArray(41).SetStateName("Monster").BuildPartial(),
             }, m => m.Id);
+            // a one-handed weapon: its optional left model is left empty
+            DataManager.Instance.SetTable(new[] { SkinInfo.CreateBuilder().SetId(1201).SetCombatModel("Weapons/Sword").BuildPartial() }, s => s.Id);
         }
 
         public void Dispose() => CrossPlatformInputManager.SetAxis("Vertical", 0f);
@@ -49,7 +51,7 @@ namespace Game.Tests
         {
             var param = new PlayerCreatorParameter {
                 playerInfo = GamePlayerInfo.CreateBuilder().SetPlayerId(7).SetTeamId(1).BuildPartial(),
-                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(7).SetTypeId(1).SetX(position.x).SetY(position.y).SetZ(position.z)
+                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(7).SetTypeId(1).SetWeaponId(1201).SetX(position.x).SetY(position.y).SetZ(position.z)
                     .SetHp(100).SetMaxHp(100).SetStayPower(100).SetMaxStayPower(100).BuildPartial(),
                 isLocal = true,
             };
@@ -82,7 +84,7 @@ namespace Game.Tests
             camera.TargetPlayer = player;
             player.Subling<PlayerInput>().Camera = camera;
             PlayerCameraUtility.SetCameraDefault(camera, 12f, 5f);
-            PlayerCameraUtility.ResetPlayerCamera(camera);
+            camera.BlendCameraMode(CameraMode.Default);
             return camera;
         }
 
@@ -92,6 +94,9 @@ namespace Game.Tests
             Character player = CreatePlayer(Vector3.zero);
             Frames(1);
             Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("idle"));
+            WeaponInventory weapons = player.Subling<WeaponInventory>();
+            Assert.True(weapons.RightWeapon);
+            Assert.Null(weapons.LeftWeapon);
 
             // attack1 (Resources/StateData/Player.json): 500 ms, BlockState(Attack) at 0 ms, UnBlockState(Attack) at 200 ms.
             CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
@@ -249,11 +254,12 @@ namespace Game.Tests
         public void ControlledStatesRecoverThroughTheirFollowUpStates()
         {
             Character monster = CreateMonster(1001, new Vector3(0, 0, 5));
-            Frames(1);
+            // Stunned after 4 s of standing: the stun lasts its own 0.5 s.
+            Frames(40);
             CharacterControlUtility.Stun(monster, 0.5f);
-            Frames(3);
+            Frames(5);
             Assert.True(monster.StateMachine.InState(CharacterStateType.Stun));
-            Frames(4);
+            Frames(1);
             Assert.True(monster.StateMachine.InState(CharacterStateType.Idle));
 
             // Up at 5 m/s against 20 m/s²: back on the ground after 0.5 s.

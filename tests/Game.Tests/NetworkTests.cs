@@ -112,7 +112,7 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void LocalPlayersAttackReportsTheCharactersInFrontOfIt()
+        public void LocalPlayersAttackRequestsItsSpellAndReportsTheCharactersInFrontOfIt()
         {
             Character player = CreatePlayer(5, true).GetEntityComponent<Character>();
             CreateMonster(7, new Vector3(1f, 0f, 0f));
@@ -123,6 +123,8 @@ namespace Game.Tests
             CharacterControlUtility.Attack(player, SpellInfo.CreateBuilder().SetId(33).AddStateIdArray(101).Build());
             Frames(5, () => false);
 
+            PlayerCastSpellReq req = PlayerCastSpellReq.ParseFrom(_server.Receive(2000, 10018).Item2);
+            Assert.Equal((33u, 5u), (req.SpellId, req.PartnerId));
             PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
             Assert.Equal((5u, 33u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
             Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);

@@ -4,6 +4,7 @@ using JaldeLio;
 using JaldeLio.Data;
 using JaldeLio.Standalone;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using Xunit;
 
 namespace Game.Tests
@@ -87,6 +88,7 @@ namespace Game.Tests
             var player = StartStage();
             var grunt = SpawnGrunt(3.8f); // in the skill's circle (4 m), out of the player's standing-still blast (3 m and its 0.5 m radius)
 
+            Cast(player, 9999); // no such spell: refused
             Cast(player, 2002);
             Frame(0.5f);
 
@@ -94,6 +96,38 @@ namespace Game.Tests
             // no crit, no damage bonus; ceil(8.52 * [0.95, 1.05]) = 9
             Assert.Equal(1000f - 9f, grunt.StandaloneCharacterAttribute.Hp);
             Assert.Equal(1000f, player.StandaloneCharacterAttribute.Hp);
+        }
+
+        [Fact]
+        public void CameraRotationPadDragTurnsTheCamera()
+        {
+            StartStage();
+            PlayerCamera camera = GameplayService.Instance.World.AnyComponent<PlayerCamera>();
+            var pad = new GameObject("pad").AddComponent<CameraRotationPad>();
+
+            // a twelfth of the view's width at 540 degrees per width
+            var drag = new PointerEventData { delta = new Vector2(camera.DefaultCamera.pixelWidth / 12f, 0), enterEventCamera = camera.DefaultCamera };
+            pad.OnBeginDrag(drag);
+            pad.OnDrag(drag);
+            Frame(0.1f);
+            pad.OnEndDrag(drag);
+            Frame(0.1f);
+
+            Assert.Equal(45f, camera.Entity.transform.eulerAngles.y, 1);
+        }
+
+        [Fact]
+        public void LeadersDeathSwitchesToThePartner()
+        {
+            var leader = StartStage();
+            var grunt = SpawnGrunt(2);
+            leader.StandaloneCharacterAttribute.Hp = 1f;
+
+            StandaloneExplosionUtility.SpawnExplosion(Id(grunt), 2, 5001, Vector3.zero, 0, 2001, 0);
+            Frame(0.1f);
+
+            Assert.False(leader.Character.IsAlive());
+            Assert.Contains("GameplayProxy.switchRole", TestLua.Calls());
         }
 
         [Fact]

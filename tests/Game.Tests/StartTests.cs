@@ -1,6 +1,7 @@
 using System.IO;
 using JaldeLio;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 namespace Game.Tests
@@ -54,6 +55,25 @@ namespace Game.Tests
             Assert.NotSame(world, GameplayService.Instance.World);
             Assert.NotSame(luaEnv, LuaScriptService.Instance.LuaEnv);
             Assert.True(GameplayService.Instance.LocalPlayer);
+            Object.DestroyImmediate(app);
+        }
+
+        [Fact]
+        public void RepairButtonAsksAndTheDialogsOKRestartsTheServices()
+        {
+            GameObject app = StartApp();
+            EntityWorld world = GameplayService.Instance.World;
+            // the startup view as AppService shows it, with its repair button
+            GameObject view = Object.Instantiate(Resources.Load<GameObject>("StartupView/StartupView"));
+            Transform repair = view.transform.Find("RepairView");
+
+            repair.Find("RepairButton").GetComponent<Button>().onClick.Invoke();
+            Transform dialog = repair.GetComponentInChildren<StartupDialogView>().transform;
+            Assert.Equal(AppService.Instance.GetLanguageSpecifcString("RepairResourceMessage"), dialog.Find("Frame/Message").GetComponent<Text>().text);
+            dialog.Find("Frame/ButtonGroup/OK").GetComponent<Button>().onClick.Invoke();
+
+            Assert.NotSame(world, GameplayService.Instance.World);
+            Object.DestroyImmediate(view);
             Object.DestroyImmediate(app);
         }
     }

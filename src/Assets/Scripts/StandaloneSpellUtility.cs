@@ -92,12 +92,12 @@ namespace JaldeLio.Standalone
             spellStatus.KilledActorCount = 0;
             spellStatus.IsSpellHit = false;
             spellStatus.UseEnergyEffect = false;
-            spellStatus.SetSpellAddEnergy((int)spellInfo.Id, false);
-            spellStatus.SetSpellHitTarget((int)spellInfo.Id, false);
             spellStatus.DamageCoeff = spellData.damageFactor;
             spellStatus.SpellInfo = spellInfo;
             if (null != spellStatus.SpellInfo)
             {
+                spellStatus.SetSpellAddEnergy((int)spellInfo.Id, false);
+                spellStatus.SetSpellHitTarget((int)spellInfo.Id, false);
                 StandalonePassiveSpellUtility.TriggerEvent(character, EPassiveSpellTriggerType.EPassiveSpellTrigger_CastSpell);
 
                 if (spellStatus.SpellInfo.StateIdArrayList.Count < spellData.spellLevel)

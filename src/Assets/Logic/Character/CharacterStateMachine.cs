@@ -69,7 +69,7 @@ namespace JaldeLio
             ChangeState(stateData, null);
         }
 
-        // 切换状态(同一状态也重新开始)：上一状态的阻止与特效随之结束，时间轴从0开始
+        // 切换状态(同一状态也重新开始)：上一状态的阻止与特效随之结束，时间轴从0开始(恢复时间按上一状态的时间轴给出，随之换算)；进入新状态后才通知状态改变
         public void ChangeState(CharacterStateData stateData, SpellInfo spellInfo) {
             if (stateData == null) {
                 return;
@@ -85,14 +85,15 @@ namespace JaldeLio
             _blockedStates.Clear();
             CurrentState = _factory.GetState(stateData.type);
             CurrentStateData = stateData;
+            RecoverDuration -= StateTime;
             StateTime = 0;
             CurrentAnimationIndex = 0;
             NextStateActionIndex = 0;
             ExitingCurrentState = false;
+            CurrentState.OnEnter(this, spellInfo);
             if (stateChanged != null) {
                 stateChanged(this, prev, stateData);
             }
-            CurrentState.OnEnter(this, spellInfo);
         }
 
         public void FrameUpdate(int frameDuration) {

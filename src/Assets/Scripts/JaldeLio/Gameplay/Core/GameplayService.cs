@@ -85,7 +85,7 @@ namespace JaldeLio
                 camera.TargetPlayer = LocalPlayer;
                 LocalPlayer.Subling<PlayerInput>().Camera = camera;
                 PlayerCameraUtility.SetCameraDefault(camera, 12f, 5f);
-                PlayerCameraUtility.ResetPlayerCamera(camera);
+                camera.BlendCameraMode(CameraMode.Default);
             }
             else {
                 CombatCore = new CombatCoreNetwork() {

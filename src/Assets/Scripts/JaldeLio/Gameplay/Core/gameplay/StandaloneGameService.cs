@@ -133,6 +133,7 @@ namespace JaldeLio
                 new PlayerCreatorParameter() { playerInfo = playerInfo, partnerInfo = partnerInfo, isLocal = index == 0, isPartner = index > 0 });
             StandaloneCompontentTuple tuple = AddTuple(entity, info, info.MaxHp);
             tuple.StandalonePlayerStatus = entity.AddEntityComponent<StandalonePlayerStatus>();
+            entity.AddEntityComponent<PlayerPartner>().Index = index;
             entity.Init();
             CharacterControlUtility.Teleport(tuple.Character, position, Quaternion.Euler(0, point.yaw, 0));
             CharacterUtility.Stand(tuple.Character);
