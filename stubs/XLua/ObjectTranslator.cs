@@ -1,6 +1,7 @@
 // Stands in for XLua's ObjectTranslator and ObjectTranslatorPool: moves values between C# and Lua 5.4,
 // keeps C# objects as userdata (one per live object) with the metatable their wrap registers,
 // runs the wraps' __Register lazily (type -> loader map the game's registration file fills),
+// registers a type without a wrap by reflection (Utils.ReflectionWrap) when Lua first needs it,
 // and builds bridges when a Lua table is taken as a [CSharpCallLua] interface.
 // Every C# function reaches Lua through Dispatch and a small Lua closure: an error (luaL_error
 // or a C# exception) comes back as a marker that the closure raises, so no long jump crosses C#.
@@ -61,13 +62,14 @@ local function namespace(path)
 end
 local root = namespace(nil)
 CS = root
-local function end_obj(meta, methods, getters, setters, base)
+local function end_obj(meta, methods, getters, setters, base, item_get, item_set)
     for k, v in pairs(meta) do
         if type(k) == 'string' and k:sub(1, 2) ~= '__' then methods[k] = v; meta[k] = nil end
     end
     local base_index, base_newindex = base and base.__index, base and base.__newindex
     meta.__gc = gc
     meta.__index = function(obj, k)
+        if item_get and type(k) == 'number' then return item_get(obj, k) end
         local m = methods[k]
         if m ~= nil then return m end
         local g = getters[k]
@@ -75,6 +77,7 @@ local function end_obj(meta, methods, getters, setters, base)
         if base_index then return base_index(obj, k) end
     end
     meta.__newindex = function(obj, k, v)
+        if item_set and type(k) == 'number' then item_set(obj, k, v) return end
         local s = setters[k]
         if s ~= nil then s(obj, v) return end
         if base_newindex then return base_newindex(obj, k, v) end
@@ -92,13 +95,14 @@ local function end_cls(cls, meta, getters, setters, path)
         error('cannot set ' .. tostring(k), 2)
     end
     setmetatable(cls, meta)
+    if not path then return end
     local ns = root
     for part in path:gmatch('([^.]+)%.') do ns = ns[part] end
     rawset(ns, path:match('[^.]+$'), cls)
 end
 return wrap, function(e) return debug.traceback(tostring(e), 2) end,
     function(t, k) return t[k] end, function(t, k, v) t[k] = v end, end_obj, end_cls,
-    setmetatable({}, {__mode = 'v'}), {__gc = gc, __call = call_delegate}, {__gc = gc}
+    setmetatable({}, {__mode = 'v'}), {__gc = gc, __call = call_delegate}
 ";
 
         static readonly lua_CSFunction dispatch = Dispatch;
@@ -114,7 +118,7 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
         readonly Dictionary<Type, Func<int, LuaEnv, LuaBase>> bridgeCreators = new Dictionary<Type, Func<int, LuaEnv, LuaBase>>();
         internal readonly Dictionary<Type, int> metatableRefs = new Dictionary<Type, int>();
         internal readonly Dictionary<Type, int> classRefs = new Dictionary<Type, int>();
-        internal readonly int markerRef, wrapRef, errorFuncRef, pgettableRef, psettableRef, endObjRef, endClsRef, cacheRef, delegateMetaRef, plainMetaRef;
+        internal readonly int markerRef, wrapRef, errorFuncRef, pgettableRef, psettableRef, endObjRef, endClsRef, cacheRef, delegateMetaRef;
 
         internal ObjectTranslator(LuaEnv luaEnv, IntPtr L)
         {
@@ -128,8 +132,7 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
             PushRawFunction(L, Import);
             PushRawFunction(L, Collect);
             PushRawFunction(L, CallDelegate);
-            if (LuaAPI.lua_pcall(L, 4, 9, 0) != 0) throw new LuaException(LuaAPI.lua_tostring(L, -1));
-            plainMetaRef = Ref(L);
+            if (LuaAPI.lua_pcall(L, 4, 8, 0) != 0) throw new LuaException(LuaAPI.lua_tostring(L, -1));
             delegateMetaRef = Ref(L);
             cacheRef = Ref(L);
             endClsRef = Ref(L);
@@ -199,33 +202,40 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
 
         int Import(IntPtr L)
         {
-            if (!loaderTypes.TryGetValue(LuaAPI.lua_tostring(L, 1), out Type type)) return 0;
+            string name = LuaAPI.lua_tostring(L, 1);
+            if (!loaderTypes.TryGetValue(name, out Type type) && (type = FindType(name)) == null) return 0;
             Load(L, type);
-            if (!classRefs.TryGetValue(type, out int reference)) return 0;
-            LuaAPI.lua_getref(L, reference);
+            LuaAPI.lua_getref(L, classRefs[type]);
             return 1;
         }
 
-        bool Load(IntPtr L, Type type)
+        static Type FindType(string name)
         {
-            if (!loaders.TryGetValue(type, out Action<IntPtr> loader)) return false;
-            loaders.Remove(type);
-            loader(L);
-            return true;
+            foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type type = assembly.GetType(name);
+                if (type != null) return type;
+            }
+            return null;
+        }
+
+        // Registers the type once: through its wrap, or by reflection when it has none.
+        void Load(IntPtr L, Type type)
+        {
+            if (metatableRefs.ContainsKey(type)) return;
+            LuaAPI.lua_checkstack(L, 20);   // a registration pushes up to 12 values; its base type's registers on top of them
+            if (loaders.Remove(type, out Action<IntPtr> loader)) loader(L); else Utils.ReflectionWrap(L, type);
         }
 
         internal void PushMetatable(IntPtr L, Type type)
         {
-            for (Type t = type; t != null; t = t.BaseType)
+            if (typeof(Delegate).IsAssignableFrom(type))
             {
-                if (metatableRefs.TryGetValue(t, out int reference) || (Load(L, t) && metatableRefs.TryGetValue(t, out reference)))
-                {
-                    metatableRefs[type] = reference;
-                    LuaAPI.lua_getref(L, reference);
-                    return;
-                }
+                LuaAPI.lua_getref(L, delegateMetaRef);
+                return;
             }
-            LuaAPI.lua_getref(L, typeof(Delegate).IsAssignableFrom(type) ? delegateMetaRef : plainMetaRef);
+            Load(L, type);
+            LuaAPI.lua_getref(L, metatableRefs[type]);
         }
 
         int Collect(IntPtr L)
@@ -409,7 +419,11 @@ return wrap, function(e) return debug.traceback(tostring(e), 2) end,
 
         public bool Assignable<T>(IntPtr L, int idx)
         {
-            Type type = typeof(T);
+            return Assignable(L, idx, typeof(T));
+        }
+
+        public bool Assignable(IntPtr L, int idx, Type type)
+        {
             switch (LuaAPI.lua_type(L, idx))
             {
                 case LuaTypes.LUA_TNIL:
