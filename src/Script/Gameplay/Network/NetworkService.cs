@@ -40,15 +40,22 @@ namespace JaldeLio
             _packetHandlers.Add(handler);
         }
 
+        // Lua先于网络启动：Lua的包处理表(retrieveProxy("NetworkPacketHandler"))在此接入，连接前后的包都能收到
         public bool Initialize() {
             AddPacketHandler(CSPacketHandler.Instance);
+            var facade = GameFacadeService.Instance.Facade;
+            LuaTable luaHandlers = facade != null ? facade.retrieveProxy("NetworkPacketHandler") : null;
+            if (luaHandlers != null) {
+                _luaPacketHandler = new LuaPacketHandler(luaHandlers);
+                AddPacketHandler(_luaPacketHandler);
+            }
             if (Port != 0) {
                 Connect(Host, Port);
             }
             return true;
         }
 
-        // 连接游戏服务器；Lua的包处理表(retrieveProxy("NetworkPacketHandler"))同时接入
+        // 连接游戏服务器
         public void Connect(string host, int port) {
             Close();
             try {
@@ -57,12 +64,6 @@ namespace JaldeLio
             catch (SocketException e) {
                 Debug.LogErrorFormat("Connect {0}:{1} failed: {2}", host, port, e.Message);
                 return;
-            }
-            var facade = GameFacadeService.Instance.Facade;
-            LuaTable luaHandlers = facade != null ? facade.retrieveProxy("NetworkPacketHandler") : null;
-            if (_luaPacketHandler == null && luaHandlers != null) {
-                _luaPacketHandler = new LuaPacketHandler(luaHandlers);
-                AddPacketHandler(_luaPacketHandler);
             }
             _received = new ConcurrentQueue<(NetworkMessageType, int, byte[])>();
             new Thread(ReadPackets) { IsBackground = true }.Start(Tuple.Create(_client.GetStream(), _received));
@@ -105,7 +106,7 @@ namespace JaldeLio
             }
         }
 
-        // 在主线程分发收到的包：心跳直接回应，其余交给有该消息处理函数的每个handler
+        // 在主线程分发收到的包：心跳直接回应，其余交给DispatchPacket
         public void Update() {
             (NetworkMessageType type, int id, byte[] data) packet;
             while (_received != null && _received.TryDequeue(out packet)) {
@@ -118,14 +119,19 @@ namespace JaldeLio
                     Send((int)MessageId.PID_HeartBeatRpt, new byte[0]);
                     continue;
                 }
-                foreach (var handler in _packetHandlers.ToArray()) {
-                    if (handler.HasHandler(packet.id)) {
-                        try {
-                            handler.HandlePacket(packet.id, packet.data);
-                        }
-                        catch (Exception e) {
-                            Debug.LogErrorFormat("Packet {0} ({1} bytes) failed: {2}", packet.id, packet.data.Length, e);
-                        }
+                DispatchPacket(packet.id, packet.data);
+            }
+        }
+
+        // 交给有该消息处理函数的每个handler；单机模式的本地消息也从这里分发
+        public void DispatchPacket(int id, byte[] data) {
+            foreach (var handler in _packetHandlers.ToArray()) {
+                if (handler.HasHandler(id)) {
+                    try {
+                        handler.HandlePacket(id, data);
+                    }
+                    catch (Exception e) {
+                        Debug.LogErrorFormat("Packet {0} ({1} bytes) failed: {2}", id, data.Length, e);
                     }
                 }
             }

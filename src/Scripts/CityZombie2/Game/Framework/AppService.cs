@@ -30,7 +30,7 @@ namespace JaldeLio
             _startupView.name = "StartupView";
 
             SetStartupStatus("初始化服务", 0f);
-            AddServices(IDGenerateService.Instance, TimeService.Instance, AIService.Instance, NetworkService.Instance);
+            AddServices(IDGenerateService.Instance, TimeService.Instance, AIService.Instance);
 
             SetStartupStatus("加载配置表", 0.25f);
             DataManager.Instance.Load();
@@ -38,7 +38,7 @@ namespace JaldeLio
             StringDataManager.Instance.Load();
 
             SetStartupStatus("启动Lua", 0.5f);
-            AddServices(LuaScriptService.Instance, StandaloneGameService.Instance, GameplayService.Instance);
+            AddServices(LuaScriptService.Instance, NetworkService.Instance, StandaloneGameService.Instance, GameplayService.Instance);
 
             if (app.IsStandaloneStartTestScene) {
                 SetStartupStatus("进入单机测试关卡", 0.75f);

@@ -289,9 +289,9 @@ namespace JaldeLio
             Proxy.SendGameStateRpt((uint)type, value);
         }
 
-        // 单机模式下以本地消息代替服务器通知
+        // 单机模式下以本地消息代替服务器通知：与收到的同id的包到达同样的处理函数(包括Lua的)
         public void SendLocalMessage(int id, IMessageLite message) {
-            CSPacketHandler.Instance.HandleMessage(id, message);
+            NetworkService.Instance.DispatchPacket(id, message.ToByteArray());
         }
     }
 }
