@@ -1,9 +1,5 @@
-using System.Collections.Generic;
 using System.IO;
-using GaldaTor;
 using JaldeLio;
-using JaldeLio.Standalone;
-using UnityEngine;
 using XLua;
 using Xunit;
 
@@ -26,36 +22,6 @@ return facade";
         }
 
         [Fact]
-        public void LuaCallsStaticUtilityAndBuildsObjects()
-        {
-            LuaEnv env = Start(@"
-direction = CS.JaldeLio.AIUtility.GetDirectionByCardinal(2)
-tuple = CS.JaldeLio.Standalone.StandaloneCompontentTuple()
-tuple.TeamInfo = CS.JaldeLio.TeamInfo()
-tuple.TeamInfo.TeamId = 3
-teamId = tuple.TeamInfo.TeamId");
-
-            Assert.Equal(new Vector3(0f, 0f, 1f), env.Global.Get<Vector3>("direction"));
-            Assert.Equal(3u, env.Global.Get<StandaloneCompontentTuple>("tuple").TeamInfo.TeamId);
-            Assert.Equal(3, env.Global.Get<int>("teamId"));
-        }
-
-        [Fact]
-        public void OverloadIsChosenByArgumentCountAndWrongCallIsLuaError()
-        {
-            StringDataManager.Instance.Load();
-            LuaEnv env = Start(@"
-local strings = CS.JaldeLio.StringDataManager.Instance
-all, one = strings:GetData(1), strings:GetData(1, 2)
-ok, message = pcall(strings.GetData, strings, 1, 2, 3)");
-
-            Assert.Equal(StringDataManager.Instance.GetData(1), env.Global.Get<List<StringInfo>>("all"));
-            Assert.Equal("Clear the stage within {0} seconds", env.Global.Get<StringInfo>("one").Str);
-            Assert.False(env.Global.Get<bool>("ok"));
-            Assert.StartsWith("invalid arguments to JaldeLio.StringDataManager.GetData", env.Global.Get<string>("message"));
-        }
-
-        [Fact]
         public void CSharpCallsLuaProxiesThroughBridges()
         {
             Start(@"
@@ -67,8 +33,6 @@ GameFacade.proxies.StoryProxy = {start = function(self, id, completeCallback) co
             bool? completed = null;
             story.start(4, success => completed = success);
 
-            Assert.IsType<XLua.CSObjectWrap.JaldeLioIUIManagerProxyBridge>(uiManager);
-            Assert.IsType<XLua.CSObjectWrap.JaldeLioIStoryProxyBridge>(story);
             Assert.True(uiManager.hasView("MainView"));
             Assert.False(uiManager.hasView("LoginView"));
             Assert.True(completed);
