@@ -89,7 +89,9 @@ GameFacade = setmetatable({ retrieveProxy = function(self, name) return proxies[
 
             Assert.NotSame(world, GameplayService.Instance.World);
             Object.DestroyImmediate(view);
-    
+            Object.DestroyImmediate(app);
+        }
+
         [Fact]
         public void LuaReadsTheGamesObjectsItIsHanded()
         {
@@ -170,6 +172,7 @@ end", standaloneTestScene: false);
             GameObject app = StartApp(Main + @"
 tips = {}
 proxies.NetworkPacketHandler[10102] = function(bytes) tips[#tips + 1] = bytes end");
+            Tick(1);   // the level tree's first run shows the start tip
 
             byte[] tip = LuaScriptService.Instance.LuaEnv.Global.Get<LuaTable>("tips").Get<int, byte[]>(1);
             Assert.Equal(ShowTipNtf.CreateBuilder().SetType(EvdaNo.gs_cl.TipType.TT_GAME_START).SetParam(0).SetStrParam("").Build().ToByteArray(), tip);

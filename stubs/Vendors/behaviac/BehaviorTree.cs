@@ -18,12 +18,12 @@ namespace behaviac
     {
         class Node
         {
-            public string kind;
-            public string method;
-            public string[] args = new string[0];
-            public string op;
-            public string value;
-            public Node[] children;
+            public string kind { get; set; }
+            public string method { get; set; }
+            public string[] args { get; set; } = new string[0];
+            public string op { get; set; }
+            public string value { get; set; }
+            public Node[] children { get; set; }
         }
 
         readonly Node _root;
@@ -43,7 +43,7 @@ namespace behaviac
                 Debug.LogWarning("behaviac: no behaviour tree file for " + path + ", the agent does nothing");
                 return null;
             }
-            return new BehaviorTree(JsonSerializer.Deserialize<Node>(text, new JsonSerializerOptions { IncludeFields = true }));
+            return new BehaviorTree(JsonSerializer.Deserialize<Node>(text));
         }
 
         internal EBTStatus Exec(Agent agent)
