@@ -16,13 +16,8 @@ namespace JaldeLio
             }
         }
 
-        // Wwise的事件id：小写名称的FNV-1哈希
         public int GetIdFromString(string name) {
-            uint hash = 2166136261;
-            foreach (char c in name.ToLowerInvariant()) {
-                hash = (hash * 16777619) ^ c;
-            }
-            return (int)hash;
+            return (int)AkSoundEngine.GetIDFromString(name);
         }
 
         public void PostEvent(string name, GameObject gameObject) {
@@ -31,8 +26,8 @@ namespace JaldeLio
             }
         }
 
-        // 切换材质音效组：此处的Wwise不发声，没有可切换的
         public void SetSwitch(string switchGroup, string switchState, GameObject gameObject) {
+            AkSoundEngine.SetSwitch(switchGroup, switchState, gameObject);
         }
     }
 }
