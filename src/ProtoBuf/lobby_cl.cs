@@ -5,7 +5,7 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
 namespace EvdaNo.lobby_cl {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public sealed class ChangeOperatingActivityInfoNtf : pb::GeneratedMessageLite<ChangeOperatingActivityInfoNtf, ChangeOperatingActivityInfoNtf.Builder> {
+  public sealed partial class ChangeOperatingActivityInfoNtf : pb::GeneratedMessageLite<ChangeOperatingActivityInfoNtf, ChangeOperatingActivityInfoNtf.Builder> {
     private ChangeOperatingActivityInfoNtf() { }
     private static readonly ChangeOperatingActivityInfoNtf defaultInstance = new ChangeOperatingActivityInfoNtf().MakeReadOnly();
     private static readonly string[] _changeOperatingActivityInfoNtfFieldNames = new string[] { "activity_infos", "operater" };
@@ -234,49 +234,6 @@ namespace EvdaNo.lobby_cl {
         return MergeFrom(input, pb::ExtensionRegistry.Empty);
       }
       
-      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-        PrepareBuilder();
-        uint tag;
-        string field_name;
-        while (input.ReadTag(out tag, out field_name)) {
-          if(tag == 0 && field_name != null) {
-            int field_ordinal = global::System.Array.BinarySearch(_changeOperatingActivityInfoNtfFieldNames, field_name, global::System.StringComparer.Ordinal);
-            if(field_ordinal >= 0)
-              tag = _changeOperatingActivityInfoNtfFieldTags[field_ordinal];
-            else {
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              continue;
-            }
-          }
-          switch (tag) {
-            case 0: {
-              throw pb::InvalidProtocolBufferException.InvalidTag();
-            }
-            default: {
-              if (pb::WireFormat.IsEndGroupTag(tag)) {
-                return this;
-              }
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              break;
-            }
-            case 10: {
-              input.ReadMessageArray(tag, field_name, result.activityInfos_, global::EvdaNo.common.OperatingActivityInfo.DefaultInstance, extensionRegistry);
-              break;
-            }
-            case 16: {
-              object unknown;
-              if(input.ReadEnum(ref result.operater_, out unknown)) {
-                result.hasOperater = true;
-              } else if(unknown is int) {
-              }
-              break;
-            }
-          }
-        }
-        
-        return this;
-      }
-      
       public pbc::IPopsicleList<global::EvdaNo.common.OperatingActivityInfo> ActivityInfosList {
         get { return PrepareBuilder().activityInfos_; }
       }
@@ -347,7 +304,7 @@ namespace EvdaNo.lobby_cl {
   }
   
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public sealed class ChangeRoleOperatingActivityDataNtf : pb::GeneratedMessageLite<ChangeRoleOperatingActivityDataNtf, ChangeRoleOperatingActivityDataNtf.Builder> {
+  public sealed partial class ChangeRoleOperatingActivityDataNtf : pb::GeneratedMessageLite<ChangeRoleOperatingActivityDataNtf, ChangeRoleOperatingActivityDataNtf.Builder> {
     private ChangeRoleOperatingActivityDataNtf() { }
     private static readonly ChangeRoleOperatingActivityDataNtf defaultInstance = new ChangeRoleOperatingActivityDataNtf().MakeReadOnly();
     private static readonly string[] _changeRoleOperatingActivityDataNtfFieldNames = new string[] { "operater", "role_activity_datas" };
@@ -574,49 +531,6 @@ namespace EvdaNo.lobby_cl {
 
       public override Builder MergeFrom(pb::ICodedInputStream input) {
         return MergeFrom(input, pb::ExtensionRegistry.Empty);
-      }
-      
-      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-        PrepareBuilder();
-        uint tag;
-        string field_name;
-        while (input.ReadTag(out tag, out field_name)) {
-          if(tag == 0 && field_name != null) {
-            int field_ordinal = global::System.Array.BinarySearch(_changeRoleOperatingActivityDataNtfFieldNames, field_name, global::System.StringComparer.Ordinal);
-            if(field_ordinal >= 0)
-              tag = _changeRoleOperatingActivityDataNtfFieldTags[field_ordinal];
-            else {
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              continue;
-            }
-          }
-          switch (tag) {
-            case 0: {
-              throw pb::InvalidProtocolBufferException.InvalidTag();
-            }
-            default: {
-              if (pb::WireFormat.IsEndGroupTag(tag)) {
-                return this;
-              }
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              break;
-            }
-            case 10: {
-              input.ReadMessageArray(tag, field_name, result.roleActivityDatas_, global::EvdaNo.common.RoleOperatingActivityData.DefaultInstance, extensionRegistry);
-              break;
-            }
-            case 16: {
-              object unknown;
-              if(input.ReadEnum(ref result.operater_, out unknown)) {
-                result.hasOperater = true;
-              } else if(unknown is int) {
-              }
-              break;
-            }
-          }
-        }
-        
-        return this;
       }
       
       public pbc::IPopsicleList<global::EvdaNo.common.RoleOperatingActivityData> RoleActivityDatasList {

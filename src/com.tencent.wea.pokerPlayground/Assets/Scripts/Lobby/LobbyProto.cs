@@ -4,7 +4,7 @@ using scg = global::System.Collections.Generic;
 namespace EvdaNo.lobby_cl {
     #region Messages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public sealed class ChangeWelfareInfoNtf : pb::GeneratedMessageLite<ChangeWelfareInfoNtf, ChangeWelfareInfoNtf.Builder> {
+  public sealed partial class ChangeWelfareInfoNtf : pb::GeneratedMessageLite<ChangeWelfareInfoNtf, ChangeWelfareInfoNtf.Builder> {
 	private ChangeWelfareInfoNtf() { }
     private static readonly ChangeWelfareInfoNtf defaultInstance = new ChangeWelfareInfoNtf().MakeReadOnly();
     private static readonly string[] _changeWelfareInfoNtfFieldNames = new string[] { "operater", "welfares" };
@@ -235,49 +235,6 @@ namespace EvdaNo.lobby_cl {
         return MergeFrom(input, pb::ExtensionRegistry.Empty);
       }
       
-      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-        PrepareBuilder();
-        uint tag;
-        string field_name;
-        while (input.ReadTag(out tag, out field_name)) {
-          if(tag == 0 && field_name != null) {
-            int field_ordinal = global::System.Array.BinarySearch(_changeWelfareInfoNtfFieldNames, field_name, global::System.StringComparer.Ordinal);
-            if(field_ordinal >= 0)
-              tag = _changeWelfareInfoNtfFieldTags[field_ordinal];
-            else {
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              continue;
-            }
-          }
-          switch (tag) {
-            case 0: {
-              throw pb::InvalidProtocolBufferException.InvalidTag();
-            }
-            default: {
-              if (pb::WireFormat.IsEndGroupTag(tag)) {
-                return this;
-              }
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              break;
-            }
-            case 10: {
-              input.ReadMessageArray(tag, field_name, result.welfares_, global::EvdaNo.common.WelfareConfigInfo.DefaultInstance, extensionRegistry);
-              break;
-            }
-            case 16: {
-              object unknown;
-              if(input.ReadEnum(ref result.operater_, out unknown)) {
-                result.hasOperater = true;
-              } else if(unknown is int) {
-              }
-              break;
-            }
-          }
-        }
-        
-        return this;
-      }
-      
       #region welfares
       public pbc::IPopsicleList<global::EvdaNo.common.WelfareConfigInfo> WelfaresList {
         get { return PrepareBuilder().welfares_; }
@@ -354,7 +311,7 @@ namespace EvdaNo.lobby_cl {
   }
   
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-  public sealed class ChangeWelfareDataNtf : pb::GeneratedMessageLite<ChangeWelfareDataNtf, ChangeWelfareDataNtf.Builder> {
+  public sealed partial class ChangeWelfareDataNtf : pb::GeneratedMessageLite<ChangeWelfareDataNtf, ChangeWelfareDataNtf.Builder> {
 	private ChangeWelfareDataNtf() { }
     private static readonly ChangeWelfareDataNtf defaultInstance = new ChangeWelfareDataNtf().MakeReadOnly();
     private static readonly string[] _changeWelfareDataNtfFieldNames = new string[] { "operater", "welfare_statistics" };
@@ -583,49 +540,6 @@ namespace EvdaNo.lobby_cl {
 
       public override Builder MergeFrom(pb::ICodedInputStream input) {
         return MergeFrom(input, pb::ExtensionRegistry.Empty);
-      }
-      
-      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-        PrepareBuilder();
-        uint tag;
-        string field_name;
-        while (input.ReadTag(out tag, out field_name)) {
-          if(tag == 0 && field_name != null) {
-            int field_ordinal = global::System.Array.BinarySearch(_changeWelfareDataNtfFieldNames, field_name, global::System.StringComparer.Ordinal);
-            if(field_ordinal >= 0)
-              tag = _changeWelfareDataNtfFieldTags[field_ordinal];
-            else {
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              continue;
-            }
-          }
-          switch (tag) {
-            case 0: {
-              throw pb::InvalidProtocolBufferException.InvalidTag();
-            }
-            default: {
-              if (pb::WireFormat.IsEndGroupTag(tag)) {
-                return this;
-              }
-              ParseUnknownField(input, extensionRegistry, tag, field_name);
-              break;
-            }
-            case 10: {
-              input.ReadMessageArray(tag, field_name, result.welfareStatistics_, global::EvdaNo.common.WelfareData.DefaultInstance, extensionRegistry);
-              break;
-            }
-            case 16: {
-              object unknown;
-              if(input.ReadEnum(ref result.operater_, out unknown)) {
-                result.hasOperater = true;
-              } else if(unknown is int) {
-              }
-              break;
-            }
-          }
-        }
-        
-        return this;
       }
       
       #region welfare_statistics
