@@ -6,11 +6,9 @@ using UnityEngine;
 namespace JaldeLio
 {
     // 角色状态数据集，按状态集名称缓存
-    public class CharacterStateDataManager
+    public class CharacterStateDataManager : Singleton<CharacterStateDataManager>
     {
         public const string STATE_DATA_PATH = "StateData/";
-
-        public static CharacterStateDataManager Instance { get; } = new CharacterStateDataManager();
 
         private Dictionary<string, CharacterStateDataSet> _dataSets = new Dictionary<string, CharacterStateDataSet>();
 

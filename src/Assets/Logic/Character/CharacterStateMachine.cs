@@ -105,10 +105,8 @@ namespace JaldeLio
         }
     }
 
-    public class CharacterStateFactory
+    public class CharacterStateFactory : Singleton<CharacterStateFactory>
     {
-        public static CharacterStateFactory Instance { get; } = new CharacterStateFactory();
-
         private Dictionary<CharacterStateType, CharacterState> _states = new Dictionary<CharacterStateType, CharacterState>() {
             { CharacterStateType.Default, new CharacterStateDefault() },
             { CharacterStateType.Attack, new CharacterStateAttack() },

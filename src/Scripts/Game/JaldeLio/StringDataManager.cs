@@ -4,10 +4,8 @@ using System.Collections.Generic;
 namespace JaldeLio
 {
     // 文本表(StringInfo)：按文本类型与Id查找
-    public class StringDataManager
+    public class StringDataManager : Singleton<StringDataManager>
     {
-        public static StringDataManager Instance { get; } = new StringDataManager();
-
         private List<StringInfo> _infos = new List<StringInfo>();
 
         // 读取Resources/Config/StringInfo.json

@@ -4,10 +4,8 @@ using System.Collections.Generic;
 namespace JaldeLio
 {
     // 系统配置表(SystemInfo)：按系统类型与配置类型查找
-    public class SystemDataManager
+    public class SystemDataManager : Singleton<SystemDataManager>
     {
-        public static SystemDataManager Instance { get; } = new SystemDataManager();
-
         private List<SystemInfo> _infos = new List<SystemInfo>();
 
         // 读取Resources/Config/SystemInfo.json
