@@ -20,7 +20,7 @@ namespace JaldeLio
 
         public bool IsDestroyed { get; private set; }
 
-        public bool Inited { get; private set; }
+        private bool Inited { get; set; }
 
         public Component EntityLink { get; private set; }
 

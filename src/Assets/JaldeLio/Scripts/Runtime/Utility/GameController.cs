@@ -9,10 +9,7 @@ namespace JaldeLio
     {
         public GameControllerImpl Impl { get; } = new GameControllerImpl();
 
-        public string TreePath { get; private set; }
-
         public void InitBT(string path) {
-            TreePath = path;
             btsetcurrent(path);
         }
 

@@ -5,10 +5,7 @@ namespace JaldeLio
     {
         public MObjectControllerImpl Impl { get; } = new MObjectControllerImpl();
 
-        public string TreePath { get; private set; }
-
         public void InitBT(string path, SceneObject sceneObject) {
-            TreePath = path;
             btsetcurrent(path);
             Impl.InitMObjectControllerImpl(sceneObject);
         }

@@ -15,7 +15,7 @@ namespace JaldeLio
             get { return NAME; }
         }
 
-        public IGameplayProxy Proxy { get; set; }
+        private IGameplayProxy Proxy { get; set; }
 
         public EntityWorld World { get; set; }
 

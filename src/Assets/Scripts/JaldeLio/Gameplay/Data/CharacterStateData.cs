@@ -83,15 +83,9 @@ namespace JaldeLio.Data
     }
 
     [Serializable]
-    public class ParticleAction : CharacterStateAction
+    public class ParticleAction : EntityAction
     {
         public EParticleType particleType;
-        public string name;
-        public string mountName;
-        public bool follow;
-        public Vector3 position;
-        public float yaw;
-        public int duration;
     }
 
     [Serializable]

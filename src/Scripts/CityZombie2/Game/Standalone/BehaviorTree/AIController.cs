@@ -7,10 +7,7 @@ namespace JaldeLio
     {
         public AIControllerImpl Impl { get; } = new AIControllerImpl();
 
-        public string TreePath { get; private set; }
-
         public void InitBT(string path, StandaloneCompontentTuple ai) {
-            TreePath = path;
             btsetcurrent(path);
             Impl.InitAIControllerImpl(ai);
         }

@@ -11,7 +11,7 @@ namespace JaldeLio
         private PlayerAutoNavigation _navigation;
         private PlayerLockTarget _lockTarget;
 
-        public string TreePath { get; private set; }
+        private string TreePath { get; set; }
 
         public BTEventCenter EventCenter { get; } = new BTEventCenter();
 

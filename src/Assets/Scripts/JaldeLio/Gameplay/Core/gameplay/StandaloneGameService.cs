@@ -26,7 +26,7 @@ namespace JaldeLio
             get { return NAME; }
         }
 
-        public IStandaloneGameServiceProxy Proxy { get; set; }
+        private IStandaloneGameServiceProxy Proxy { get; set; }
 
         public IStandaloneCombatCore StandaloneCombatCore { get; set; }
 
