@@ -103,28 +103,15 @@ namespace UnityEngine
         public void Pause() { if (m_Playing) m_Paused = true; }
     }
 
-    // No animation clips: the Animator keeps the last state it was asked to play; every state exists.
+    // No animation clips: the Animator plays nothing; every state exists.
     public class Animator : Behaviour
     {
-        string m_State;
-
         // Only ever handed to HasState, which asks nothing of it.
         public static int StringToHash(string name) => name.GetHashCode();
 
         public void SetFloat(string name, float value, float dampTime, float deltaTime) { }
         public bool HasState(int layerIndex, int stateID) => true;
-        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) => m_State = stateName;
-        public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex) => new AnimatorStateInfo(m_State);
-    }
-
-    // The state last cross-faded to (a cross-fade completes at once).
-    public struct AnimatorStateInfo
-    {
-        readonly string m_Name;
-
-        internal AnimatorStateInfo(string name) { m_Name = name; }
-
-        public bool IsName(string name) => name == m_Name;
+        public void CrossFadeInFixedTime(string stateName, float fixedTransitionDuration, int layer, float fixedTimeOffset) { }
     }
 
     public class TrackedReference { }

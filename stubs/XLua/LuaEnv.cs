@@ -1,5 +1,5 @@
 // Stands in for XLua's LuaEnv: one Lua 5.4 state with its ObjectTranslator, the `CS` table,
-// the error handler, and the entry points a host uses (DoString, DoFile, Global, NewTable).
+// the error handler, and the entry points a host uses (DoFile, Global, NewTable).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -43,18 +43,13 @@ namespace XLua
             foreach (Action<LuaEnv, ObjectTranslator> initer in initers.ToArray()) initer(this, translator);
         }
 
-        public object[] DoString(string chunk, string chunkName = "chunk")
-        {
-            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
-            byte[] code = Encoding.UTF8.GetBytes(chunk);
-            if (LuaAPI.luaL_loadbufferx(L, code, (UIntPtr)code.Length, chunkName, IntPtr.Zero) != 0) ThrowExceptionFromError(errFunc - 1);
-            return PCall(errFunc, 0, null);
-        }
-
         // Runs a Lua script file (e.g. the host's main.lua).
         public object[] DoFile(string path)
         {
-            return DoString(File.ReadAllText(path), "@" + path);
+            int errFunc = LuaAPI.load_error_func(L, errorFuncRef);
+            byte[] code = Encoding.UTF8.GetBytes(File.ReadAllText(path));
+            if (LuaAPI.luaL_loadbufferx(L, code, (UIntPtr)code.Length, "@" + path, IntPtr.Zero) != 0) ThrowExceptionFromError(errFunc - 1);
+            return PCall(errFunc, 0, null);
         }
 
         public LuaTable NewTable()

@@ -8,7 +8,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // The entity world as the program makes it: EntityWorld.Init, characters from the creators through EntityFactory, frames of world.Update.
+    // The entity world as the program makes it: EntityWorld.Init, the shipped tables, characters from the creators through EntityFactory, frames of world.Update.
+    // The player is role 1001 with weapon 1201, the monsters are grunts (monster 7001).
     public class CoreTests : System.IDisposable
     {
         readonly EntityWorld world = new EntityWorld();
@@ -25,33 +26,16 @@ namespace Game.Tests
             GameplayService.Instance.StageInfo = StageInfo.CreateBuilder().SetId(1).SetType(1).BuildPartial();
             GameplayService.Instance.SceneLight = EntityFactory.Instance.Create(world, CharacterLightCreator.NAME, null).GetEntityComponent<CharacterLight>();
             TestLua.Start(TestLua.RecordingFacade);
-
-            DataManager.Instance.SetTable(new[] {
-                Spell(11, SpellType.ST_NOMAL_ATTACK, 101), Spell(12, SpellType.ST_NOMAL_ATTACK, 102), Spell(13, SpellType.ST_NOMAL_ATTACK, 103),
-                Spell(21, SpellType.ST_SPELL, 201), Spell(31, SpellType.ST_AVOID, 301), Spell(41, SpellType.ST_NOMAL_ATTACK, 101),
-            }, s => s.Id);
-            DataManager.Instance.SetTable(new[] {
-                RoleInfo.CreateBuilder().SetId(1).SetModel("Characters/Player").SetHeight(1.8f).SetRadius(0.5f).SetWalkSpeed(5f)
-                    .AddAttackArray(11).AddAttackArray(12).AddAttackArray(13).AddSpellArray(21).SetDodgeId(31).SetStateName("Player").BuildPartial(),
-            }, r => r.Id);
-            DataManager.Instance.SetTable(new[] {
-                MonsterInfo.CreateBuilder().SetId(100).SetModelName("Characters/Monster").SetScale(1f).SetHeight(2f).SetRadius(0.6f)
-                    .SetRank(1).SetMaxHp(100).AddSpellArray(41).SetStateName("Monster").BuildPartial(),
-            }, m => m.Id);
-            // a one-handed weapon: its optional left model is left empty
-            DataManager.Instance.SetTable(new[] { SkinInfo.CreateBuilder().SetId(1201).SetCombatModel("Weapons/Sword").BuildPartial() }, s => s.Id);
+            DataManager.Instance.Load();
         }
 
         public void Dispose() => CrossPlatformInputManager.SetAxis("Vertical", 0f);
-
-        static SpellInfo Spell(int id, SpellType type, int stateId) =>
-            SpellInfo.CreateBuilder().SetId(id).SetType((int)type).AddStateIdArray(stateId).BuildPartial();
 
         Character CreatePlayer(Vector3 position)
         {
             var param = new PlayerCreatorParameter {
                 playerInfo = GamePlayerInfo.CreateBuilder().SetPlayerId(7).SetTeamId(1).BuildPartial(),
-                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(7).SetTypeId(1).SetWeaponId(1201).SetX(position.x).SetY(position.y).SetZ(position.z)
+                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(7).SetTypeId(1001).SetWeaponId(1201).SetX(position.x).SetY(position.y).SetZ(position.z)
                     .SetHp(100).SetMaxHp(100).SetStayPower(100).SetMaxStayPower(100).BuildPartial(),
                 isLocal = true,
             };
@@ -62,7 +46,7 @@ namespace Game.Tests
 
         Character CreateMonster(uint networkId, Vector3 position, uint teamId = 2)
         {
-            var param = new MonsterCreatorParameter { monsterId = 100, networkId = networkId, teamId = teamId, hp = 100, totalHP = 100, position = position };
+            var param = new MonsterCreatorParameter { monsterId = 7001, networkId = networkId, teamId = teamId, hp = 100, totalHP = 100, position = position };
             Entity entity = EntityFactory.Instance.Create(world, MonsterCreator.NAME, param);
             entity.Init();
             return entity.GetEntityComponent<Character>();
@@ -93,29 +77,29 @@ namespace Game.Tests
         {
             Character player = CreatePlayer(Vector3.zero);
             Frames(1);
-            Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("idle"));
+            CharacterStateMachine csm = player.StateMachine;
+            Assert.Equal("idle", csm.CurrentStateData.name);
+            // the twin blades of weapon 1201, one in each hand
             WeaponInventory weapons = player.Subling<WeaponInventory>();
             Assert.True(weapons.RightWeapon);
-            Assert.Null(weapons.LeftWeapon);
+            Assert.True(weapons.LeftWeapon);
 
-            // attack1 (Resources/StateData/Player.json): 500 ms, BlockState(Attack) at 0 ms, UnBlockState(Attack) at 200 ms.
+            // spell 2001, attack1 (Resources/StateData/Player.json): 500 ms, BlockState(Attack) at 0 ms, UnBlockState(Attack) at 200 ms.
             CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
-            CharacterStateMachine csm = player.StateMachine;
-            Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("attack1"));
+            Assert.Equal("attack1", csm.CurrentStateData.name);
             var comboOpen = new bool[6];
             var exiting = new bool[6];
             for (int i = 0; i < 6; ++i)
             {
                 csm.FrameUpdate(100);
-                comboOpen[i] = CharacterUtility.CanAttack(player, player.AttackInfoList[1]);
+                comboOpen[i] = CharacterUtility.CanAttack(player, player.AttackInfoList[0]);
                 exiting[i] = csm.ExitingCurrentState;
             }
             Assert.Equal(new[] { false, true, true, true, true, true }, comboOpen);
             Assert.Equal(new[] { false, false, false, false, true, true }, exiting);
 
             Frames(1);
-            Assert.True(csm.InState(CharacterStateType.Idle));
-            Assert.True(player.Animator.GetCurrentAnimatorStateInfo(0).IsName("idle"));
+            Assert.Equal("idle", csm.CurrentStateData.name);
         }
 
         [Fact]
@@ -128,7 +112,7 @@ namespace Game.Tests
             Vector3 walked = player.Entity.transform.position;
             Assert.True(player.StateMachine.InState(CharacterStateType.Walk));
             Assert.Equal(new Vector3(0, 0, 1), player.RequestMoveDirection);
-            Assert.InRange(walked.z, 0.5f, 1.5f);
+            Assert.InRange(walked.z, 0f, 1f);
             Assert.Equal(3f, walked.x, 3);
 
             CrossPlatformInputManager.SetAxis("Vertical", 0f);
@@ -173,8 +157,8 @@ namespace Game.Tests
             CreateMonster(1002, new Vector3(0, 0, 4f));
             CrossPlatformInputManager.SetAxis("Vertical", 1f);
             Frames(30);
-            // Stopped where the colliders touch: 4 m - (0.5 m + 0.6 m), give or take one 16 ms step.
-            Assert.InRange(player.Entity.transform.position.z, 2.8f, 2.95f);
+            // Stopped where the colliders touch: 4 m - (0.5 m + 0.5 m), give or take one 16 ms step.
+            Assert.InRange(player.Entity.transform.position.z, 2.93f, 3.07f);
         }
 
         [Fact]

@@ -44,13 +44,14 @@ GameFacade.proxies.StoryProxy = {start = function(self, id, completeCallback) co
             LuaEnv env = Start(@"
 local combat = {units = {}}
 function combat:addUnit(unit) self.units[#self.units + 1] = unit end
-GameFacade.proxies.CombatProxy = combat");
+GameFacade.proxies.CombatProxy = combat
+function received() local n = GameFacade.notifications[1] return n[1], n[2], combat.units[1] end");
             var unit = new CharacterUI();
 
             GameFacadeService.Instance.SendNotification("GameAppNotifies.AppPause", true);
             unit.AddUnit();
 
-            object[] received = env.DoString("local n = GameFacade.notifications[1] return n[1], n[2], GameFacade.proxies.CombatProxy.units[1]");
+            object[] received = env.Global.Get<LuaFunction>("received").Call();
             Assert.Equal(new object[] { "GameAppNotifies.AppPause", true, unit }, received);
         }
     }

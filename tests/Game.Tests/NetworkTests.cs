@@ -23,8 +23,8 @@ namespace Game.Tests
         public NetworkTests()
         {
             PlayerLoop.Reset();
-            DataManager.Instance.SetTable(new[] { MonsterInfo.CreateBuilder().SetId(1).SetModelName("Characters/Monster").SetStateName("Monster").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
-            DataManager.Instance.SetTable(new[] { RoleInfo.CreateBuilder().SetId(1).SetModel("Characters/Player").SetStateName("Player").SetRadius(0.5f).SetHeight(2f).Build() }, row => (int)row.Id);
+            DataManager.Instance.Load();
+            TestLua.Start(TestLua.RecordingFacade);
             GameplayService.Instance.IsStandalone = false;
             GameplayService.Instance.StageInfo = StageInfo.DefaultInstance;
             GameplayService.Instance.SceneLight = new CharacterLight();
@@ -39,7 +39,7 @@ namespace Game.Tests
             _core.Stop();
             NetworkService.Instance.Shutdown();
             NetworkService.Instance.Port = 0;
-            GameFacadeService.Instance.Facade = null;
+            LuaScriptService.Instance.Shutdown();
             _server.Dispose();
         }
 
@@ -66,12 +66,12 @@ namespace Game.Tests
         }
 
         private Entity CreateMonster(uint networkId, Vector3 position) =>
-            EntityFactory.Instance.Create(_world, MonsterCreator.NAME, new MonsterCreatorParameter { monsterId = 1, networkId = networkId, hp = 100, totalHP = 100, position = position });
+            EntityFactory.Instance.Create(_world, MonsterCreator.NAME, new MonsterCreatorParameter { monsterId = 7001, networkId = networkId, hp = 100, totalHP = 100, position = position });
 
         private Entity CreatePlayer(uint networkId, bool isLocal) =>
             EntityFactory.Instance.Create(_world, PlayerCreator.NAME, new PlayerCreatorParameter {
                 playerInfo = GamePlayerInfo.CreateBuilder().SetPlayerId(9).Build(),
-                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(networkId).SetTypeId(1).SetYaw(90f).Build(),
+                partnerInfo = GSPartnerInfo.CreateBuilder().SetId(networkId).SetTypeId(1001).SetYaw(90f).Build(),
                 isLocal = isLocal });
 
         [Fact]
@@ -119,14 +119,14 @@ namespace Game.Tests
             CreateMonster(8, new Vector3(-1f, 0f, 0f));
             CreateMonster(9, new Vector3(10f, 0f, 0f));
 
-            // attack1 (Resources/StateData/Player.json): a half circle of 2.5 m ahead of the player (facing +x) at 200 ms
-            CharacterControlUtility.Attack(player, SpellInfo.CreateBuilder().SetId(33).AddStateIdArray(101).Build());
+            // spell 2001, attack1 (Resources/StateData/Player.json): a half circle of 2.5 m ahead of the player (facing +x) at 200 ms
+            CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
             Frames(5, () => false);
 
             PlayerCastSpellReq req = PlayerCastSpellReq.ParseFrom(_server.Receive(2000, 10018).Item2);
-            Assert.Equal((33u, 5u), (req.SpellId, req.PartnerId));
+            Assert.Equal((2001u, 5u), (req.SpellId, req.PartnerId));
             PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
-            Assert.Equal((5u, 33u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
+            Assert.Equal((5u, 2001u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
             Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);
         }
 
@@ -163,12 +163,10 @@ namespace Game.Tests
         [Fact]
         public void HeartbeatIsAnsweredAndLuaGetsThePacketsItHandles()
         {
-            var env = new LuaEnv();
-            env.DoString(@"
+            LuaEnv env = TestLua.Start(@"
                 received = {}
                 local handlers = { [10102] = function(bytes) received[#received + 1] = bytes end }
                 GameFacade = { retrieveProxy = function(self, name) if name == 'NetworkPacketHandler' then return handlers end end }");
-            GameFacadeService.Instance.Facade = env.Global.Get<IGameFacade>("GameFacade");
             Connect();
 
             _server.Send(25001, new byte[0]);

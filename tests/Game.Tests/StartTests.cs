@@ -97,30 +97,35 @@ GameFacade = setmetatable({ retrieveProxy = function(self, name) return proxies[
         {
             GameObject app = StartApp(Main + @"
 damage = 0
-function proxies.CombatProxy:enemyTakeDamage(vo) damage, hp = damage + vo.damage, vo.ui.HP end");
+function proxies.CombatProxy:enemyTakeDamage(vo) damage, hp = damage + vo.damage, vo.ui.HP end
+function taken() return damage, hp end
+function autoFight()
+    local gameplay = CS.JaldeLio.GameplayService.Instance
+    CS.JaldeLio.AIUtility.ActivateAutoFight(gameplay.LocalPlayer, true)
+    gameplay.AutoCombatActivated = true
+end
+function starsAndABadCall()
+    local stars = CS.JaldeLio.Standalone.StandaloneCombatStarUtility.StarInfoLogic(true)
+    local factory = CS.JaldeLio.EntityFactory.Instance
+    return stars.Length, stars[0].Complete, stars[1].Type, pcall(factory.Create, factory, 'Player')
+end");
             StandaloneGameService.Instance.PushSpawnMonster(new NpcSpawnInfo { TypeId = 7001, Position = new Vector3(0, 0, 2), TeamId = 2, Hp = 1000, GroupName = "target" }, true);
             Tick(2);   // the player, standing still, sets off explosion 5001 around itself (passive 6002)
             LuaEnv env = LuaScriptService.Instance.LuaEnv;
 
             float hp = GameplayService.Instance.FindCharactersWithGroupName("target")[0].Subling<CharacterStatus>().HP;
             Assert.True(hp < 1000f);
-            Assert.Equal(new object[] { (long)(1000f - hp), (double)hp }, env.DoString("return damage, hp"));
+            Assert.Equal(new object[] { (long)(1000f - hp), (double)hp }, env.Global.Get<LuaFunction>("taken").Call());
 
             // Lua turns auto-fight on; a move then breaks it
-            env.DoString(@"
-local gameplay = CS.JaldeLio.GameplayService.Instance
-CS.JaldeLio.AIUtility.ActivateAutoFight(gameplay.LocalPlayer, true)
-gameplay.AutoCombatActivated = true");
+            env.Global.Get<LuaFunction>("autoFight").Call();
             CrossPlatformInputManager.SetAxis("Vertical", 1f);
             Tick(1);
             CrossPlatformInputManager.SetAxis("Vertical", 0f);
             GameplayService.Instance.AutoCombatActivated = false;
             Assert.True(GameplayService.Instance.LocalPlayer.Subling<PlayerAutoFightState>().InBreak);
 
-            object[] results = env.DoString(@"
-local stars = CS.JaldeLio.Standalone.StandaloneCombatStarUtility.StarInfoLogic(true)
-local factory = CS.JaldeLio.EntityFactory.Instance
-return stars.Length, stars[0].Complete, stars[1].Type, pcall(factory.Create, factory, 'Player')");
+            object[] results = env.Global.Get<LuaFunction>("starsAndABadCall").Call();
             Assert.Equal(new object[] { 2L, true, 2L, false }, results[..4]);
             Assert.StartsWith("invalid arguments to JaldeLio.EntityFactory.Create", (string)results[4]);
             Object.DestroyImmediate(app);

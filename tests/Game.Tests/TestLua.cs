@@ -24,6 +24,6 @@ namespace Game.Tests
             return LuaScriptService.Instance.LuaEnv;
         }
 
-        public static string Calls() => (string)LuaScriptService.Instance.LuaEnv.DoString("return table.concat(calls, ' ')")[0];
+        public static string Calls() => string.Join(" ", LuaScriptService.Instance.LuaEnv.Global.Get<string[]>("calls"));
     }
 }

@@ -4,6 +4,7 @@ using RenderHeads.Media.AVProVideo;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.UI;
+using XLua;
 using Xunit;
 
 namespace Game.Tests
@@ -77,13 +78,14 @@ namespace Game.Tests
         {
             TestLua.Start(@"fades = {}
                 local combat = {fadeIn = function(self, color, fadeIn, fadeTime, duration) fades[#fades + 1] = {color, fadeIn, fadeTime} end}
-                GameFacade = {retrieveProxy = function(self, name) if name == 'CombatProxy' then return combat end end}");
+                GameFacade = {retrieveProxy = function(self, name) if name == 'CombatProxy' then return combat end end}
+                function faded() return #fades, fades[1][1], fades[1][2], fades[1][3] end");
             var clip = new UIFadePlayableAsset { fadeInTime = 0.5f };
 
             var playable = (ScriptPlayable<UIFadePlayableBehaviour>)clip.CreatePlayable(default, null);
             playable.GetBehaviour().OnBehaviourPlay(playable, default);
 
-            object[] fade = LuaScriptService.Instance.LuaEnv.DoString("return #fades, fades[1][1], fades[1][2], fades[1][3]");
+            object[] fade = LuaScriptService.Instance.LuaEnv.Global.Get<LuaFunction>("faded").Call();
             Assert.Equal(new object[] { 1L, Color.black, true, 0.5 }, fade);
         }
 

@@ -21,14 +21,6 @@ namespace JaldeLio
             return null;
         }
 
-        public void SetTable<T>(IEnumerable<T> rows, Func<T, int> idOf) {
-            var table = new Dictionary<int, object>();
-            foreach (var row in rows) {
-                table[idOf(row)] = row;
-            }
-            _tables[typeof(T)] = table;
-        }
-
         // 读取Resources/Config下有数据文件的每种GaldaTor表，按Id索引
         public void Load() {
             foreach (Type type in typeof(DataManager).Assembly.GetTypes()) {
