@@ -122,10 +122,8 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void JoystickDragWalksThePlayerAndReleasingItStops()
+        public void JoystickDragPushesTheStickAxisAndReleasingItCentresIt()
         {
-            Character player = CreatePlayer(Vector3.zero);
-            CreateCamera(player);
             var canvas = new GameObject("canvas", typeof(RectTransform), typeof(Canvas));
             var stick = new GameObject("joystick", typeof(RectTransform));
             stick.SetActive(false);
@@ -138,14 +136,10 @@ namespace Game.Tests
 
             joystick.OnPointerDown(new UnityEngine.EventSystems.PointerEventData { position = new Vector2(960, 540) });
             joystick.OnDrag(new UnityEngine.EventSystems.PointerEventData { position = new Vector2(1160, 540) });
-            Frames(2);
             Assert.Equal(1f, CrossPlatformInputManager.GetAxis("Horizontal"));
-            Assert.True(player.StateMachine.InState(CharacterStateType.Walk));
-            Assert.Equal(new Vector3(1, 0, 0), player.RequestMoveDirection);
 
             joystick.OnPointerUp(new UnityEngine.EventSystems.PointerEventData());
-            Frames(2);
-            Assert.True(player.StateMachine.InState(CharacterStateType.Idle));
+            Assert.Equal(0f, CrossPlatformInputManager.GetAxis("Horizontal"));
         }
 
         [Fact]

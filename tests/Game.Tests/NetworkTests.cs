@@ -152,7 +152,7 @@ namespace Game.Tests
             {
                 Console.SetError(standardError);
             }
-            Assert.Contains("Packet 10033 (4 bytes) failed", errors.ToString());
+            Assert.Contains("Packet 10033 (4 bytes) failed: Google.ProtocolBuffers.InvalidProtocolBufferException", errors.ToString());
             Assert.DoesNotContain("99999", errors.ToString());
             Assert.Equal(NetworkStatus.Connected, NetworkService.Instance.Status);
 

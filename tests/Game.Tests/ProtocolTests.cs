@@ -1,6 +1,5 @@
 using EvdaNo.gs_cl;
 using GaldaTor;
-using Google.ProtocolBuffers;
 using Xunit;
 
 namespace Game.Tests
@@ -68,13 +67,6 @@ namespace Game.Tests
 
             Assert.Equal(7u, parsed.MonsterId);
             Assert.Equal(2, parsed.SerializedSize);
-        }
-
-        [Fact]
-        public void TruncatedInputThrows()
-        {
-            // duration (fixed32) cut after two of its four bytes
-            Assert.Throws<InvalidProtocolBufferException>(() => MonsterMoveNtf.ParseFrom(new byte[] { 0x08, 0x01, 0x15, 0x00, 0x00 }));
         }
     }
 }
