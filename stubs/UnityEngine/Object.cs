@@ -346,7 +346,7 @@ namespace UnityEngine
             if (m_Destroyed) return;
             if (m_Awoken && enabled && m_GameObject.activeInHierarchy) InvokeMessage("OnDisable");
             SendDestroy();
-            m_GameObject.m_Components.Remove(this);
+            m_GameObject?.m_Components.Remove(this);
         }
 
         internal void InvokeMessage(string message) => PlayerLoop.InvokeMessage(this, message);

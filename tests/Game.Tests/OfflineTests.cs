@@ -222,15 +222,30 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void GruntsTreeWalksItToThePlayerAndItsSpellHurtsThePlayer()
+        public void GruntsTreeWalksItToThePlayerAndItsSpellHurtsThePlayerWhileItLives()
         {
             var player = StartStage();
             var grunt = SpawnGrunt(6);
+            var walker = SpawnGrunt(-12);
+            // A Red grunt that sees only the Blue one beside it: that target is killed and leaves the world.
+            var blue = SpawnGrunt(-30);
+            Standalone.PushSpawnMonster(new NpcSpawnInfo { TypeId = 7001, Position = new Vector3(0, 0, -32), TeamId = 1, Hp = 1000, GroupName = "red", AIRange = 5 }, true);
 
-            for (int i = 0; i < 30; i++) Frame(0.1f);
+            for (int i = 0; i < 10; i++) Frame(0.1f);
+            walker.StandaloneCharacterAttribute.Hp = 1f;
+            blue.StandaloneCharacterAttribute.Hp = 1f;
+            StandaloneExplosionUtility.SpawnExplosion(Id(player), 1, 5001, walker.Entity.transform.position, 0, 2001, 0);
+            StandaloneExplosionUtility.SpawnExplosion(Id(player), 1, 5001, blue.Entity.transform.position, 0, 2001, 0);
+            Vector3 deathPosition = walker.Entity.transform.position;
+            for (int i = 0; i < 20; i++) Frame(0.1f);
 
             Assert.True(grunt.Entity.transform.position.z < 2f);
             Assert.True(player.StandaloneCharacterAttribute.Hp < 1000f);
+            Assert.True(walker.Character.StateMachine.InState(CharacterStateType.Death));
+            Assert.Equal(deathPosition, walker.Entity.transform.position);
+            Assert.NotEqual(-12f, deathPosition.z);
+            for (int i = 0; i < 20; i++) Frame(0.1f);
+            Assert.True(blue.Entity.IsDestroyed);
         }
 
         [Fact]

@@ -90,6 +90,7 @@ namespace JaldeLio
             IsDestroyed = true;
             foreach (var component in _components.Values) {
                 component.ComponentDeInit();
+                UnityEngine.Object.Destroy(component);
             }
             if (EntityLink) {
                 UnityEngine.Object.Destroy(EntityLink.gameObject);

@@ -36,11 +36,6 @@ namespace JaldeLio
             return true;
         }
 
-        // 参战角色全部阵亡
-        public bool ConIsAllPlayersDead() {
-            return !GameplayService.Instance.TeamCharacters.Exists(character => character.IsAlive());
-        }
-
         public behaviac.EBTStatus ActAddBuffToMonster(string group_name, int buff_id) {
             return Impl.ActAddBuffToMonster(group_name, buff_id);
         }

@@ -268,6 +268,9 @@ namespace JaldeLio
         }
 
         public void KillCharacter(StandaloneCompontentTuple self) {
+            if (self.StandaloneMove) {
+                StandaloneMoveUtility.StopMove(self);
+            }
             CharacterUtility.Kill(self.Character);
             Proxy.KillCharacter(self);
         }

@@ -638,13 +638,6 @@ namespace behaviac
                 }
 
                         
-                // bool ConIsAllPlayersDead()
-                {
-                    meta.RegisterMethod((uint)494981780U, new behaviac.CAgentMethod<bool>(
-                        self => ((JaldeLio.GameController)self).ConIsAllPlayersDead()));
-                }
-
-                        
                 // bool ConIsMoAlive(string mo_name)
                 {
                     meta.RegisterMethod((uint)1407651378U, new behaviac.CAgentMethod<bool, string>(
