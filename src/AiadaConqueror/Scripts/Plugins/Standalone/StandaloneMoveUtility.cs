@@ -186,7 +186,7 @@ namespace JaldeLio.Standalone
                 NavMesh.AllAreas,
                 navMeshPath);
 
-            if (navMeshPath.status == NavMeshPathStatus.PathInvalid)
+            if (navMeshPath.status == NavMeshPathStatus.PathInvalid || navMeshPath.corners.Length <= 1)
             {
                 Debug.LogErrorFormat("Path Invalid! {0}", self.Entity.transform.name);
                 moveHandle.MoveState = NpcMoveState.MONSTER_STOP;
