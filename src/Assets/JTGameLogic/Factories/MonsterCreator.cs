@@ -39,6 +39,7 @@ namespace JaldeLio
             GameObject prefab = GameObjectPoolService.Instance.RetrievePrefab(info.ModelName);
             if (!prefab) {
                 Debug.LogErrorFormat("Invalid ModelName:{0}", info.ModelName);
+                return null;
             }
 
             GameObject root = new GameObject(NAME);

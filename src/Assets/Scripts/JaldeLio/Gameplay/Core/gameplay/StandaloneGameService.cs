@@ -144,6 +144,8 @@ namespace JaldeLio
                 hp = info.Hp, totalHP = monsterInfo.MaxHp, Endure = monsterInfo.InitEndure, TotalEndure = monsterInfo.MaxEndure,
                 groupName = info.GroupName, position = info.Position, rotation = Quaternion.Euler(0, info.Yaw, 0),
             });
+            if (entity == null)
+                return null;
             StandaloneCompontentTuple tuple = AddTuple(entity, info, monsterInfo.MaxHp);
             tuple.StandaloneCharacterAttribute.Damage = monsterInfo.Damage;
             tuple.StandaloneCharacterAttribute.Defence = monsterInfo.Defence;
