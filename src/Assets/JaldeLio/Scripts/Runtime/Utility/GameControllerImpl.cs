@@ -528,8 +528,12 @@ public class GameControllerImpl
             if (!ci || !ci.StandaloneMonsterStatus)
                 continue;
 
+            int index = -1;
             foreach (var player in GameplayService.Instance.TeamCharacters)
             {
+                if (++index != player_index)
+                    continue;
+
                 if (!player || !player.IsAlive())
                     continue;
 
