@@ -24,7 +24,8 @@ namespace JaldeLio
         // 状态集是技能编辑器导出的JSON数组，每个状态一项；动作的type是编辑器的动作类型名(EditorActionType)
         private CharacterStateDataSet Load(string stateName) {
             var dataSet = new CharacterStateDataSet();
-            string json = Resources.Load<TextAsset>(STATE_DATA_PATH + stateName).text;
+            TextAsset asset = Resources.Load<TextAsset>(STATE_DATA_PATH + stateName);
+            string json = asset != null ? asset.text : null;
             if (string.IsNullOrEmpty(json)) {
                 Debug.LogErrorFormat("Can't find state data:{0}", stateName);
                 return dataSet;
