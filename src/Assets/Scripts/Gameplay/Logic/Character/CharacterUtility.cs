@@ -765,7 +765,7 @@ namespace JaldeLio
                 GameObject.Destroy(monsterMark.markTransform.gameObject);
             }
 
-            if (!string.IsNullOrEmpty(markName))
+            if (monsterMark && !string.IsNullOrEmpty(markName))
             {
                 GameObject go = GameObjectPoolService.Instance.RetrieveObject(markName, Vector3.zero, Quaternion.identity);
                 
