@@ -266,11 +266,13 @@ namespace JaldeLio
 			{
 				GaldaTor.MonsterInfo ainfo = a.RoleInfo as GaldaTor.MonsterInfo;
 				GaldaTor.MonsterInfo binfo = b.RoleInfo as GaldaTor.MonsterInfo;
+				if (CharacterUtility.IsBoss(a) != CharacterUtility.IsBoss(b))
+					return CharacterUtility.IsBoss(a) ? -1 : 1;
 				if (ainfo.Rank == binfo.Rank)
 					return 0;
-				if (CharacterUtility.IsBoss(a)||(ainfo.Rank == 3 && binfo.Rank == 1))
+				if (binfo.Rank == 1)
 					return -1;
-				if (ainfo.Rank == 1 || (ainfo.Rank == 1 && binfo.Rank == 3))
+				if (ainfo.Rank == 1)
 					return 1;
 			}
 			if (a.GameObjType == b.GameObjType)
