@@ -107,6 +107,10 @@ namespace JaldeLio
 
 		public static void ResetPlayerCamera(PlayerCamera playerCamera)
 		{
+			if (!playerCamera.TargetPlayer)
+			{
+				return;
+			}
 			Transform targetTransform = playerCamera.TargetPlayer.Entity.transform;
 			Transform cameraTransform = playerCamera.Entity.EntityLink.transform;
 			
