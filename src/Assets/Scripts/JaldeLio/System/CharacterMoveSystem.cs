@@ -72,7 +72,7 @@ namespace JaldeLio {
 			if(characterMove.pullEndDuration > 0)
 			{
 				characterMove.pullEndDuration -= duration;
-				if(characterMove.pullEndDuration < 0)
+				if(characterMove.pullEndDuration <= 0)
 				{
 					characterMove.pullEndDuration = 0;
 					CharacterControlUtility.PullEnd(characterMove.Subling<Character>());
@@ -83,7 +83,7 @@ namespace JaldeLio {
             {
                 
                 characterMove.knockupEndDuration -= duration;
-                if (characterMove.knockupEndDuration < 0)
+                if (characterMove.knockupEndDuration <= 0)
                 {
                     characterMove.knockupEndDuration = 0;
                     CharacterControlUtility.KnockupEnd(characterMove.Subling<Character>());
@@ -101,7 +101,7 @@ namespace JaldeLio {
             if (characterMove.knockupDuration != 0)
             {
                 characterMove.knockupDuration -= duration;
-                if (characterMove.knockupDuration < 0)
+                if (characterMove.knockupDuration <= 0)
                 {
                     characterMove.knockupDuration = 0;
                     //击飞特指怪物，玩家在控制结束时状态自动改变
