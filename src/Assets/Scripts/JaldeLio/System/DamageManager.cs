@@ -38,7 +38,7 @@ namespace JaldeLio
 		public void GenerateSpellDamageCircle( EntityWorld world, Character attacker, GaldaTor.SpellInfo spellInfo, CharacterStateData stateData, int actionIndex ){
 			AttackCircleAction actionData = stateData.actions[actionIndex] as AttackCircleAction;
 
-			Vector3 position = attacker.Entity.transform.position + attacker.Entity.transform.TransformPoint(actionData.position);
+			Vector3 position = attacker.Entity.transform.TransformPoint(actionData.position);
 
 			List<Character> targets = world.FindCharacterInCircle(position, actionData.radius);
 
