@@ -128,6 +128,14 @@ namespace Game.Tests
             PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
             Assert.Equal((5u, 2001u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
             Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);
+
+            // Skill 2002 (skill1) from 20 m along x: its circle of 4 m lies around the player there, not around twice its position.
+            Frames(40, () => player.StateMachine.InState(CharacterStateType.Idle));
+            CharacterControlUtility.Teleport(player, new Vector3(20f, 0f, 0f), Quaternion.Euler(0f, 90f, 0f));
+            CreateMonster(10, new Vector3(22f, 0f, 0f));
+            CharacterControlUtility.CastSpell(player, DataManager.Instance.GetData<SpellInfo>(2002));
+            Frames(10, () => false);
+            Assert.Equal(new[] { 10u }, PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2).TargetIdArrayList);
         }
 
         [Fact]

@@ -36,7 +36,7 @@ namespace JaldeLio
         {
             AttackCircleAction actionData = stateData.actions[actionIndex] as AttackCircleAction;
 
-            Vector3 position = attacker.Entity.transform.position + attacker.Entity.transform.TransformPoint(actionData.position);
+            Vector3 position = attacker.Entity.transform.TransformPoint(actionData.position);
 
             List<Character> targets = world.FindCharacterInCircle(position, actionData.radius);
 
