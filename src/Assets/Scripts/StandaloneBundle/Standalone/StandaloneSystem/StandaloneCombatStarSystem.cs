@@ -78,7 +78,7 @@ namespace JaldeLio.Standalone
                         BuildStarChangeMsg(i, false);
                     }
                 }
-                else if (curStarInfo.type == GaldaTor.StarType.STAR_NO_ONE_DIE)
+                else if (curStarInfo.type == GaldaTor.StarType.STAR_NO_ONE_DIE && curStarInfo.state)
                 {
                     foreach (var c in GameplayService.Instance.TeamCharacters)
                     {
