@@ -148,6 +148,10 @@ namespace JaldeLio.Standalone
                 {
                     newPos = transform.position;
                 }
+                else
+                {
+                    newPos = poscorrect;
+                }
 
                 // 距离校正
                 float distcorrect = (transform.position - newPos).magnitude;
