@@ -845,11 +845,11 @@ namespace JaldeLio.Standalone
         private static Vector3 CheckCastRange(StandaloneCompontentTuple caster, Vector3 targetPos, float maxRange)
         {
             Vector3 dis = targetPos - caster.Entity.transform.position;
-            if (dis.normalized.magnitude > maxRange)
+            if (dis.magnitude > maxRange)
             {
-                return caster.Entity.transform.position + dis * maxRange;
+                return caster.Entity.transform.position + dis.normalized * maxRange;
             }
-            return Vector3.zero;
+            return targetPos;
         }
 
         private static bool MonsterInGetUpState(
