@@ -198,7 +198,7 @@ namespace JaldeLio
             {
                 mount = csm.Character.Subling<MountManager>().RetrieveMount(action.mountName);
             }
-            else
+            if (mount == null)
             {
                 mount = csm.Character.Entity.transform;
             }
@@ -553,7 +553,7 @@ namespace JaldeLio
         protected bool UnlockCameraRotateActionHandler(CharacterStateMachine csm, CharacterStateData data,int actionIndex)
         {
             PlayerCamera camera = csm.Character.Entity.World.AnyComponent<PlayerCamera>();
-            if (camera)
+            if (camera && camera.TargetPlayer == csm.Character)
             {
                 camera.SkillUnlockCamera = true;
             }
