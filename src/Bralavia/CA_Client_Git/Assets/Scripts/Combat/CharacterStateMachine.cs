@@ -171,7 +171,7 @@ namespace JaldeLio
                 if (nextActionIndex < actions.Length)
                 {
                     csm.StateTime = actions[nextActionIndex].time;
-                    ++csm.NextStateActionIndex;
+                    csm.NextStateActionIndex = nextActionIndex + 1;
                 }
                 else
                 {
