@@ -31,7 +31,7 @@ namespace JaldeLio
         [DllImport("kernel32.dll", SetLastError = true)]
         private static extern bool SetConsoleTitle(string title);
 
-        [DllImport("kernel32.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+        [DllImport("kernel32.dll", SetLastError = true)]
         private static extern bool WriteConsole(IntPtr hConsoleOutput, string buffer,
                                                                     UInt32 nNumberOfCharsToWrite, ref UInt32 lpNumberOfCharsWritten, IntPtr lpReserved);
 
