@@ -154,7 +154,7 @@ namespace JaldeLio
         public static Vector3 YawToDir(float yaw)
         {
             var rotation = Quaternion.Euler(0, yaw, 0);
-            return rotation.eulerAngles;
+            return rotation * Vector3.forward;
         }
 
         /// <summary>
