@@ -8,7 +8,7 @@ namespace JaldeLio
         {
             Canvas canvas = GetComponentInParent<Canvas>();
             Vector2 pos;
-            if (canvas && canvas.worldCamera)
+            if (canvas)
                 RectTransformUtility.ScreenPointToLocalPointInRectangle(canvas.transform as RectTransform, screenPoint, canvas.worldCamera, out pos);
             else
                 pos = screenPoint;
