@@ -29,7 +29,7 @@ namespace JaldeLio
 
         private void notifyListeners()
         {
-            foreach (var handle in handlers)
+            foreach (var handle in new List<KeyValuePair<string, LuaFunction>>(handlers))
             {
                 handle.Value.Call();
             }
