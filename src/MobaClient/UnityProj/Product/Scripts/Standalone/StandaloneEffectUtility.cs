@@ -805,7 +805,7 @@ namespace JaldeLio.Standalone
 			StandaloneSpellStatus status = self.StandaloneSpellStatus;
 			var move = self.StandaloneMove;
 
-			status.StunDataVar.Duration = effect.EffectInfo.Duration / 1000f;
+			status.StunDataVar.Duration = (effect.EndTime - GameplayService.Instance.FrameTime) / 1000f;
 
 			// 结束技能
 			StandaloneSpellUtility.BreakSpell(self);
