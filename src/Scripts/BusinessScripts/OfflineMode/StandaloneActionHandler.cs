@@ -101,6 +101,10 @@ namespace JaldeLio.Standalone
                     {
                         manualPos = target.Entity.transform.TransformPoint(info.position);
                     }
+                    else
+                    {
+                        manualPos = status.SpecialTargetPos + info.position;
+                    }
                 }
                 else
                 {
