@@ -10,6 +10,7 @@ namespace JaldeLio
         public void PostEvent(string name) {
             if (!_bgmObject) {
                 _bgmObject = new GameObject("BGM");
+                Object.DontDestroyOnLoad(_bgmObject);
             }
             AudioService.Instance.PostEvent(name, _bgmObject);
         }
