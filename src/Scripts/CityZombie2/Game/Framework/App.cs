@@ -75,7 +75,7 @@ namespace JaldeLio
       
       void OnApplicationFocus(bool hasFocus)
       {
-         AppService.Instance.OnPause(hasFocus);
+         AppService.Instance.OnPause(!hasFocus);
          GameFacadeService.Instance.SendNotification("GameAppNotifies.FocusChange", hasFocus);
       }
    }
