@@ -44,7 +44,8 @@ namespace JaldeLio
 
         // 表文件Resources/Config/<消息名>.json：JSON数组，每行以proto字段名给出字段值
         public static List<object> LoadTable(Type type) {
-            string text = Resources.Load<TextAsset>("Config/" + type.Name).text;
+            TextAsset asset = Resources.Load<TextAsset>("Config/" + type.Name);
+            string text = asset != null ? asset.text : null;
             var rows = new List<object>();
             if (string.IsNullOrEmpty(text)) {
                 return rows;
