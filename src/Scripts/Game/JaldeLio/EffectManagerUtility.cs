@@ -178,7 +178,7 @@ namespace JaldeLio
 						Character character = manager.Subling<Character>();
 
 						float monsterHeight = 1.7f; // 默认身高
-						if (character.GameObjType == GameObjType.MonsterObj)
+						if (character && character.GameObjType == GameObjType.MonsterObj)
 						{
 							monsterHeight = (character.RoleInfo as MonsterInfo)?.Height ?? monsterHeight;
 						}
@@ -187,7 +187,7 @@ namespace JaldeLio
 						//若怪物身高是2米，中心点到脚下的距离也为1米 => 50% * height
 						//控制范围=[50% - 200%] * height
 						//相对位置向下偏移至一半高度以下 => -25% * height
-						float characterRadius = character.Radius;
+						float characterRadius = character ? character.Radius : 0f;
 						float offsetY = UnityEngine.Random.Range(-monsterHeight / 4f, monsterHeight / 4f);
 						float offsetXZDistance = UnityEngine.Random.Range(0f, characterRadius);
 						float offsetXZRadius = UnityEngine.Random.Range(0f, Mathf.PI * 2f);
