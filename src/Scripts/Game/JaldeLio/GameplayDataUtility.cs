@@ -15,7 +15,7 @@ namespace JaldeLio
 		private static float _STAYPOWER_RECOVER_RATE = -1f; //单位：点/秒
 		private static int _STAYPOWER_MAX_VAL = -1;
 		private static int _DODGE_STAYPOWER = -1;
-		private static float _DODGE_LOCK_TIME = 2f;
+		private static float _DODGE_LOCK_TIME = -1f;
 
 		public const float CAMERA_DEFAULT_PITCH = 12f;
 		public const float CAMERA_DEFAULT_DISTANCE = 6.5f;
