@@ -34,6 +34,8 @@ namespace UnityEngine.Playables
     public static class PlayableExtensions
     {
         public static double GetTime<U>(this U playable) where U : struct, IPlayable => 0d;
+        // No timeline sets a clip's length on its playable: the duration stays the default, infinite.
+        public static double GetDuration<U>(this U playable) where U : struct, IPlayable => double.PositiveInfinity;
     }
 
     public abstract class PlayableBehaviour : IPlayableBehaviour

@@ -13,6 +13,7 @@ namespace JaldeLio
         public float duration;
         public override void OnBehaviourPlay(Playable playable, FrameData info)
         {
+            duration = (float)playable.GetDuration();
             GameFacadeService.Instance.combatProxy.fadeIn(Color.black, true, fadeInTime, duration);
             base.OnBehaviourPlay(playable, info);
         }
