@@ -43,13 +43,13 @@ namespace JaldeLio
                 return;
             }
 
-            HashSet<EntityComponent> chears = world.AllComponents<Character>();
+            HashSet<EntityComponent> characters = world.AllComponents<Character>();
             float maxRadius = 0f;
-            foreach (Character cheater in chears)
+            foreach (Character character in characters)
             {
-                if (cheater && cheater.Radius > maxRadius)
+                if (character && character.Radius > maxRadius)
                 {
-                    maxRadius = cheater.Radius;
+                    maxRadius = character.Radius;
                 }
             }
             if (maxRadius >= 1.5f)

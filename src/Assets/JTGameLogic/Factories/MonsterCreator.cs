@@ -128,17 +128,17 @@ namespace JaldeLio
             status.TotalEndure = paramer.TotalEndure;
             status.SetEffectStatus(EffectType.ET_ENDURE, true);
 
-            var motieUI = new CharacterUI();
-            motieUI.UIType = CharacterUIType.Monster;
-            motieUI.monsterInfo = info;
+            var monsterUI = new CharacterUI();
+            monsterUI.UIType = CharacterUIType.Monster;
+            monsterUI.monsterInfo = info;
             if ((GameplayService.Instance.StageInfo.Type == (uint)StageTypes.Boss)
                 || (GameplayService.Instance.StageInfo.Type == (uint)StageTypes.TimeLimitBoss)
                 || (GameplayService.Instance.StageInfo.Type == (uint)StageTypes.TeamBoss)) {
                 if (paramer.ownerId == 0) {
-                    motieUI.ForceBossHpStyle = true;
+                    monsterUI.ForceBossHpStyle = true;
                 }
             }
-            chEntity.AddEntityComponent(motieUI);
+            chEntity.AddEntityComponent(monsterUI);
 
             if (paramer.networkId != 0) {
                 chEntity.NetworkId = paramer.networkId;

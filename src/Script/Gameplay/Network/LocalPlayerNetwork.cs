@@ -103,8 +103,8 @@ namespace JaldeLio
         {
             if (next != null)
             {
-                var stttRpt = gs_cl.PlayerStateChangedRpt.CreateBuilder().SetTime((uint)ServerTimeManager.Instance.ServerTime).SetPartnerId((uint) Entity.NetworkId).AddState((uint)next.id).Build();
-                NetworkService.Instance.SendMessage(10014, stttRpt);
+                var stateChangedRpt = gs_cl.PlayerStateChangedRpt.CreateBuilder().SetTime((uint)ServerTimeManager.Instance.ServerTime).SetPartnerId((uint) Entity.NetworkId).AddState((uint)next.id).Build();
+                NetworkService.Instance.SendMessage(10014, stateChangedRpt);
 
 
                 if (next.type == CharacterStateType.Skill || next.type == CharacterStateType.Attack || next.type == CharacterStateType.Dodge)

@@ -16,8 +16,8 @@ namespace JaldeLio
 
         public void Update(EntityWorld world, int frameDuration)
         {
-            var allMonsters = world.AllComponents<RemotePlayerInterpolation>();
-            foreach (RemotePlayerInterpolation interpo in allMonsters)
+            var interpolations = world.AllComponents<RemotePlayerInterpolation>();
+            foreach (RemotePlayerInterpolation interpo in interpolations)
             {
                 if (!interpo.Entity.IsDestroyed)
                 {
