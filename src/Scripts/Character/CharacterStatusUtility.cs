@@ -223,25 +223,25 @@ public static class CharacterStatusUtility
             CharacterUtility.UpdateSpellCd(character, CharacterUtility.GetSpell(character, i), 0);
         }
         var status = character.Subling<CharacterStatus>();
-        var saplySpell = CharacterUtility.GetSalySpell(character);
-        if (saplySpell != null)
+        var slaySpell = CharacterUtility.GetSalySpell(character);
+        if (slaySpell != null)
         {
             var cd = status.CdEndTime - GameplayService.Instance.CurrentGamePlayTime;
             if (status.CdHalve)
             {
-                cd = (int)(saplySpell.Cd * 0.001f * 0.5f);
+                cd = (int)(slaySpell.Cd * 0.001f * 0.5f);
                 status.CdEndTime = GameplayService.Instance.CurrentGamePlayTime + cd;
             }
             else if (cd < 0)
             {
                 cd = 0;
             }
-            CharacterUtility.UpdateSpellCd(character, saplySpell, cd);
+            CharacterUtility.UpdateSpellCd(character, slaySpell, cd);
         }
         CharacterUtility.ClearCharacterStatusSkillState(character);
         if (character.IsZeroCD)
         {
-            CharacterUtility.SetSpellCd(character, saplySpell, 0);
+            CharacterUtility.SetSpellCd(character, slaySpell, 0);
         }
     }
 
@@ -250,10 +250,10 @@ public static class CharacterStatusUtility
         if (character == null)
             return;
         var cStatus = character.Subling<CharacterStatus>();
-        var saplySpell = CharacterUtility.GetSalySpell(character);
-        if (saplySpell != null && cSpellInfo.Equals(saplySpell))
+        var slaySpell = CharacterUtility.GetSalySpell(character);
+        if (slaySpell != null && cSpellInfo.Equals(slaySpell))
         {
-            cStatus.CdEndTime = GameplayService.Instance.CurrentGamePlayTime + (int)(saplySpell.Cd * 0.001f);
+            cStatus.CdEndTime = GameplayService.Instance.CurrentGamePlayTime + (int)(slaySpell.Cd * 0.001f);
         }
     }
 

@@ -68,8 +68,8 @@ namespace JaldeLio {
                     Character character = status.Subling<Character>();
                     if (character.StateMachine.CurrentStateData != null)
                     {
-                        Data.CharacterStateType characterStatu = character.StateMachine.CurrentStateData.type;
-                        if (characterStatu == Data.CharacterStateType.Idle || characterStatu == Data.CharacterStateType.Walk)
+                        Data.CharacterStateType stateType = character.StateMachine.CurrentStateData.type;
+                        if (stateType == Data.CharacterStateType.Idle || stateType == Data.CharacterStateType.Walk)
                         {
                             status.FidgetSoundTimer += duration * 0.001f;
                         }

@@ -44,8 +44,8 @@ namespace JaldeLio
             }
             else if( _loopType == LoopType.LT_PINGPONG)
             {
-                int ctn = Mathf.Max(_textures.Length * 2 - 2, 1);
-                frame = frame % ctn;
+                int cycleLength = Mathf.Max(_textures.Length * 2 - 2, 1);
+                frame = frame % cycleLength;
                 if (frame >= _textures.Length)
                     frame = 2 * _textures.Length - frame - 2;
             }
