@@ -21,20 +21,20 @@ namespace JaldeLio
         public const string NAME = "Explosion";
 
         public static Entity Create(EntityWorld world, object param) {
-            var paramer = param as ExplosionCreatorParameter;
-            ExplosionInfo info = DataManager.Instance.GetData<ExplosionInfo>(paramer.explosionId);
+            var parameter = param as ExplosionCreatorParameter;
+            ExplosionInfo info = DataManager.Instance.GetData<ExplosionInfo>(parameter.explosionId);
             if (info == null) {
-                Debug.LogErrorFormat("Can't find ExplosionInfo:{0}", paramer.explosionId);
+                Debug.LogErrorFormat("Can't find ExplosionInfo:{0}", parameter.explosionId);
                 return null;
             }
-            GameObject gameObject = GameObjectPoolService.Instance.RetrieveObject(info.ParticleName, paramer.position, paramer.rotation);
+            GameObject gameObject = GameObjectPoolService.Instance.RetrieveObject(info.ParticleName, parameter.position, parameter.rotation);
             if (!gameObject) {
                 gameObject = new GameObject(NAME);
-                gameObject.transform.position = paramer.position;
-                gameObject.transform.rotation = paramer.rotation;
+                gameObject.transform.position = parameter.position;
+                gameObject.transform.rotation = parameter.rotation;
             }
 
-            Entity entity = world.CreateEntity(paramer.networkId);
+            Entity entity = world.CreateEntity(parameter.networkId);
             entity.LinkGameObject(gameObject);
 
             ParticleSystem ps = gameObject.GetComponent<ParticleSystem>();
@@ -47,9 +47,9 @@ namespace JaldeLio
 
             var explosion = entity.AddEntityComponent<Explosion>();
             explosion.ExplosionInfo = info;
-            explosion.TargetPosition = paramer.targetPosition;
+            explosion.TargetPosition = parameter.targetPosition;
             explosion.MoveDuration = info.Duration;
-            explosion.AutoRemove = paramer.autoRemve;
+            explosion.AutoRemove = parameter.autoRemve;
             explosion.ParticleSystem = gameObject.GetComponentsInChildren<ParticleSystem>();
 
             if (!string.IsNullOrEmpty(info.Sound)) {
@@ -57,9 +57,9 @@ namespace JaldeLio
                 ambient.eventID = AudioService.Instance.GetIdFromString(info.Sound);
             }
 
-            if (paramer.followId > 0)
+            if (parameter.followId > 0)
             {
-                Entity chEntity = entity.World.GetEntityByNetworkId(paramer.followId);
+                Entity chEntity = entity.World.GetEntityByNetworkId(parameter.followId);
                 if (chEntity != null)
                 {
                     explosion.TargetCharacter = chEntity.GetEntityComponent<Character>();

@@ -33,9 +33,9 @@ namespace JaldeLio
         public const string NAME = "Monster";
 
         public static Entity Create(EntityWorld world, object param) {
-            var paramer = param as MonsterCreatorParameter;
+            var parameter = param as MonsterCreatorParameter;
 
-            MonsterInfo info = DataManager.Instance.GetData<MonsterInfo>(paramer.monsterId);
+            MonsterInfo info = DataManager.Instance.GetData<MonsterInfo>(parameter.monsterId);
             GameObject prefab = GameObjectPoolService.Instance.RetrievePrefab(info.ModelName);
             if (!prefab) {
                 Debug.LogErrorFormat("Invalid ModelName:{0}", info.ModelName);
@@ -49,7 +49,7 @@ namespace JaldeLio
             modelRoot.transform.localPosition = Vector3.zero;
             modelRoot.transform.parent = root.transform;
 
-            root.transform.SetPositionAndRotation(paramer.position, paramer.rotation); // 先设置位置朝向,后加载model
+            root.transform.SetPositionAndRotation(parameter.position, parameter.rotation); // 先设置位置朝向,后加载model
 
             GameObject model = GameObject.Instantiate(prefab, modelRoot.transform, false);
             model.transform.localScale = Vector3.one * info.Scale;
@@ -68,7 +68,7 @@ namespace JaldeLio
             var lightController = root.AddComponent<CharacterLightController>();
             lightController.lightSource = GameplayService.Instance.SceneLight.Source;
 
-            Entity chEntity = world.CreateEntity(paramer.networkId);
+            Entity chEntity = world.CreateEntity(parameter.networkId);
             chEntity.LinkGameObject(root);
             Character chara = chEntity.AddEntityComponent<Character>();
             chara.GameObjType = GameObjType.MonsterObj;
@@ -76,9 +76,9 @@ namespace JaldeLio
             chara.ModelRoot = model.transform;
 
             TeamInfo teamInfo = chEntity.AddEntityComponent<TeamInfo>();
-            teamInfo.TeamId = paramer.teamId;
-            teamInfo.GroupName = paramer.groupName;
-            teamInfo.OwnerId = paramer.ownerId;
+            teamInfo.TeamId = parameter.teamId;
+            teamInfo.GroupName = parameter.groupName;
+            teamInfo.OwnerId = parameter.ownerId;
 
             chara.AttackInfoList = DataUtilities.GetSpellAttackInfoList(info.SpellArrayList);
             chara.SpellInfoList = DataUtilities.GetSpellInfoList(info.SpellArrayList);
@@ -121,11 +121,11 @@ namespace JaldeLio
             }
 
             CharacterStatus status = chEntity.AddEntityComponent<CharacterStatus>();
-            status.HP = paramer.hp;
-            status.TotalHP = paramer.totalHP;
+            status.HP = parameter.hp;
+            status.TotalHP = parameter.totalHP;
 
-            status.Endure = paramer.Endure;
-            status.TotalEndure = paramer.TotalEndure;
+            status.Endure = parameter.Endure;
+            status.TotalEndure = parameter.TotalEndure;
             status.SetEffectStatus(EffectType.ET_ENDURE, true);
 
             var monsterUI = new CharacterUI();
@@ -134,14 +134,14 @@ namespace JaldeLio
             if ((GameplayService.Instance.StageInfo.Type == (uint)StageTypes.Boss)
                 || (GameplayService.Instance.StageInfo.Type == (uint)StageTypes.TimeLimitBoss)
                 || (GameplayService.Instance.StageInfo.Type == (uint)StageTypes.TeamBoss)) {
-                if (paramer.ownerId == 0) {
+                if (parameter.ownerId == 0) {
                     monsterUI.ForceBossHpStyle = true;
                 }
             }
             chEntity.AddEntityComponent(monsterUI);
 
-            if (paramer.networkId != 0) {
-                chEntity.NetworkId = paramer.networkId;
+            if (parameter.networkId != 0) {
+                chEntity.NetworkId = parameter.networkId;
                 chEntity.AddEntityComponent<MonsterNetworkController>();
             }
 
