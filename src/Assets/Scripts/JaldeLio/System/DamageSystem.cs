@@ -55,8 +55,8 @@ namespace JaldeLio
         {
             AttackSimiCircleAction actionData = stateData.actions[actionIndex] as AttackSimiCircleAction;
 
-            Transform tans = attacker.Entity.transform;
-            List<Character> targets = world.FindCharacterSimiCircle(tans.position, tans.forward, actionData.radius);
+            Transform attackerTransform = attacker.Entity.transform;
+            List<Character> targets = world.FindCharacterSimiCircle(attackerTransform.position, attackerTransform.forward, actionData.radius);
 
             NotifyDamages(attacker, spellInfo, stateData, actionIndex, targets);
         }
@@ -72,8 +72,8 @@ namespace JaldeLio
         public void GenerateSpellDamageRectangle(EntityWorld world, Character attacker, GaldaTor.SpellInfo spellInfo, CharacterStateData stateData, int actionIndex)
         {
             AttackRectangleAction actionData = stateData.actions[actionIndex] as AttackRectangleAction;
-            Transform tans = attacker.Entity.transform;
-            var matrix = Matrix4x4.TRS(tans.TransformPoint(actionData.position), tans.rotation * Quaternion.Euler(0, actionData.yaw, 0), Vector3.one);
+            Transform attackerTransform = attacker.Entity.transform;
+            var matrix = Matrix4x4.TRS(attackerTransform.TransformPoint(actionData.position), attackerTransform.rotation * Quaternion.Euler(0, actionData.yaw, 0), Vector3.one);
             List<Character> targets = world.FindCharacterInRect(matrix, actionData.width, actionData.height);
             NotifyDamages(attacker, spellInfo, stateData, actionIndex, targets);
         }

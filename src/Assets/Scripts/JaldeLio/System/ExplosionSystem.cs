@@ -71,18 +71,18 @@ namespace JaldeLio {
 				paths[1] = explosion.Entity.transform.position + dif * unitDist * 1 + Vector3.up * 8f + UnityEngine.Random.insideUnitSphere;
 				paths[2] = explosion.Entity.transform.position + dif * unitDist * 2 + Vector3.up * 12f + UnityEngine.Random.insideUnitSphere;
 				paths[3] = explosion.Entity.transform.position + dif * unitDist * 3 + Vector3.up * 8f + UnityEngine.Random.insideUnitSphere;
-				Transform tans = explosion.Entity.EntityLink.transform;
-				tans.DOPath(paths, explosion.MoveDuration * 0.001f, PathType.CatmullRom, PathMode.Full3D, 10).SetLookAt(0);
+				Transform explosionTransform = explosion.Entity.EntityLink.transform;
+				explosionTransform.DOPath(paths, explosion.MoveDuration * 0.001f, PathType.CatmullRom, PathMode.Full3D, 10).SetLookAt(0);
 			}
 		}
 	
 		public void UpdateExplosionMoveStraight( Explosion explosion, int frameDuration )
 		{
-			Transform tans = explosion.Entity.transform;
-			Vector3 dir = tans.forward;
+			Transform explosionTransform = explosion.Entity.transform;
+			Vector3 dir = explosionTransform.forward;
 			float s = frameDuration * 0.001f;
 			dir *= explosion.ExplosionInfo.MoveSpeed * s;
-			tans.position += dir;
+			explosionTransform.position += dir;
 		}
 
 		public void UpdateExplosionMoveParabolic( Explosion explosion, int frameDuration ) {
@@ -99,11 +99,11 @@ namespace JaldeLio {
 				return;
 			}
 
-			Transform characterTans = explosion.TargetCharacter.Entity.transform;
-			Transform tans = explosion.Entity.transform;
-			if (!tans.position.Equals(characterTans.position))
+			Transform characterTransform = explosion.TargetCharacter.Entity.transform;
+			Transform explosionTransform = explosion.Entity.transform;
+			if (!explosionTransform.position.Equals(characterTransform.position))
 			{
-				tans.position = characterTans.position;
+				explosionTransform.position = characterTransform.position;
 			}
         }
         public void PauseAndResumeExplosion(EntityWorld world, bool isPause)
