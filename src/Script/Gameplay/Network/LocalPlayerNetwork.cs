@@ -28,15 +28,15 @@ namespace JaldeLio
 
         private static Dictionary<int, Action<NetworkController, int, IMessageLite, int>> _networkMessageHandlers = new Dictionary<int, Action<NetworkController, int, IMessageLite, int>>()
         {
-            { 10021, PlayerTeleportNtf_Handler},
-            { 10044, ActorDeathNtf_Handler},
-            { 10022, PlayerAttributeNtf_Handler},
-            { 10060, ActorAttributeChangedNtf_Handler},
-            { 10023, PlayerKnockUpNtf_Handler },
-            { 10025, PlayerKnockBackNtf_Handler },
-            { 10026, PlayerPullNtf_Handler},
-            { 10042, MonsterStunNtf_Handler},
-            { 10019, PlayerCastSpellAck_Handler},
+            { (int)gs_cl.MessageId.PID_PlayerTeleportNtf, PlayerTeleportNtf_Handler},
+            { (int)gs_cl.MessageId.PID_ActorDeadNtf, ActorDeathNtf_Handler},
+            { (int)gs_cl.MessageId.PID_PlayerAttributeNtf, PlayerAttributeNtf_Handler},
+            { (int)gs_cl.MessageId.PID_ActorAttributeChangedNtf, ActorAttributeChangedNtf_Handler},
+            { (int)gs_cl.MessageId.PID_PlayerKnockUpNtf, PlayerKnockUpNtf_Handler },
+            { (int)gs_cl.MessageId.PID_PlayerKnockBackNtf, PlayerKnockBackNtf_Handler },
+            { (int)gs_cl.MessageId.PID_PlayerPullNtf, PlayerPullNtf_Handler},
+            { (int)gs_cl.MessageId.PID_MonsterStunNtf, MonsterStunNtf_Handler},
+            { (int)gs_cl.MessageId.PID_PlayerCastSpellAck, PlayerCastSpellAck_Handler},
         };
 
         public LocalPlayerNetwork() : base(_networkMessageHandlers) { }
@@ -46,7 +46,7 @@ namespace JaldeLio
             var req = gs_cl.PlayerPullEndRpt.CreateBuilder()
                                            .SetPartnerId((uint) Entity.NetworkId)
                                            .Build();
-            NetworkService.Instance.SendMessage(10027, req);
+            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_PlayerPullEndRpt, req);
         }
 
         public void SendPlayerKnockupEndRpt()
@@ -54,7 +54,7 @@ namespace JaldeLio
             var req = gs_cl.PlayerKnockUpEndRpt.CreateBuilder()
                                            .SetPartnerId((uint) Entity.NetworkId)
                                            .Build();
-            NetworkService.Instance.SendMessage(10028, req);
+            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_PlayerKnockUpEndRpt, req);
         }
 
         public void SendPlayerMoveNtf()
@@ -70,7 +70,7 @@ namespace JaldeLio
                                          .SetYaw(yaw)
                                          .SetPartnerId((uint) Entity.NetworkId)
                                          .Build();
-            NetworkService.Instance.SendMessage(10009, rpt);
+            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_PlayerMoveRpt, rpt);
         }
 
         public void SendPlayerLockTargetRpt(uint targetId)
@@ -79,7 +79,7 @@ namespace JaldeLio
                                          .SetPartnerId((uint) Entity.NetworkId)
                                          .SetTargetId((uint)targetId)
                                          .Build();
-            NetworkService.Instance.SendMessage(10145, rpt);
+            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_LockTargetRpt, rpt);
         }
 
         public void NotifyComboChanged(uint combo)
@@ -87,7 +87,7 @@ namespace JaldeLio
             var rpt = gs_cl.ComboRpt.CreateBuilder()
                                          .SetCombo(combo)
                                          .Build();
-            NetworkService.Instance.SendMessage(10134, rpt);
+            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_ComboRpt, rpt);
         }
 
         public void SendPickup(SceneObject obj)
@@ -96,7 +96,7 @@ namespace JaldeLio
                                             .SetCommand("pickup")
                                             .SetMoName(obj.MOData.name)
                                             .Build();
-            NetworkService.Instance.SendMessage(10138, req);
+            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_MOInteractiveRpt, req);
         }
 
         public void CharacterStateChanged_Handler(CharacterStateMachine csm, CharacterStateData prev, CharacterStateData next)
@@ -104,7 +104,7 @@ namespace JaldeLio
             if (next != null)
             {
                 var stttRpt = gs_cl.PlayerStateChangedRpt.CreateBuilder().SetTime((uint)ServerTimeManager.Instance.ServerTime).SetPartnerId((uint) Entity.NetworkId).AddState((uint)next.id).Build();
-                NetworkService.Instance.SendMessage(10014, stttRpt);
+                NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_PlayerStateChangedRpt, stttRpt);
 
 
                 if (next.type == CharacterStateType.Skill || next.type == CharacterStateType.Attack || next.type == CharacterStateType.Dodge)
@@ -127,7 +127,7 @@ namespace JaldeLio
                             .SetTargetId((uint)lockTarget.Target.Entity.NetworkId)
                             .SetIsEnhance(stats.BackswingAttackTriggered)
                             .Build();
-                            NetworkService.Instance.SendMessage(10018, req);
+                            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_PlayerCastSpellReq, req);
                         }
                         else
                         {
@@ -139,7 +139,7 @@ namespace JaldeLio
                             .SetPartnerId((uint) Entity.NetworkId)
                             .SetIsEnhance(stats.BackswingAttackTriggered)
                             .Build();
-                            NetworkService.Instance.SendMessage(10018, req);
+                            NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_PlayerCastSpellReq, req);
                         }
                     }
                 }

@@ -40,8 +40,8 @@ namespace JaldeLio
     {
         private static Dictionary<int, Action<NetworkController, int, IMessageLite, int>> _networkMessageHandlers = new Dictionary<int, Action<NetworkController, int, IMessageLite, int>>()
         {
-            { 10008, PlayerMoveNtf_Handler },
-            { 10015, PlayerStateChangedNtf_Handler },
+            { (int)MessageId.PID_PlayerMoveNtf, PlayerMoveNtf_Handler },
+            { (int)MessageId.PID_PlayerStateChangedNtf, PlayerStateChangedNtf_Handler },
         };
 
         public RemotePlayerNetwork() : base(_networkMessageHandlers) { }

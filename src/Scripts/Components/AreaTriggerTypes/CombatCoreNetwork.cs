@@ -17,64 +17,64 @@ namespace JaldeLio
         {
             this._networkMessageHandlers = new Dictionary<int, Action<int, IMessageLite>>
             {
-				{ 10008, this.PlayerMoveNtf_Handler },
-				{ 10010, this.PlayerAttackNtf_Handler },
-				{ 10015, this.PlayerStateChangedNtf_Handler },
-				{ 10016, this.PlayerStatisticNtf_Handler },
-				{ 10017, this.ActorHurtNtf_Handler },
-				{ 10033, this.MonsterMoveNtf_Handler },
-				{ 10034, this.MonsterCombatNtf_Handler },
-                { 10035, this.MonsterCastSpellNtf_Handler },
-                { 10036, this.MonsterLockDirectionNtf_Handler },
-                { 10045, this.MonsterTurnDirectionNtf_Handler },
-				{ 10037, this.MonsterLockTargetNtf_Handler },
-				{ 10038, this.MonsterStatusChangingNtf_Handler },
-                { 10039, this.MonsterStatusChangedNtf_Handler },
-                { 10041, this.MonsterKnockBackNtf_Handler },
-                { 10047, this.MonsterKnockUpNtf_Handler },
+				{ (int)MessageId.PID_PlayerMoveNtf, this.PlayerMoveNtf_Handler },
+				{ (int)MessageId.PID_PlayerAttackNtf, this.PlayerAttackNtf_Handler },
+				{ (int)MessageId.PID_PlayerStateChangedNtf, this.PlayerStateChangedNtf_Handler },
+				{ (int)MessageId.PID_PlayerStatisticNtf, this.PlayerStatisticNtf_Handler },
+				{ (int)MessageId.PID_ActorHurtNtf, this.ActorHurtNtf_Handler },
+				{ (int)MessageId.PID_MonsterMoveNtf, this.MonsterMoveNtf_Handler },
+				{ (int)MessageId.PID_MonsterCombatNtf, this.MonsterCombatNtf_Handler },
+                { (int)MessageId.PID_MonsterCastSpellNtf, this.MonsterCastSpellNtf_Handler },
+                { (int)MessageId.PID_MonsterLockDirectionNtf, this.MonsterLockDirectionNtf_Handler },
+                { (int)MessageId.PID_MonsterTurnDirectionNtf, this.MonsterTurnDirectionNtf_Handler },
+				{ (int)MessageId.PID_MonsterLockTargetNtf, this.MonsterLockTargetNtf_Handler },
+				{ (int)MessageId.PID_MonsterStatusChangingNtf, this.MonsterStatusChangingNtf_Handler },
+                { (int)MessageId.PID_MonsterStatusChangedNtf, this.MonsterStatusChangedNtf_Handler },
+                { (int)MessageId.PID_MonsterKnockBackNtf, this.MonsterKnockBackNtf_Handler },
+                { (int)MessageId.PID_MonsterKnockUpNtf, this.MonsterKnockUpNtf_Handler },
 
-                { 10046, this.MonsterKnockDownNtf_Handler },
-                { 10042, this.MonsterStunNtf_Handler },
-                { 10043, this.MonsterStopMoveNtf_Handler },
-                { 10050, this.MonsterTeleportNtf_Handler },
+                { (int)MessageId.PID_MonsterKnockDownNtf, this.MonsterKnockDownNtf_Handler },
+                { (int)MessageId.PID_MonsterStunNtf, this.MonsterStunNtf_Handler },
+                { (int)MessageId.PID_MonsterStopMoveNtf, this.MonsterStopMoveNtf_Handler },
+                { (int)MessageId.PID_MonsterTeleportNtf, this.MonsterTeleportNtf_Handler },
                 
-                { 10044, this.ActorDeadNtf_Handler },
+                { (int)MessageId.PID_ActorDeadNtf, this.ActorDeadNtf_Handler },
 
                 // 特效相关通知。
-                { 10115, this.AddEffectNtf_Handler },
-                { 10117, this.TriggerEffectNtf_Handler },
-                { 10118, this.UpdateEffectNtf_Handler },
-                { 10116, this.RemoveEffectNtf_Handler },
+                { (int)MessageId.PID_AddEffectNtf, this.AddEffectNtf_Handler },
+                { (int)MessageId.PID_TriggerEffectNtf, this.TriggerEffectNtf_Handler },
+                { (int)MessageId.PID_UpdateEffectNtf, this.UpdateEffectNtf_Handler },
+                { (int)MessageId.PID_RemoveEffectNtf, this.RemoveEffectNtf_Handler },
                 
-                { 10021, this.PlayerTeleportNtf_Handler },
+                { (int)MessageId.PID_PlayerTeleportNtf, this.PlayerTeleportNtf_Handler },
 
-                { 10120, this.SpawnExplosionNtf_Handler },
-                { 10121, this.RemovExplosionNtf_Handler},
+                { (int)MessageId.PID_SpawnExplosionNtf, this.SpawnExplosionNtf_Handler },
+                { (int)MessageId.PID_RemoveExplosionNtf, this.RemovExplosionNtf_Handler},
 
-                { 10119, this.MOStateChangedNtf_Handler},
-                { 10130, this.ChangeLookatPointNtf_Handler},
-                { 10131, this.ClearLookatPointNtf_Handler},
-                { 10048, this.MonsterRushNtf_Handler},
-                { 10137, this.MarkTargetNtf_Handler},
-                { 10022, this.PlayerAttributeNtf_Handler},
+                { (int)MessageId.PID_MOStateChangedNtf, this.MOStateChangedNtf_Handler},
+                { (int)MessageId.PID_ChangeLookatPointNtf, this.ChangeLookatPointNtf_Handler},
+                { (int)MessageId.PID_ClearLookatPointNtf, this.ClearLookatPointNtf_Handler},
+                { (int)MessageId.PID_MonsterRushNtf, this.MonsterRushNtf_Handler},
+                { (int)MessageId.PID_MarkTargetNtf, this.MarkTargetNtf_Handler},
+                { (int)MessageId.PID_PlayerAttributeNtf, this.PlayerAttributeNtf_Handler},
 
-                { 10023, this.PlayerKnockUpNtf_Handler},
-                { 10141, this.SwitchRoleAck_Handler},
-                { 10060, this.ActorAttributeChangedNtf_Hanlder},
+                { (int)MessageId.PID_PlayerKnockUpNtf, this.PlayerKnockUpNtf_Handler},
+                { (int)MessageId.PID_SwitchRoleAck, this.SwitchRoleAck_Handler},
+                { (int)MessageId.PID_ActorAttributeChangedNtf, this.ActorAttributeChangedNtf_Hanlder},
 
-                { 10025, this.PlayerKnockBackNtf_Handler},
+                { (int)MessageId.PID_PlayerKnockBackNtf, this.PlayerKnockBackNtf_Handler},
 
-                { 10026, this.PlayerPullNtf_Handler},
-                { 10049, this.MonsterPullNtf_Handler},
+                { (int)MessageId.PID_PlayerPullNtf, this.PlayerPullNtf_Handler},
+                { (int)MessageId.PID_MonsterPullNtf, this.MonsterPullNtf_Handler},
 
-                { 10024, this.PlayerDisconnectNtf_Handler},
+                { (int)MessageId.PID_PlayerDisconnectNtf, this.PlayerDisconnectNtf_Handler},
 
-                { 10143, this.ExplosionTriggerNtf_Handler},
+                { (int)MessageId.PID_ExplosionTriggerNtf, this.ExplosionTriggerNtf_Handler},
 
-                { 10144, this.ActorIncHpNtf_Handler},
-                { 10019, this.PlayerCastSpellAck_Handler},
+                { (int)MessageId.PID_ActorIncHpNtf, this.ActorIncHpNtf_Handler},
+                { (int)MessageId.PID_PlayerCastSpellAck, this.PlayerCastSpellAck_Handler},
 
-                { 10161, this.TrigPassiveNtf_Handler},
+                { (int)MessageId.PID_TrigPassiveNtf, this.TrigPassiveNtf_Handler},
             };
         }
 

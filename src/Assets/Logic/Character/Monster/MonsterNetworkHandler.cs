@@ -15,30 +15,30 @@ namespace JaldeLio
         static MonsterNetworkController()
         {
             Dictionary<int, Action<NetworkController, int, IMessageLite, int>> handlers = new Dictionary<int, Action<NetworkController, int, IMessageLite, int>>();
-            handlers.Add(10033, MonsterMoveNtf_Handler);
-            handlers.Add(10036, MonsterLockDirectionNtf_Handler);
-            handlers.Add(10045, MonsterTurnDirectionNtf_Handler);
-            handlers.Add(10034, MonsterCombatNtf_Handler);
-            handlers.Add(10035, MonsterCastSpellNtf_Handler);
-            handlers.Add(10038, MonsterStatusChangingNtf_Handler);
-            handlers.Add(10039, MonsterStatusChangedNtf_Handler);
-            handlers.Add(10040, MonsterSpellHurtRpt_Handler);
-            handlers.Add(10041, MonsterKnockBackNtf_Handler);
-            handlers.Add(10047, MonsterKnockUpNtf_Handler);
-            handlers.Add(10046, MonsterKnockDownNtf_Handler);
-            handlers.Add(10042, MonsterStunNtf_Handler);
-            handlers.Add(10043, MonsterStopMoveNtf_Handler);
-            handlers.Add(10044, ActorDeadNtf_Handler);
-            handlers.Add(10017, ActorHurtNtf_Handler);
-            handlers.Add(10115, AddEffectNtf_Handler);
-            handlers.Add(10117, TriggerEffectNtf_Handler);
-            handlers.Add(10118, UpdateEffectNtf_Handler);
-            handlers.Add(10116, RemoveEffectNtf_Handler);
-            handlers.Add(10048, MonsterRushNtf_Handler);
-            handlers.Add(10060, ActorAttributeChangedNtf_Handler);
-            handlers.Add(10049, MonsterPullNtf_Handler);
-            handlers.Add(10144, ActorIncHpNtf_Handler);
-            handlers.Add(10050, MonsterTeleportNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterMoveNtf, MonsterMoveNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterLockDirectionNtf, MonsterLockDirectionNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterTurnDirectionNtf, MonsterTurnDirectionNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterCombatNtf, MonsterCombatNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterCastSpellNtf, MonsterCastSpellNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterStatusChangingNtf, MonsterStatusChangingNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterStatusChangedNtf, MonsterStatusChangedNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterSpellHurtRpt, MonsterSpellHurtRpt_Handler);
+            handlers.Add((int)MessageId.PID_MonsterKnockBackNtf, MonsterKnockBackNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterKnockUpNtf, MonsterKnockUpNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterKnockDownNtf, MonsterKnockDownNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterStunNtf, MonsterStunNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterStopMoveNtf, MonsterStopMoveNtf_Handler);
+            handlers.Add((int)MessageId.PID_ActorDeadNtf, ActorDeadNtf_Handler);
+            handlers.Add((int)MessageId.PID_ActorHurtNtf, ActorHurtNtf_Handler);
+            handlers.Add((int)MessageId.PID_AddEffectNtf, AddEffectNtf_Handler);
+            handlers.Add((int)MessageId.PID_TriggerEffectNtf, TriggerEffectNtf_Handler);
+            handlers.Add((int)MessageId.PID_UpdateEffectNtf, UpdateEffectNtf_Handler);
+            handlers.Add((int)MessageId.PID_RemoveEffectNtf, RemoveEffectNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterRushNtf, MonsterRushNtf_Handler);
+            handlers.Add((int)MessageId.PID_ActorAttributeChangedNtf, ActorAttributeChangedNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterPullNtf, MonsterPullNtf_Handler);
+            handlers.Add((int)MessageId.PID_ActorIncHpNtf, ActorIncHpNtf_Handler);
+            handlers.Add((int)MessageId.PID_MonsterTeleportNtf, MonsterTeleportNtf_Handler);
             _networkMessageHandlers = handlers;
         }
 

@@ -354,7 +354,7 @@ public class GameControllerImpl
             .Build();
 
         StandaloneGameService.Instance.SendLocalMessage(
-            10102, rpt);
+            (int)EvdaNo.gs_cl.MessageId.PID_ShowTipNtf, rpt);
 
         return behaviac.EBTStatus.BT_SUCCESS;
     }

@@ -150,7 +150,7 @@ namespace JaldeLio.Standalone
             var reqMsg = EvdaNo.gs_cl.StarChangedNtf.CreateBuilder().SetIdx(idx).SetState(state).Build();
 
             StandaloneGameService.Instance.SendLocalMessage(
-                                            10129,
+                                            (int)MessageId.PID_StarChangedNtf,
                                             reqMsg);
         }
     }
