@@ -79,7 +79,7 @@ namespace Game.Tests
         {
             Entity monster = CreateMonster(7, Vector3.zero);
 
-            _server.Send(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(3f).SetType(MoveType.MTYPE_RUN).Build().ToByteArray());
+            _server.Send((int)MessageId.PID_MonsterMoveNtf, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(3f).SetType(MoveType.MTYPE_RUN).Build().ToByteArray());
 
             Assert.True(Frames(100, () => monster.transform.position.x > 0f));
             Assert.Equal(0.15f, monster.transform.position.x, 3);   // 3 m in 1 s: one 50 ms frame
@@ -92,8 +92,8 @@ namespace Game.Tests
         {
             Entity remote = CreatePlayer(6, false);
 
-            _server.Send(10008, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(0).SetPositionX(2f).SetYaw(90f).Build().ToByteArray());
-            _server.Send(10008, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(1000).SetPositionX(4f).SetYaw(90f).Build().ToByteArray());
+            _server.Send((int)MessageId.PID_PlayerMoveNtf, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(0).SetPositionX(2f).SetYaw(90f).Build().ToByteArray());
+            _server.Send((int)MessageId.PID_PlayerMoveNtf, PlayerMoveNtf.CreateBuilder().SetPartnerId(6).SetFrame(1000).SetPositionX(4f).SetYaw(90f).Build().ToByteArray());
 
             // between its two moves, where the server time less 100 ms puts it
             Assert.True(Frames(100, () => ServerTimeManager.Instance.ServerTime >= 600 && remote.transform.position.x > 2f));
@@ -107,7 +107,7 @@ namespace Game.Tests
             player.transform.position = new Vector3(1f, 0f, 2f);
             Frames(1, () => false);
 
-            PlayerMoveRpt rpt = PlayerMoveRpt.ParseFrom(_server.Receive(2000, 10009).Item2);
+            PlayerMoveRpt rpt = PlayerMoveRpt.ParseFrom(_server.Receive(2000, (int)MessageId.PID_PlayerMoveRpt).Item2);
             Assert.Equal((50, 1f, 0f, 2f, 90f, 5u), (rpt.Frame, rpt.PositionX, rpt.PositionY, rpt.PositionZ, rpt.Yaw, rpt.PartnerId));
         }
 
@@ -123,9 +123,9 @@ namespace Game.Tests
             CharacterControlUtility.Attack(player, player.AttackInfoList[0]);
             Frames(5, () => false);
 
-            PlayerCastSpellReq req = PlayerCastSpellReq.ParseFrom(_server.Receive(2000, 10018).Item2);
+            PlayerCastSpellReq req = PlayerCastSpellReq.ParseFrom(_server.Receive(2000, (int)MessageId.PID_PlayerCastSpellReq).Item2);
             Assert.Equal((2001u, 5u), (req.SpellId, req.PartnerId));
-            PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2);
+            PlayerHitRpt rpt = PlayerHitRpt.ParseFrom(_server.Receive(2000, (int)MessageId.PID_PlayerHitRpt).Item2);
             Assert.Equal((5u, 2001u, 1u), (rpt.PlayerId, rpt.SpellId, rpt.ActionIdx));
             Assert.Equal(new[] { 7u }, rpt.TargetIdArrayList);
 
@@ -135,21 +135,21 @@ namespace Game.Tests
             CreateMonster(10, new Vector3(22f, 0f, 0f));
             CharacterControlUtility.CastSpell(player, DataManager.Instance.GetData<SpellInfo>(2002));
             Frames(10, () => false);
-            Assert.Equal(new[] { 10u }, PlayerHitRpt.ParseFrom(_server.Receive(2000, 10012).Item2).TargetIdArrayList);
+            Assert.Equal(new[] { 10u }, PlayerHitRpt.ParseFrom(_server.Receive(2000, (int)MessageId.PID_PlayerHitRpt).Item2).TargetIdArrayList);
         }
 
         [Fact]
         public void BadPacketsAreSkippedAndOnlyALostConnectionCloses()
         {
             Entity monster = CreateMonster(7, Vector3.zero);
-            byte[] move = Server.Frame(10033, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(-3f).Build().ToByteArray());
+            byte[] move = Server.Frame((int)MessageId.PID_MonsterMoveNtf, MonsterMoveNtf.CreateBuilder().SetMonsterId(7).SetDuration(1f).SetDstX(-3f).Build().ToByteArray());
             var errors = new StringWriter();
             TextWriter standardError = Console.Error;
             Console.SetError(errors);
             try
             {
                 _server.Send(99999, new byte[] { 1, 2, 3 });            // an id nobody handles
-                _server.Send(10033, new byte[] { 0x08, 0x07, 0x15, 0x00 }); // a move cut short in its duration
+                _server.Send((int)MessageId.PID_MonsterMoveNtf, new byte[] { 0x08, 0x07, 0x15, 0x00 }); // a move cut short in its duration
                 _server.SendRaw(move[..5]);                              // a packet in two writes
                 Frames(3, () => false);
                 Assert.Equal(0f, monster.transform.position.x);
@@ -177,13 +177,13 @@ namespace Game.Tests
                 GameFacade = { retrieveProxy = function(self, name) if name == 'NetworkPacketHandler' then return handlers end end }");
             Connect();
 
-            _server.Send(25001, new byte[0]);
-            _server.Send(10102, ShowTipNtf.CreateBuilder().SetType(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER).Build().ToByteArray());
+            _server.Send((int)EvdaNo.gate_cl.MessageId.PID_HeartBeatNtf, new byte[0]);
+            _server.Send((int)MessageId.PID_ShowTipNtf, ShowTipNtf.CreateBuilder().SetType(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER).Build().ToByteArray());
 
             LuaTable received = env.Global.Get<LuaTable>("received");
             Assert.True(Frames(100, () => received.Get<int, byte[]>(1) != null));
             Assert.Equal(EvdaNo.gs_cl.TipType.TT_BOSS_ENCOUNTER, ShowTipNtf.ParseFrom(received.Get<int, byte[]>(1)).Type);
-            Assert.Empty(_server.Receive(2000, 25002).Item2);
+            Assert.Empty(_server.Receive(2000, (int)EvdaNo.gate_cl.MessageId.PID_HeartBeatRpt).Item2);
         }
     }
 }

@@ -154,7 +154,7 @@ end", standaloneTestScene: false);
             NetworkService.Instance.Port = 0;
             server.Accept();
 
-            server.Send(10002, JoinGameAck.CreateBuilder().SetPlayerId(9).SetStageId(1).AddRoleArray(1001).Build().ToByteArray());
+            server.Send((int)MessageId.PID_JoinGameAck, JoinGameAck.CreateBuilder().SetPlayerId(9).SetStageId(1).AddRoleArray(1001).Build().ToByteArray());
             for (int i = 0; i < 100 && GameplayService.Instance.CombatCore == null; i++)
             {
                 Thread.Sleep(5);
@@ -166,7 +166,7 @@ end", standaloneTestScene: false);
             chest.AddEntityComponent<SceneObject>().MOData = new MOObjectData { name = "chest", type = 3 };
             Tick(1);
 
-            MOInteractiveRpt rpt = MOInteractiveRpt.ParseFrom(server.Receive(2000, 10138).Item2);
+            MOInteractiveRpt rpt = MOInteractiveRpt.ParseFrom(server.Receive(2000, (int)MessageId.PID_MOInteractiveRpt).Item2);
             Assert.Equal(("pickup", "chest"), (rpt.Command, rpt.MoName));
             Object.DestroyImmediate(app);
         }
