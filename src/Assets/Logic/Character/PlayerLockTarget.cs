@@ -4,7 +4,7 @@ namespace JaldeLio
 	public class PlayerLockTarget : EntityComponent
 	{
 		public PlayerLockTarget() {
-			LockRadius = 40.0f;
+			LockRadius = LockTargetUtility.DEFAULT_LOCK_RADIUS;
             LockTime   = 0;			
 		}
 
