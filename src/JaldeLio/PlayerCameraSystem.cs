@@ -54,14 +54,14 @@ namespace JaldeLio
             }
             if (maxRadius >= 1.5f)
             {
-                float defaultPitch = 12f;
-                float defaultDistance = 7.5f;
+                float defaultPitch = GameplayDataUtility.CAMERA_SMART_PITCH_FAR;
+                float defaultDistance = GameplayDataUtility.CAMERA_SMART_DISTANCE_FAR;
                 PlayerCameraUtility.SetCameraDefault(playerCamera, defaultPitch, defaultDistance);
             }
             else
             {
-                float defaultPitch = 12f;
-                float defaultDistance = 5f;
+                float defaultPitch = GameplayDataUtility.CAMERA_SMART_PITCH;
+                float defaultDistance = GameplayDataUtility.CAMERA_SMART_DISTANCE;
                 PlayerCameraUtility.SetCameraDefault(playerCamera, defaultPitch, defaultDistance);
             }
 

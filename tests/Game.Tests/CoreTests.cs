@@ -67,7 +67,7 @@ namespace Game.Tests
             PlayerCamera camera = EntityFactory.Instance.Create(world, PlayerCameraCreator.NAME, new PlayerCameraCreatorParameter()).GetEntityComponent<PlayerCamera>();
             camera.TargetPlayer = player;
             player.Subling<PlayerInput>().Camera = camera;
-            PlayerCameraUtility.SetCameraDefault(camera, 12f, 5f);
+            PlayerCameraUtility.SetCameraDefault(camera, GameplayDataUtility.CAMERA_SMART_PITCH, GameplayDataUtility.CAMERA_SMART_DISTANCE);
             camera.BlendCameraMode(CameraMode.Default);
             return camera;
         }

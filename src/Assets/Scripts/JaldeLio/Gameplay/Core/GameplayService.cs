@@ -84,7 +84,7 @@ namespace JaldeLio
                 PlayerCamera camera = EntityFactory.Instance.Create(World, PlayerCameraCreator.NAME, new PlayerCameraCreatorParameter()).GetEntityComponent<PlayerCamera>();
                 camera.TargetPlayer = LocalPlayer;
                 LocalPlayer.Subling<PlayerInput>().Camera = camera;
-                PlayerCameraUtility.SetCameraDefault(camera, 12f, 5f);
+                PlayerCameraUtility.SetCameraDefault(camera, GameplayDataUtility.CAMERA_SMART_PITCH, GameplayDataUtility.CAMERA_SMART_DISTANCE);
                 camera.BlendCameraMode(CameraMode.Default);
             }
             else {
