@@ -96,8 +96,8 @@ namespace JaldeLio.Standalone
             spellStatus.SpellInfo = spellInfo;
             if (null != spellStatus.SpellInfo)
             {
-                spellStatus.SetSpellAddEnergy((int)spellInfo.Id, false);
-                spellStatus.SetSpellHitTarget((int)spellInfo.Id, false);
+                spellStatus.SetSpellAddEnergy(spellInfo.Id, false);
+                spellStatus.SetSpellHitTarget(spellInfo.Id, false);
                 StandalonePassiveSpellUtility.TriggerEvent(character, EPassiveSpellTriggerType.EPassiveSpellTrigger_CastSpell);
 
                 if (spellStatus.SpellInfo.StateIdArrayList.Count < spellData.spellLevel)

@@ -77,7 +77,7 @@ namespace JaldeLio
         {
             var rpt = gs_cl.LockTargetRpt.CreateBuilder()
                                          .SetPartnerId((uint) Entity.NetworkId)
-                                         .SetTargetId((uint)targetId)
+                                         .SetTargetId(targetId)
                                          .Build();
             NetworkService.Instance.SendMessage((int)gs_cl.MessageId.PID_LockTargetRpt, rpt);
         }

@@ -28,7 +28,7 @@ namespace JaldeLio
                 Character character = attacker ? attacker.GetEntityComponent<Character>() : null;
                 TeamInfo teamInfo = attacker ? attacker.GetEntityComponent<TeamInfo>() : null;
                 if (character && character.GameObjType == GameObjType.PlayerObj) {
-                    AddDamage(character.NetworkPlayerId, 0, teamInfo ? teamInfo.TeamId : 0, (uint)ntf.GetDamage(i));
+                    AddDamage(character.NetworkPlayerId, 0, teamInfo ? teamInfo.TeamId : 0, ntf.GetDamage(i));
                 }
             }
         }

@@ -86,7 +86,7 @@ public class BTSpawn
 
             PosPointData point = data.spawn_point[index % data.spawn_point.Length];
             int monster_type = data.monsters[index % data.monsters.Length];
-            MonsterInfo monster_info = DataManager.Instance.GetData<MonsterInfo>((int)monster_type);
+            MonsterInfo monster_info = DataManager.Instance.GetData<MonsterInfo>(monster_type);
             if( monster_info == null )
             {
                 Debug.LogErrorFormat("Can't find monster info id : {0}!", monster_type );

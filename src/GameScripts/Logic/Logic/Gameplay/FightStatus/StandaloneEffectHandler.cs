@@ -166,7 +166,7 @@ namespace JaldeLio.Standalone
             // 反弹处理
             bool hasFightback = StandaloneEffectUtility.OnFightback(target, attacker, damage, true, effect);
 
-            StandaloneSpellUtility.OnSpellHurt(target, casterId, (int)(effect.SpellID), effect, (uint)damage, critical, EvdaNo.common.EDecHpType.EDecHp_Normal);
+            StandaloneSpellUtility.OnSpellHurt(target, casterId, effect.SpellID, effect, (uint)damage, critical, EvdaNo.common.EDecHpType.EDecHp_Normal);
 
             //二段伤害
             if (damageDouble > 0)
@@ -181,7 +181,7 @@ namespace JaldeLio.Standalone
                 if (hasFightback == true)
                     StandaloneEffectUtility.OnFightback(target, attacker, damageDouble, false, effect);
 
-                StandaloneSpellUtility.OnSpellHurt(target, casterId, (int)(effect.SpellID), effect, (uint)damageDouble, criticalDouble, EvdaNo.common.EDecHpType.EDecHp_Double);
+                StandaloneSpellUtility.OnSpellHurt(target, casterId, effect.SpellID, effect, (uint)damageDouble, criticalDouble, EvdaNo.common.EDecHpType.EDecHp_Double);
             }
 
             effect.HitGroup = 0;

@@ -245,7 +245,7 @@ namespace JaldeLio.Standalone
 						target.IsDead = true;
 						return false;
 					case GaldaTor.EffectOverlapType.EOT_OVERLAP_ALL:
-						CharacterStatusUtility.AddBuffIcon(self.Character, (int)target.EffectID, (int)target.EffectInfo.Id, (int)durationTime, target.OverlapCount);
+						CharacterStatusUtility.AddBuffIcon(self.Character, (int)target.EffectID, target.EffectInfo.Id, (int)durationTime, target.OverlapCount);
 						if (target.OverlapCount >= info.MaxOverlapCount)
                         {
                             target.EndTime = now + durationTime;
@@ -256,7 +256,7 @@ namespace JaldeLio.Standalone
 						target.EndTime = now + durationTime;
 						return true;
 					case GaldaTor.EffectOverlapType.EOR_OVERLAP_RESET:
-						CharacterStatusUtility.AddBuffIcon(self.Character, (int)target.EffectID, (int)target.EffectInfo.Id, (int)durationTime, target.OverlapCount);
+						CharacterStatusUtility.AddBuffIcon(self.Character, (int)target.EffectID, target.EffectInfo.Id, (int)durationTime, target.OverlapCount);
 						if (target.OverlapCount >= info.MaxOverlapCount)
 						{
 							target.OverlapCount = 0;
@@ -393,7 +393,7 @@ namespace JaldeLio.Standalone
 
 			if (effect.EffectInfo != null)
 			{
-				CharacterStatusUtility.RemoveBuffIcon(self.Character, (int)effect.EffectID, (int)effect.EffectInfo.Id);
+				CharacterStatusUtility.RemoveBuffIcon(self.Character, (int)effect.EffectID, effect.EffectInfo.Id);
 			}
 
 			StandaloneSpellStatus status = self.StandaloneSpellStatus;
@@ -1198,7 +1198,7 @@ namespace JaldeLio.Standalone
 				        hostType = (int)(target.Character.RoleInfo as GaldaTor.MonsterInfo).Type;
 			        }
 			        
-			        for (int i = 0, n = (int)effect.EffectInfo.ParamArrayCount - 1; i < n; i += 2)
+			        for (int i = 0, n = effect.EffectInfo.ParamArrayCount - 1; i < n; i += 2)
 			        {
 				        if (hostType == effect.EffectInfo.ParamArrayList[i])
 				        {
