@@ -62,11 +62,10 @@ namespace JaldeLio.Standalone
                     if (cType == GaldaTor.StarType.STAR_CLEAR_STAGE || cType == GaldaTor.StarType.STAR_PARTNER_LIMIT)
                         list[i].state = true;
                 }
-                var temp = EvdaNo.common.StarInfo.CreateBuilder()
+                results[i] = EvdaNo.common.StarInfo.CreateBuilder()
                     .SetType((uint)list[i].type)
                     .SetComplete(list[i].state)
                     .Build();
-                results[i] = temp;
                 i++;
             }
             return results;
