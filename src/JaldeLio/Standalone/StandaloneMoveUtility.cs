@@ -43,13 +43,12 @@ namespace JaldeLio.Standalone
             }
             moveHandle.LastCheckTargetTime = CHECK_TARGET_DURATION;
 
-            var character1 = self.Character;
             if (moveHandle.TargetPosition != INVALID_POSITION)
             {
                 var dir = moveHandle.TargetPosition - character.Entity.transform.position;
                 dir.y = 0;
                 var rotate = Quaternion.LookRotation(dir);
-                CharacterControlUtility.Rotate(character1, rotate.eulerAngles.y, 0.2f);
+                CharacterControlUtility.Rotate(character, rotate.eulerAngles.y, 0.2f);
                 MonsterMove(self, moveHandle.MoveType);
             }
         }
