@@ -75,7 +75,7 @@ namespace Game.Tests
                 isLocal = isLocal });
 
         [Fact]
-        public void MonsterMoveFromTheServerMovesTheMonsterOverFrames()
+        public void MonsterMoveAndEffectsFromTheServerReachTheMonster()
         {
             Entity monster = CreateMonster(7, Vector3.zero);
 
@@ -85,6 +85,13 @@ namespace Game.Tests
             Assert.Equal(0.15f, monster.transform.position.x, 3);   // 3 m in 1 s: one 50 ms frame
             Assert.True(Frames(30, () => monster.transform.position.x >= 3f));
             Assert.Equal(new Vector3(3f, 0f, 0f), monster.transform.position);
+
+            // a silence (4003) added and then removed leaves the monster free to cast
+            Character character = monster.GetEntityComponent<Character>();
+            _server.Send((int)MessageId.PID_AddEffectNtf, AddEffectNtf.CreateBuilder().SetTargetId(7).SetEffectId(1).SetEffectTypeId(4003).SetDuration(2000).Build().ToByteArray());
+            Assert.True(Frames(100, () => CharacterUtility.GetEffectStatus(character, EffectType.ET_SILENCE)));
+            _server.Send((int)MessageId.PID_RemoveEffectNtf, RemoveEffectNtf.CreateBuilder().SetTargetId(7).SetEffectId(1).Build().ToByteArray());
+            Assert.True(Frames(100, () => !CharacterUtility.GetEffectStatus(character, EffectType.ET_SILENCE)));
         }
 
         [Fact]

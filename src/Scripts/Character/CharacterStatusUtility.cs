@@ -392,8 +392,6 @@ public static class CharacterStatusUtility
         var character = effectManager.Subling<Character>();
         if (!character)
             return effectId;
-        if (character.GameObjType != GameObjType.PlayerObj)
-            return effectId;
         var effectType = (EffectType)info.Type;
         CharacterUtility.SetEffectStatus(character, effectType, false);
         var isPlayer = character.GameObjType == GameObjType.PlayerObj;
